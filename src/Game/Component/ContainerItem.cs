@@ -1,0 +1,223 @@
+using Game.XH;
+using SimpleJSON;
+using BasicScript.Component;
+using Game.Main.Model;
+using Game.Core;
+using Game.Manager;
+using UnityEngine;
+
+namespace Game.Component
+{
+	/// <summary>
+	/// A prop that toggles between closed and open on a quick tap, swapping its collider and
+	/// disabling attached children while closed.
+	/// </summary>
+	public class ContainerItem : BaseItem
+	{
+		public override void Init(ItemArchiveData data)
+		{
+			base.Init(data);
+			this.state = (ContainerItem.State)data.state;
+			if (this.frontMask != null)
+			{
+				this.frameAnim = this.frontMask.GetComponent<FrameAnimation>();
+			}
+			this.open = this.model.Find("Open");
+			this.close = this.model.Find("Close");
+		}
+
+		public override void ResetState()
+		{
+			base.ResetState();
+			this.SetState(this.state);
+		}
+
+		protected override void LateUpdate()
+		{
+			if (this.anim == ContainerItem.Anim.Static)
+			{
+				return;
+			}
+			// The state is committed only after the frame animation stops, so colliders and
+			// children change at the end of the animation.
+			if (!this.frameAnim.isPlaying)
+			{
+				if (this.anim == ContainerItem.Anim.Open)
+				{
+					this.anim = ContainerItem.Anim.Static;
+					this.SetState(ContainerItem.State.Open);
+				}
+				else if (this.anim == ContainerItem.Anim.Close)
+				{
+					this.anim = ContainerItem.Anim.Static;
+					this.SetState(ContainerItem.State.Close);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Open and Close each set the collider shape, the front mask or animation frame, and
+		/// whether children and the platform collider can be touched.
+		/// </summary>
+		protected virtual void SetState(ContainerItem.State val)
+		{
+			this.state = val;
+			if (this.state == ContainerItem.State.Open)
+			{
+				this.SetOpenColl();
+				if (null == this.frameAnim)
+				{
+					if (this.frontMask != null)
+					{
+						this.frontMask.gameObject.SetActive(false);
+					}
+				}
+				else
+				{
+					this.frameAnim.GotoLastFrame();
+				}
+				this.SetPlatformColliderEnable(true);
+				this.SetChildsColliderEnabled(true);
+			}
+			else
+			{
+				this.SetCloseColl();
+				if (null == this.frameAnim)
+				{
+					if (this.frontMask != null)
+					{
+						this.frontMask.gameObject.SetActive(true);
+					}
+				}
+				else
+				{
+					this.frameAnim.GotoFirstFrame();
+				}
+				this.SetPlatformColliderEnable(false);
+				this.SetChildsColliderEnabled(false);
+			}
+		}
+
+		protected virtual void SetOpenColl()
+		{
+			BoxCollider2D component = this.open.GetComponent<BoxCollider2D>();
+			this.coll.offset = component.offset;
+			this.coll.size = component.size;
+		}
+
+		protected virtual void SetCloseColl()
+		{
+			BoxCollider2D component = this.close.GetComponent<BoxCollider2D>();
+			this.coll.offset = component.offset;
+			this.coll.size = component.size;
+		}
+
+		/// <summary>
+		/// Items attached while closed get their colliders switched off so they cannot be picked
+		/// out of a shut container.
+		/// </summary>
+		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, BaseItem.AttachType attachType = BaseItem.AttachType.Center, bool updatePosition = true)
+		{
+			bool flag = base.AttachItem(item, depthType, attachType, updatePosition);
+			if (flag && this.state == ContainerItem.State.Close)
+			{
+				item.SetAllCollidersEnabled(false);
+			}
+			return flag;
+		}
+
+		public void PlayOCSound(bool isOpen)
+		{
+			// clickSound needs two entries: index 0 is the open sound and index 1 the close sound.
+			// With fewer than two, no sound plays.
+			if (this.itemData.clickSound == null || this.itemData.clickSound.Length < 2)
+			{
+				return;
+			}
+			if (isOpen)
+			{
+				Singleton<AudioManager>.Instance.PlaySound(this.itemData.clickSound[0], 0);
+			}
+			else
+			{
+				Singleton<AudioManager>.Instance.PlaySound(this.itemData.clickSound[1], 0);
+			}
+		}
+
+		/// <summary>
+		/// Left empty so a tap plays only the open or close sound from PlayOCSound.
+		/// </summary>
+		public override void PlayClickSound()
+		{
+		}
+
+		public override void QuicklyTouch(TouchEventData touchEventData)
+		{
+			base.QuicklyTouch(touchEventData);
+			// Taps during an open or close animation are ignored.
+			if (this.anim != ContainerItem.Anim.Static)
+			{
+				return;
+			}
+			if (this.state == ContainerItem.State.Close)
+			{
+				if (null != this.frameAnim)
+				{
+					this.anim = ContainerItem.Anim.Open;
+					this.frameAnim.Play(false);
+				}
+				else
+				{
+					this.SetState(ContainerItem.State.Open);
+				}
+				this.PlayOCSound(true);
+			}
+			else
+			{
+				if (null != this.frameAnim)
+				{
+					this.anim = ContainerItem.Anim.Close;
+					this.frameAnim.PlayReversed();
+				}
+				else
+				{
+					this.SetState(ContainerItem.State.Close);
+				}
+				this.PlayOCSound(false);
+			}
+		}
+
+		public override void PackData(JSONObject obj)
+		{
+			base.PackData(obj);
+			// Close is the default state, so it is left out of the save and only Open is written.
+			if (this.state != ContainerItem.State.Close)
+			{
+				obj["33"] = (int)this.state;
+			}
+		}
+
+		private Transform open;
+
+		private Transform close;
+
+		protected FrameAnimation frameAnim;
+
+		protected ContainerItem.State state = ContainerItem.State.Close;
+
+		protected ContainerItem.Anim anim;
+
+		public enum State
+		{
+			Close,
+			Open
+		}
+
+		public enum Anim
+		{
+			Static,
+			Open,
+			Close
+		}
+	}
+}

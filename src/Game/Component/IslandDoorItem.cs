@@ -1,0 +1,11 @@
+using SimpleJSON;
+using UnityEngine;
+namespace Game.Component
+{
+	/// <summary>
+	/// Has no behaviour beyond BaseItem.
+	/// </summary>
+	public class IslandDoorItem : BaseItem
+	{
+	}
+}

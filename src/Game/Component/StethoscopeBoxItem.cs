@@ -1,0 +1,138 @@
+using BasicScript.Spine;
+using Game.Component;
+using Game.Core;
+using Game.Main.Model;
+using Game.Manager;
+using UnityEngine;
+using Game.Business.Data;
+using BasicScript;
+using DG.Tweening;
+using Game.XH;
+
+namespace Game.Component
+{
+    /*
+     * 听诊器盒
+     */
+    public class StethoscopeBoxItem : BaseItem
+    {
+        /// <summary>
+        /// None is the start value so the first SetState always applies, whether Fold or Unfold.
+        /// </summary>
+        private enum State { None, Fold, Unfold }
+
+        private State state = State.None;
+
+        private StethoscopeItem stethoscope;
+
+        public StethoscopeBoxItem() : base()
+        {
+        }
+
+        public override void Init(ItemArchiveData data)
+        {
+            base.Init(data);
+        }
+
+        public override void ResetState()
+        {
+            base.ResetState();
+            CheckState();
+        }
+
+        private void CheckState()
+        {
+            // The box stays open while it is attached to a character, and folds elsewhere.
+            if (parentItem != null && typeof(CharacterItem).IsAssignableFrom(parentItem.GetType()))
+            {
+                SetState(State.Unfold);
+            }
+            else
+            {
+                SetState(State.Fold);
+            }
+        }
+
+        public override void TouchDown(TouchEventData touchEventData)
+        {
+            base.TouchDown(touchEventData);
+            SetState(State.Unfold);
+        }
+
+        public override void TouchUp(TouchEventData touchEventData)
+        {
+            base.TouchUp(touchEventData);
+            CheckState();
+        }
+
+        public override bool AttachItem(BaseItem item, DepthType depthType, AttachType attachType, bool updatePosition)
+        {
+            bool b = base.AttachItem(item, depthType, attachType, updatePosition);
+            if (b)
+            {
+                // Items attached while folded are hidden at once, so they don't show outside the
+                // closed box.
+                if (state == State.Fold)
+                {
+                    item.SetVisible(false);
+                }
+                // Script type 119 marks the stethoscope; it is remembered so folding can recall
+                // it.
+                if (item.itemData.scriptType == 119)
+                {
+                    stethoscope = (StethoscopeItem)item;
+                }
+            }
+            return b;
+        }
+
+        private void SetState(State val)
+        {
+            if (state == val)
+            {
+                return;
+            }
+            state = val;
+            // If either Fold or Unfold child is missing, the state is still recorded but visuals
+            // and collider are left as they were.
+            Transform trans1 = model.Find("Fold");
+            Transform trans2 = model.Find("Unfold");
+            if (trans1 == null || trans2 == null)
+            {
+                return;
+            }
+            trans1.gameObject.SetActive(state == State.Fold);
+            trans2.gameObject.SetActive(state == State.Unfold);
+            if (state == State.Fold)
+            {
+                SetChildsVisible(false);
+                // A stethoscope that was taken out is snapped back into its place and hidden when
+                // the box folds.
+                if (stethoscope != null && !ContainsChild(stethoscope))
+                {
+                    stethoscope.PutBackPlaceItemImmediately();
+                    stethoscope.SetVisible(false);
+                }
+                // The item collider is copied from the child representing the current shape.
+                coll.offset = trans1.localPosition;
+                coll.size = trans1.GetComponent<BoxCollider2D>().size;
+            }
+            else if (state == State.Unfold)
+            {
+                SetChildsVisible(true);
+                coll.offset = trans2.localPosition;
+                coll.size = trans2.GetComponent<BoxCollider2D>().size;
+                for (int i = 0; i < childItems.Count; i++)
+                {
+                    // Script type 95 is a rope; its joint is reset after unfolding so it
+                    // reattaches to the revealed position.
+                    if (childItems[i] != null && childItems[i].itemData.scriptType == 95)
+                    {
+                        ((RopeItem)childItems[i]).ResetJoint();
+                        break;
+                    }
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using UnityEngine;
+
+public static class S3208998O9270877 {
+    /// <summary>
+    /// Returns 0 no matter what. At the defaults it writes 9000 loop lines, 7000 of them under
+    /// openWhile, plus 1 branch line.
+    /// </summary>
+    public static int E9918964H2613200YUBPAGUMPQVA() {
+        // Exactly one branch runs, whichever way openIfElse is set.
+        if(openIfElse) {
+            string Value = "766738";
+            Debug.Log(Value);
+        }
+        else {
+            int Value = 670124;
+            Debug.Log(Value);
+        }
+
+        if(openForLoop) {
+
+            int cnt = 0;
+            // Stops after forLoopCycleCount passes. A count of zero or below logs nothing.
+            while(cnt < forLoopCycleCount) {
+                int Value = 95900;
+                Debug.Log(Value);
+                cnt++;
+            }
+
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                // Range(0, 100) yields 0 to 99. It never yields 100.
+                int Random = UnityEngine.Random.Range(0, 100);
+                Debug.Log(Random);
+                cnt++;
+            }
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                int Random = UnityEngine.Random.Range(0, 100);
+                Debug.Log(Random);
+                cnt++;
+            }
+
+        }
+
+        if(openForLoop) {
+
+            int cnt = 0;
+            while(cnt < forLoopCycleCount) {
+                int Value = 442313;
+                Debug.Log(Value);
+                cnt++;
+            }
+
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                string Value = "70161";
+                Debug.Log(Value);
+                cnt++;
+            }
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                int Value = 419938;
+                Debug.Log(Value);
+                cnt++;
+            }
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                int Value = 620127;
+                Debug.Log(Value);
+                cnt++;
+            }
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                int Random = UnityEngine.Random.Range(0, 100);
+                Debug.Log(Random);
+                cnt++;
+            }
+
+        }
+
+        if(openWhile) {
+            int cnt = 0;
+            while(cnt < whileLoopCycleCount) {
+                string Value = "452539";
+                Debug.Log(Value);
+                cnt++;
+            }
+
+        }
+
+        return 0;
+    }
+    /// <summary>
+    /// Shared statics. Turning openWhile off removes 7000 of the 9001 lines from each call.
+    /// </summary>
+    public static int forLoopCycleCount = 1000;
+    public static bool openForLoop = true;
+    public static bool openWhile = true;
+    public static bool openIfElse = true;
+    public static int whileLoopCycleCount = 1000;
+}
