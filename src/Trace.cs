@@ -16,6 +16,13 @@ public class Trace
             Debug.Log(message);
         }
     }
+    public static void XHJ(object message)
+    {
+        if (BasicScript.ClientConfig.showLog)
+        {
+            Debug.Log(message);
+        }
+    }
     public static void OBVOLIX(object message)
     {
         if (BasicScript.ClientConfig.showLog)

@@ -1,14 +1,10 @@
 using BasicScript.Component;
-using DG.Tweening;
 using Game.Const;
 using Game.Core;
-using Game.Extension;
 using Game.Manager;
 using Game.Main.Model;
 using Game.Main.View;
-using Game.Misc;
 using Game.XH;
-using PicaVoxel;
 using SimpleJSON;
 using UnityEngine;
 

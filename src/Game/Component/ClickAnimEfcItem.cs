@@ -2,10 +2,8 @@ using BasicScript.Component;
 using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
-using Game.Misc;
 using Game.XH;
 using UnityEngine;
-using DG.Tweening;
 using Game.Core;
 
 namespace Game.Component

@@ -2,6 +2,7 @@ using Game.Main.Model;
 using Game.XH;
 using Game.Manager;
 using UnityEngine;
+using Game.Core;
 
 namespace Game.Component
 {

@@ -4,6 +4,7 @@ using UnityEngine;
 using Game.XH;
 using BasicScript.Component;
 using Game.Manager;
+using Game.Core;
 
 namespace Game.Component
 {

@@ -1,9 +1,9 @@
-using DG.Tweening;
 using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using Game.XH;
 using UnityEngine;
+using Game.Core;
 
 namespace Game.Component
 {

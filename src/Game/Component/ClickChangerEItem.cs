@@ -4,6 +4,7 @@ using Game.Main.Model;
 using Game.Manager;
 using Game.XH;
 using SimpleJSON;
+using Game.Core;
 
 namespace Game.Component
 {

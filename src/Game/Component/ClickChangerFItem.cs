@@ -4,6 +4,7 @@ using Game.Main.Model;
 using BasicScript.Component;
 using Game.Manager;
 using SimpleJSON;
+using Game.Core;
 
 namespace Game.Component
 {

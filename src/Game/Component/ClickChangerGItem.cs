@@ -4,6 +4,7 @@ using Game.Manager;
 using Game.XH;
 using SimpleJSON;
 using UnityEngine;
+using Game.Core;
 
 namespace Game.Component
 {

@@ -3,6 +3,7 @@ using BasicScript.Component;
 using Game.Manager;
 using Game.XH;
 using SimpleJSON;
+using Game.Core;
 
 namespace Game.Component
 {

@@ -4,6 +4,7 @@ using Game.Manager;
 using Game.XH;
 using UnityEngine;
 using SimpleJSON;
+using Game.Core;
 
 namespace Game.Component
 {

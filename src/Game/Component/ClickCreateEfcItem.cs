@@ -3,6 +3,7 @@ using Game.Manager;
 using Game.Const;
 using Game.XH;
 using UnityEngine;
+using Game.Core;
 
 namespace Game.Component
 {

@@ -3,7 +3,7 @@ using Game.Main.Model;
 using Game.XH;
 using Game.Manager;
 using UnityEngine;
-using DG.Tweening;
+using Game.Core;
 
 namespace Game.Component
 {

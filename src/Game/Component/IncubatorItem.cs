@@ -3,7 +3,6 @@ using BasicScript.Component;
 using Game.Core;
 using Game.Main.Model;
 using Game.Manager;
-using Game.UI;
 using Game.XH;
 using SimpleJSON;
 using UnityEngine;

@@ -2,7 +2,6 @@ using Game.Core;
 using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
-using Game.UI;
 using Game.XH;
 using SimpleJSON;
 using UnityEngine;

@@ -1,6 +1,5 @@
 using SimpleJSON;
 using UnityEngine;
-using XFABManager;
 namespace Game.Component
 {
 	/// <summary>

@@ -1,6 +1,5 @@
 using Game.Core;
 using Game.Main.Model;
-using Game.UI;
 using Game.XH;
 using SimpleJSON;
 using UnityEngine;

@@ -3,8 +3,6 @@ using Game.Main.Model;
 using Game.Utils;
 using Game.XH;
 using UnityEngine;
-using XHFramework.BaseLib;
-using XHFramework.Pooled;
 
 namespace Game.Component
 {

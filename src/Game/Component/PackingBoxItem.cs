@@ -5,7 +5,6 @@ using Game.Main.Model;
 using Game.Main.View;
 using Game.Manager;
 using Game.Const;
-using XHFramework.BaseLib;
 
 namespace Game.Component
 {

@@ -4,7 +4,6 @@ using Game.Main.Model;
 using Game.Manager;
 using Game.Utils;
 using UnityEngine;
-using XHFramework.BaseLib;
 
 namespace Game.Component
 {

@@ -3,8 +3,6 @@ using Game.Main.View;
 using Game.Manager;
 using Game.XH;
 using UnityEngine;
-using XHFramework.Pooled;
-using XHFramework.BaseLib;
 
 namespace Game.Component
 {

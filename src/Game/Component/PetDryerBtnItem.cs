@@ -5,7 +5,6 @@ using Game.Main.View;
 using Game.Manager;
 using Game.XH;
 using UnityEngine;
-using XHFramework.BaseLib;
 
 namespace Game.Component
 {

@@ -6,6 +6,7 @@ using Game.Main.View;
 using Game.Core;
 using Game.XH;
 using Game.Const;
+using Game.Manager;
 
 namespace Game.Component
 {

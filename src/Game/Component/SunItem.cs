@@ -1,15 +1,11 @@
-using BasicScript.Spine;
 using Game.Component;
 using Game.Core;
 using Game.Main.Model;
 using Game.Manager;
 using UnityEngine;
-using Game.Business.Data;
 using BasicScript;
-using DG.Tweening;
 using Game.XH;
 using SimpleJSON;
-using Game.Business.MaterialSystem;
 
 namespace Game.Component
 {

@@ -1,13 +1,10 @@
 using System;
-using BasicScript.Spine;
 using Game.Component;
 using Game.Core;
 using Game.Main.Model;
 using Game.Manager;
 using UnityEngine;
-using Game.Business.Data;
 using BasicScript;
-using DG.Tweening;
 using Game.XH;
 
 namespace Game.Component

@@ -1,6 +1,5 @@
 using Game.Core;
 using UnityEngine;
-using DG.Tweening;
 using Game.Main.View;
 using Game.Main.Model;
 using Game.XH;

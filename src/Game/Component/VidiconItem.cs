@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using DG.Tweening;
 using Game.Core;
 using Game.Main.Model;
 using Game.Main.View;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
 using BasicScript.Component;
 using Game.Core;
 using Game.Main.Model;

@@ -1,5 +1,4 @@
 using UnityEngine;
-using DG.Tweening;
 using Game.Core;
 using Game.Const;
 using Game.Main.Model;

@@ -51,6 +51,8 @@ namespace Game.Const
 				InitGerman();
 			else if (Application.systemLanguage == SystemLanguage.Indonesian) 
 				InitIndonesian();
+			else if (Application.systemLanguage == SystemLanguage.Italian) 
+				InitItalian();
 			else if (Application.systemLanguage == SystemLanguage.Japanese) 
 				InitJapanese();
 			else if (Application.systemLanguage == SystemLanguage.Korean) 

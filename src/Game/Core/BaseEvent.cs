@@ -21,6 +21,13 @@ namespace Game.Core
 			this.parameters = parameters;
 		}
 
+		/// <summary>
+		/// Three or more arguments: Parameters is the object[] of all the values after the name.
+		/// </summary>
+		public BaseEvent(string eventName, params object[] parameters) : this(eventName, (object)parameters)
+		{
+		}
+
 		public string EventName {
 			get { return eventName; }
 		}

@@ -1,6 +1,5 @@
 using UnityEngine;
 using System;
-using DG.Tweening;
 using Game.Core;
 using Game.Main.Model;
 using Game.Manager;

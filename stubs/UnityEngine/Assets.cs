@@ -1,0 +1,162 @@
+// Stand-in for the engine (Unity): asset bundles. A bundle is a text file that lists the names of
+// its assets, one a line; a listed prefab loads as a blank GameObject of that name and a listed
+// sprite as a blank Sprite. The manifest bundle lists "AssetBundleManifest" and, per bundle, a
+// line "bundle: dependency dependency ...". A bundle file that is absent fails to load.
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace UnityEngine
+{
+    public class AssetBundle : Object
+    {
+        readonly List<string> names = new List<string>();
+        readonly Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>();
+        List<Sprite> sprites;
+
+        public static AssetBundle LoadFromFile(string path)
+        {
+            if (!File.Exists(path))
+            {
+                Debug.LogError("Unable to open archive file: " + path);
+                return null;
+            }
+            AssetBundle bundle = new AssetBundle();
+            bundle.name = Path.GetFileName(path);
+            foreach (string raw in File.ReadAllLines(path))
+            {
+                string line = raw.Trim();
+                if (line.Length == 0) continue;
+                int colon = line.IndexOf(':');
+                if (colon > 0)
+                {
+                    bundle.dependencies[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                }
+                else
+                {
+                    bundle.names.Add(line);
+                }
+            }
+            return bundle;
+        }
+
+        /// <summary>The bundle is read at once; the request is done from the next frame on.</summary>
+        public static AssetBundleCreateRequest LoadFromFileAsync(string path)
+        {
+            AssetBundleCreateRequest request = new AssetBundleCreateRequest();
+            request.assetBundle = LoadFromFile(path);
+            return request;
+        }
+
+        public bool Contains(string name)
+        {
+            return Listed(name) != null;
+        }
+
+        string Listed(string name)
+        {
+            return names.Find(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public Object LoadAsset(string name)
+        {
+            return LoadAsset(name, typeof(GameObject));
+        }
+
+        public T LoadAsset<T>(string name) where T : Object
+        {
+            return LoadAsset(name, typeof(T)) as T;
+        }
+
+        Object LoadAsset(string name, Type type)
+        {
+            string listed = Listed(name);
+            if (listed == null) return null;
+            if (listed == "AssetBundleManifest")
+            {
+                AssetBundleManifest manifest = new AssetBundleManifest(dependencies);
+                manifest.name = listed;
+                return manifest;
+            }
+            if (type == typeof(Sprite)) return Sprites().Find(s => s.name == listed);
+            if (type == typeof(AudioClip)) return new AudioClip { name = listed };
+            return GameObject.Placeholder(listed, true, Sprites().FindAll(s => s.name != listed));
+        }
+
+        public AssetBundleRequest LoadAssetAsync(string name)
+        {
+            AssetBundleRequest request = new AssetBundleRequest();
+            request.asset = LoadAsset(name);
+            return request;
+        }
+
+        public T[] LoadAllAssets<T>() where T : Object
+        {
+            List<T> list = new List<T>();
+            foreach (string n in names)
+            {
+                if (n == "AssetBundleManifest") continue;
+                T asset = LoadAsset(n, typeof(T)) as T;
+                if (asset != null) list.Add(asset);
+            }
+            return list.ToArray();
+        }
+
+        List<Sprite> Sprites()
+        {
+            if (sprites == null) sprites = names.ConvertAll(Sprite.Blank);
+            return sprites;
+        }
+
+        public void Unload(bool unloadAllLoadedObjects)
+        {
+            destroyed = true;
+        }
+    }
+
+    public class AssetBundleCreateRequest : AsyncOperation
+    {
+        public AssetBundle assetBundle { get; internal set; }
+    }
+
+    public class AssetBundleRequest : AsyncOperation
+    {
+        public Object asset { get; internal set; }
+    }
+
+    public class AssetBundleManifest : Object
+    {
+        readonly Dictionary<string, string[]> dependencies;
+
+        internal AssetBundleManifest(Dictionary<string, string[]> dependencies)
+        {
+            this.dependencies = dependencies;
+        }
+
+        public string[] GetAllAssetBundles()
+        {
+            return new List<string>(dependencies.Keys).ToArray();
+        }
+
+        public string[] GetDirectDependencies(string assetBundleName)
+        {
+            string[] deps;
+            return dependencies.TryGetValue(assetBundleName, out deps) ? (string[])deps.Clone() : new string[0];
+        }
+
+        /// <summary>The bundle's dependencies and theirs, each once.</summary>
+        public string[] GetAllDependencies(string assetBundleName)
+        {
+            List<string> all = new List<string>();
+            Stack<string> todo = new Stack<string>(GetDirectDependencies(assetBundleName));
+            while (todo.Count > 0)
+            {
+                string dep = todo.Pop();
+                if (all.Contains(dep) || dep == assetBundleName) continue;
+                all.Add(dep);
+                foreach (string next in GetDirectDependencies(dep)) todo.Push(next);
+            }
+            return all.ToArray();
+        }
+    }
+}

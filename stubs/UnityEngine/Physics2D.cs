@@ -1,0 +1,192 @@
+// Stand-in for the engine (Unity): 2D physics over BoxCollider2D boxes, with layer masks and
+// trigger enter/exit messages between overlapping colliders.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Collider2D : Behaviour
+    {
+        public bool isTrigger { get; set; }
+
+        /// <summary>The collider's box in world space.</summary>
+        public virtual Rect WorldRect()
+        {
+            return new Rect(transform.position.x, transform.position.y, 0, 0);
+        }
+
+        public bool OverlapPoint(Vector2 point)
+        {
+            Rect r = WorldRect();
+            return point.x >= r.xMin && point.x <= r.xMax && point.y >= r.yMin && point.y <= r.yMax;
+        }
+
+        public Bounds bounds
+        {
+            get
+            {
+                Rect r = WorldRect();
+                return new Bounds(new Vector3(r.x + r.width / 2, r.y + r.height / 2, transform.position.z), new Vector3(r.width, r.height, 0));
+            }
+        }
+    }
+
+    public class BoxCollider2D : Collider2D
+    {
+        public Vector2 size { get; set; } = Vector2.one;
+        public Vector2 offset { get; set; }
+
+        public override Rect WorldRect()
+        {
+            Vector3 s = transform.lossyScale;
+            float w = Mathf.Abs(size.x * s.x), h = Mathf.Abs(size.y * s.y);
+            Vector3 center = transform.TransformPoint(offset);
+            return new Rect(center.x - w / 2, center.y - h / 2, w, h);
+        }
+    }
+
+    public struct RaycastHit2D
+    {
+        public Collider2D collider { get; internal set; }
+        public Transform transform { get { return collider != null ? collider.transform : null; } }
+        public Vector2 point { get; internal set; }
+        public static implicit operator bool(RaycastHit2D hit) { return hit.collider != null; }
+    }
+
+    public struct LayerMask
+    {
+        public static int NameToLayer(string layerName) { return Physics2D.layerNames.IndexOf(layerName); }
+        public static int GetMask(params string[] layerNames)
+        {
+            int mask = 0;
+            foreach (string n in layerNames)
+            {
+                int layer = NameToLayer(n);
+                if (layer >= 0) mask |= 1 << layer;
+            }
+            return mask;
+        }
+    }
+
+    public static class Physics2D
+    {
+        public const int DefaultRaycastLayers = ~4;
+        /// <summary>Layer names by index, as a project's settings hold them; the host may set more.</summary>
+        public static readonly List<string> layerNames = new List<string> { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
+        static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
+
+        static List<Collider2D> Colliders(int layerMask)
+        {
+            List<Collider2D> list = new List<Collider2D>();
+            foreach (GameObject go in Engine.objects)
+            {
+                if (go.destroyed || !go.activeInHierarchy || (layerMask & (1 << go.layer)) == 0) continue;
+                foreach (Component c in go.components)
+                {
+                    if (c is Collider2D coll && coll.enabled && !coll.destroyed) list.Add(coll);
+                }
+            }
+            return list;
+        }
+
+        static bool Overlap(Rect a, Rect b)
+        {
+            return a.xMin <= b.xMax && b.xMin <= a.xMax && a.yMin <= b.yMax && b.yMin <= a.yMax;
+        }
+
+        /// <summary>Sends OnTriggerEnter2D/OnTriggerExit2D to both sides of each pair that starts or stops overlapping.</summary>
+        internal static void Simulate()
+        {
+            List<Collider2D> all = Colliders(~0);
+            HashSet<(Collider2D, Collider2D)> now = new HashSet<(Collider2D, Collider2D)>();
+            for (int i = 0; i < all.Count; i++)
+            {
+                for (int j = i + 1; j < all.Count; j++)
+                {
+                    Collider2D a = all[i], b = all[j];
+                    if ((a.isTrigger || b.isTrigger) && a.gameObject != b.gameObject && Overlap(a.WorldRect(), b.WorldRect()))
+                    {
+                        now.Add((a, b));
+                    }
+                }
+            }
+            foreach ((Collider2D a, Collider2D b) in touching)
+            {
+                if (!now.Contains((a, b)) && !now.Contains((b, a))) Tell(a, b, "OnTriggerExit2D");
+            }
+            foreach ((Collider2D a, Collider2D b) in now)
+            {
+                if (!touching.Contains((a, b)) && !touching.Contains((b, a))) Tell(a, b, "OnTriggerEnter2D");
+            }
+            touching.Clear();
+            touching.UnionWith(now);
+        }
+
+        static void Tell(Collider2D a, Collider2D b, string message)
+        {
+            if (a && b)
+            {
+                Engine.ForEachOn(a.gameObject, mb => mb.Send(message, b));
+                if (a && b) Engine.ForEachOn(b.gameObject, mb => mb.Send(message, a));
+            }
+        }
+
+        internal static void Forget(GameObject go)
+        {
+            touching.RemoveWhere(p => ReferenceEquals(go, null) || p.Item1.gameObject == go || p.Item2.gameObject == go);
+        }
+
+        public static RaycastHit2D Raycast(Vector2 origin, Vector2 direction, float distance, int layerMask)
+        {
+            RaycastHit2D[] hits = RaycastAll(origin, direction, distance, layerMask);
+            return hits.Length > 0 ? hits[0] : new RaycastHit2D();
+        }
+
+        public static RaycastHit2D[] RaycastAll(Vector2 origin, Vector2 direction, float distance, int layerMask)
+        {
+            return BoxCastAll(origin, Vector2.zero, 0, direction, distance, layerMask);
+        }
+
+        /// <summary>Every collider that a box swept from origin along direction touches, nearest first.</summary>
+        public static RaycastHit2D[] BoxCastAll(Vector2 origin, Vector2 size, float angle, Vector2 direction, float distance, int layerMask)
+        {
+            List<(float, RaycastHit2D)> hits = new List<(float, RaycastHit2D)>();
+            Vector2 dir = direction.normalized;
+            if (float.IsInfinity(distance) || distance > 1000f) distance = 1000f;
+            int steps = Mathf.Max(1, Mathf.CeilToInt(distance / 0.05f));
+            foreach (Collider2D coll in Colliders(layerMask))
+            {
+                Rect r = coll.WorldRect();
+                for (int i = 0; i <= steps; i++)
+                {
+                    float d = distance * i / steps;
+                    Vector2 p = origin + dir * d;
+                    Rect box = new Rect(p.x - size.x / 2, p.y - size.y / 2, size.x, size.y);
+                    if (Overlap(box, r))
+                    {
+                        RaycastHit2D hit = new RaycastHit2D();
+                        hit.collider = coll;
+                        hit.point = p;
+                        hits.Add((d, hit));
+                        break;
+                    }
+                }
+            }
+            hits.Sort((a, b) => a.Item1.CompareTo(b.Item1));
+            return hits.ConvertAll(h => h.Item2).ToArray();
+        }
+
+        public static Collider2D OverlapPoint(Vector2 point, int layerMask = DefaultRaycastLayers)
+        {
+            foreach (Collider2D coll in Colliders(layerMask))
+            {
+                if (coll.OverlapPoint(point)) return coll;
+            }
+            return null;
+        }
+
+        public static Collider2D[] OverlapPointAll(Vector2 point, int layerMask = DefaultRaycastLayers)
+        {
+            return Colliders(layerMask).FindAll(c => c.OverlapPoint(point)).ToArray();
+        }
+    }
+}
