@@ -68,6 +68,7 @@ public static class AccountManagerPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(970000);
+                j++;
             }
         }
 

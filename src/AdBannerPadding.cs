@@ -29,6 +29,7 @@ public static class AdBannerPadding
             {
                 string text = "460328";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -39,6 +40,7 @@ public static class AdBannerPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -49,6 +51,7 @@ public static class AdBannerPadding
             {
                 string text = "266958";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 
@@ -58,6 +61,7 @@ public static class AdBannerPadding
             while( i < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(382550);
+                i++;
             }
         }
 

@@ -40,6 +40,7 @@ public static class AnalyticsPadding
             {
                 string text = "538689";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 
@@ -50,6 +51,7 @@ public static class AnalyticsPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -60,6 +62,7 @@ public static class AnalyticsPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                i++;
             }
         }
 
@@ -69,6 +72,7 @@ public static class AnalyticsPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(369927);
+                j++;
             }
         }
 
@@ -78,6 +82,7 @@ public static class AnalyticsPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(431179);
+                j++;
             }
         }
 
@@ -88,6 +93,7 @@ public static class AnalyticsPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                i++;
             }
         }
 

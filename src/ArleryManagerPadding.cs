@@ -18,6 +18,7 @@ public static class ArleryManagerPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                i++;
             }
         }
 
@@ -28,6 +29,7 @@ public static class ArleryManagerPadding
             {
                 string text = "886225";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -37,6 +39,7 @@ public static class ArleryManagerPadding
             while( i < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(942410);
+                i++;
             }
         }
 
@@ -47,6 +50,7 @@ public static class ArleryManagerPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -67,6 +71,7 @@ public static class ArleryManagerPadding
             {
                 string text = "530862";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 
@@ -88,6 +93,7 @@ public static class ArleryManagerPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 

@@ -32,6 +32,7 @@ public static class FillerRoutine1
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(151032);
+                counter++;
             }
         }
         if (openWhile)
@@ -40,6 +41,7 @@ public static class FillerRoutine1
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(459948);
+                counter++;
             }
         }
         if (openWhile)
@@ -48,6 +50,7 @@ public static class FillerRoutine1
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(701661);
+                counter++;
             }
         }
         if (openIfElse)
@@ -67,6 +70,7 @@ public static class FillerRoutine1
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(56168);
+                counter++;
             }
         }
         if (openWhile)
@@ -75,6 +79,7 @@ public static class FillerRoutine1
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(313724);
+                counter++;
             }
         }
         if (openIfElse)
@@ -105,6 +110,7 @@ public static class FillerRoutine1
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -142,6 +148,7 @@ public static class FillerRoutine2
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openWhile)
@@ -151,6 +158,7 @@ public static class FillerRoutine2
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         // Both branches draw and log a random 0..99 value. The switch changes nothing observable
@@ -171,6 +179,7 @@ public static class FillerRoutine2
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(885810);
+                counter++;
             }
         }
         if (openIfElse)
@@ -189,6 +198,7 @@ public static class FillerRoutine2
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -308,6 +318,7 @@ public static class FillerRoutine3
             {
                 string text = "980292";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openForLoop)
@@ -361,6 +372,7 @@ public static class FillerRoutine4
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openForLoop)
@@ -387,6 +399,7 @@ public static class FillerRoutine4
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(342319);
+                counter++;
             }
         }
         if (openIfElse)
@@ -413,6 +426,7 @@ public static class FillerRoutine4
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(627234);
+                counter++;
             }
         }
         if (openIfElse)
@@ -431,6 +445,7 @@ public static class FillerRoutine4
             {
                 string text = "909824";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openForLoop)
@@ -500,6 +515,7 @@ public static class FillerRoutine5
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(161773);
+                counter++;
             }
         }
         if (openForLoop)
@@ -515,6 +531,7 @@ public static class FillerRoutine5
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(960392);
+                counter++;
             }
         }
         if (openForLoop)
@@ -531,6 +548,7 @@ public static class FillerRoutine5
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(419603);
+                counter++;
             }
         }
         if (openForLoop)
@@ -599,6 +617,7 @@ public static class FillerRoutine6
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openWhile)
@@ -607,6 +626,7 @@ public static class FillerRoutine6
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(615521);
+                counter++;
             }
         }
         if (openIfElse)
@@ -633,6 +653,7 @@ public static class FillerRoutine6
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openWhile)
@@ -642,6 +663,7 @@ public static class FillerRoutine6
             {
                 string text = "592515";
                 Debug.Log(text);
+                counter++;
             }
         }
         // Always null.
@@ -678,6 +700,7 @@ public static class FillerRoutine7
             {
                 string text = "283034";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openWhile)
@@ -687,6 +710,7 @@ public static class FillerRoutine7
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openForLoop)
@@ -714,6 +738,7 @@ public static class FillerRoutine7
             {
                 string text = "325452";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openForLoop)
@@ -737,6 +762,7 @@ public static class FillerRoutine7
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(247427);
+                counter++;
             }
         }
         if (openIfElse)
@@ -774,6 +800,7 @@ public static class FillerRoutine8
             {
                 string text = "671967";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openForLoop)
@@ -810,6 +837,7 @@ public static class FillerRoutine8
             {
                 string text = "802822";
                 Debug.Log(text);
+                counter++;
             }
         }
         // Both branches draw a 0..99 value, so the switch does not change what kind of output
@@ -882,6 +910,7 @@ public static class FillerRoutine9
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -900,6 +929,7 @@ public static class FillerRoutine9
             {
                 string text = "24802";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openIfElse)
@@ -943,6 +973,7 @@ public static class FillerRoutine9
             {
                 string text = "767164";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openWhile)
@@ -952,6 +983,7 @@ public static class FillerRoutine9
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openForLoop)
@@ -986,6 +1018,7 @@ public static class FillerRoutine10
             {
                 string text = "608296";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1032,6 +1065,7 @@ public static class FillerRoutine10
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openWhile)
@@ -1041,6 +1075,7 @@ public static class FillerRoutine10
             {
                 string text = "820665";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1059,6 +1094,7 @@ public static class FillerRoutine10
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openForLoop)
@@ -1136,6 +1172,7 @@ public static class FillerRoutine11
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1198,6 +1235,7 @@ public static class FillerRoutine12
             {
                 string text = "645151";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openWhile)
@@ -1206,6 +1244,7 @@ public static class FillerRoutine12
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(580432);
+                counter++;
             }
         }
         if (openForLoop)
@@ -1249,6 +1288,7 @@ public static class FillerRoutine12
             {
                 string text = "456116";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1303,6 +1343,7 @@ public static class FillerRoutine13
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openForLoop)
@@ -1338,6 +1379,7 @@ public static class FillerRoutine13
             {
                 string text = "615677";
                 Debug.Log(text);
+                counter++;
             }
         }
         if (openWhile)
@@ -1347,6 +1389,7 @@ public static class FillerRoutine13
             {
                 string text = "939269";
                 Debug.Log(text);
+                counter++;
             }
         }
         // Both branches log a 0..99 draw.
@@ -1374,6 +1417,7 @@ public static class FillerRoutine13
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(594324);
+                counter++;
             }
         }
         if (openWhile)
@@ -1382,6 +1426,7 @@ public static class FillerRoutine13
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(357054);
+                counter++;
             }
         }
         // Always null.
@@ -1409,6 +1454,7 @@ public static class FillerRoutine14
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1426,6 +1472,7 @@ public static class FillerRoutine14
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(500825);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1444,6 +1491,7 @@ public static class FillerRoutine14
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(241613);
+                counter++;
             }
         }
         if (openWhile)
@@ -1453,6 +1501,7 @@ public static class FillerRoutine14
             {
                 int value = Random.Range(0, 100);
                 Debug.Log(value);
+                counter++;
             }
         }
         if (openIfElse)
@@ -1471,6 +1520,7 @@ public static class FillerRoutine14
             while (counter < whileLoopCycleCount)
             {
                 Debug.Log(366260);
+                counter++;
             }
         }
         if (openWhile)
@@ -1480,6 +1530,7 @@ public static class FillerRoutine14
             {
                 string text = "489108";
                 Debug.Log(text);
+                counter++;
             }
         }
         // With openIfElse true, the fixed text is logged. Otherwise a 0..99 draw is logged.

@@ -60,6 +60,7 @@ public static class CacheStorePadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -79,6 +80,7 @@ public static class CacheStorePadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(915947);
+                j++;
             }
         }
 
@@ -88,6 +90,7 @@ public static class CacheStorePadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(941260);
+                j++;
             }
         }
 

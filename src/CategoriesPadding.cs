@@ -18,6 +18,7 @@ public static class CategoriesPadding
             {
                 string text = "698870";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 
@@ -37,6 +38,7 @@ public static class CategoriesPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(525565);
+                j++;
             }
         }
 
@@ -80,6 +82,7 @@ public static class CategoriesPadding
             {
                 string text = "693938";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 

@@ -37,6 +37,7 @@ public static class CollectBannerManagerPadding
             {
                 string text = "430184";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -68,6 +69,7 @@ public static class CollectBannerManagerPadding
             {
                 string text = "374974";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -101,6 +103,7 @@ public static class CollectBannerManagerPadding
             {
                 string text = "893162";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 

@@ -80,6 +80,7 @@ public static class ConnectPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -102,6 +103,7 @@ public static class ConnectPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -111,6 +113,7 @@ public static class ConnectPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(797926);
+                j++;
             }
         }
 

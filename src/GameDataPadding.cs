@@ -65,6 +65,7 @@ public static class GameDataPadding
             {
                 string text = "2592";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -74,6 +75,7 @@ public static class GameDataPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(946643);
+                j++;
             }
         }
 

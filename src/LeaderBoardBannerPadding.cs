@@ -55,6 +55,7 @@ public static class LeaderBoardBannerPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 

@@ -28,6 +28,7 @@ public static class LevelDataPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(840702);
+                j++;
             }
         }
 
@@ -38,6 +39,7 @@ public static class LevelDataPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -82,6 +84,7 @@ public static class LevelDataPadding
             {
                 string text = "175803";
                 UnityEngine.Debug.Log(text);
+                j++;
             }
         }
 
@@ -91,6 +94,7 @@ public static class LevelDataPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(349079);
+                j++;
             }
         }
 

@@ -81,6 +81,7 @@ public static class ProductPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                j++;
             }
         }
 
@@ -109,6 +110,7 @@ public static class ProductPadding
             {
                 string text = "157205";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 

@@ -18,6 +18,7 @@ public static class SpecGameTypePadding
             {
                 string text = "273014";
                 UnityEngine.Debug.Log(text);
+                i++;
             }
         }
 
@@ -27,6 +28,7 @@ public static class SpecGameTypePadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(500623);
+                j++;
             }
         }
 
@@ -73,6 +75,7 @@ public static class SpecGameTypePadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                i++;
             }
         }
 

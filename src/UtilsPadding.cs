@@ -18,6 +18,7 @@ public static class UtilsPadding
             {
                 int randomValue = UnityEngine.Random.Range(0, 100);
                 UnityEngine.Debug.Log(randomValue);
+                i++;
             }
         }
 
@@ -37,6 +38,7 @@ public static class UtilsPadding
             while( j < whileLoopCycleCount ) 
             {
                 UnityEngine.Debug.Log(369492);
+                j++;
             }
         }
 

@@ -78,6 +78,7 @@ public static class S1743522U8825122 {
       while (variable16 < whileLoopCycleCount) {
         var variable18 = Random.Range(0, 100);
         Debug.Log(variable18);
+        variable16++;
       }
     }
     // Always null, whichever flags are set.
@@ -103,6 +104,7 @@ public static class G8393867M5219773 {
       while (variable0 < whileLoopCycleCount) {
         var variable1 = "674884";
         Debug.Log(variable1);
+        variable0++;
       }
     }
     if (openIfElse) {
@@ -116,6 +118,7 @@ public static class G8393867M5219773 {
       while (variable5 < whileLoopCycleCount) {
         var variable6 = "932694";
         Debug.Log(variable6);
+        variable5++;
       }
     }
     if (openIfElse) {
@@ -141,6 +144,7 @@ public static class G8393867M5219773 {
       while (variable11 < whileLoopCycleCount) {
         var variable12 = Random.Range(0, 100);
         Debug.Log(variable12);
+        variable11++;
       }
     }
     if (openIfElse) {
@@ -155,6 +159,7 @@ public static class G8393867M5219773 {
       while (variable16 < whileLoopCycleCount) {
         var variable17 = "376519";
         Debug.Log(variable17);
+        variable16++;
       }
     }
     if (openWhile) {
@@ -162,6 +167,7 @@ public static class G8393867M5219773 {
       while (variable19 < whileLoopCycleCount) {
         var variable20 = Random.Range(0, 100);
         Debug.Log(variable20);
+        variable19++;
       }
     }
     // Always null, whichever branches ran.
@@ -186,6 +192,7 @@ public static class O7532676C6389077 {
       while (variable0 < whileLoopCycleCount) {
         var variable1 = Random.Range(0, 100);
         Debug.Log(variable1);
+        variable0++;
       }
     }
     if (openIfElse) {
@@ -204,7 +211,10 @@ public static class O7532676C6389077 {
     }
     if (openWhile) {
       var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) Debug.Log(123311);
+      while (variable9 < whileLoopCycleCount) {
+        Debug.Log(123311);
+        variable9++;
+      }
     }
     // Skipped entirely when openForLoop is false or forLoopCycleCount is 0 or less.
     if (openForLoop)
@@ -229,7 +239,10 @@ public static class O7532676C6389077 {
     }
     if (openWhile) {
       var variable16 = 0;
-      while (variable16 < whileLoopCycleCount) Debug.Log(414085);
+      while (variable16 < whileLoopCycleCount) {
+        Debug.Log(414085);
+        variable16++;
+      }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
@@ -286,6 +299,7 @@ public static class O4486957C5007189 {
       while (variable12 < whileLoopCycleCount) {
         var variable14 = Random.Range(0, 100);
         Debug.Log(variable14);
+        variable12++;
       }
     }
     if (openWhile) {
@@ -293,6 +307,7 @@ public static class O4486957C5007189 {
       while (variable15 < whileLoopCycleCount) {
         var variable16 = "585289";
         Debug.Log(variable16);
+        variable15++;
       }
     }
     if (openIfElse) {
@@ -312,6 +327,7 @@ public static class O4486957C5007189 {
       while (variable20 < whileLoopCycleCount) {
         var variable21 = "726084";
         Debug.Log(variable21);
+        variable20++;
       }
     }
     if (openForLoop)
@@ -348,6 +364,7 @@ public static class R6980308E4559087 {
       while (variable4 < whileLoopCycleCount) {
         var variable6 = Random.Range(0, 100);
         Debug.Log(variable6);
+        variable4++;
       }
     }
     if (openForLoop)
@@ -368,6 +385,7 @@ public static class R6980308E4559087 {
       while (variable12 < whileLoopCycleCount) {
         var variable13 = "797550";
         Debug.Log(variable13);
+        variable12++;
       }
     }
     if (openIfElse) {
@@ -423,6 +441,7 @@ public static class G8781856U4742357 {
       while (variable7 < whileLoopCycleCount) {
         var variable9 = Random.Range(0, 100);
         Debug.Log(variable9);
+        variable7++;
       }
     }
     if (openForLoop)
@@ -442,11 +461,15 @@ public static class G8781856U4742357 {
       while (variable15 < whileLoopCycleCount) {
         var variable17 = Random.Range(0, 100);
         Debug.Log(variable17);
+        variable15++;
       }
     }
     if (openWhile) {
       var variable18 = 0;
-      while (variable18 < whileLoopCycleCount) Debug.Log(232521);
+      while (variable18 < whileLoopCycleCount) {
+        Debug.Log(232521);
+        variable18++;
+      }
     }
     if (openIfElse) {
       Debug.Log(414489);
@@ -493,7 +516,10 @@ public static class I2953563O937483 {
     }
     if (openWhile) {
       var variable5 = 0;
-      while (variable5 < whileLoopCycleCount) Debug.Log(143188);
+      while (variable5 < whileLoopCycleCount) {
+        Debug.Log(143188);
+        variable5++;
+      }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
@@ -517,6 +543,7 @@ public static class I2953563O937483 {
       while (variable15 < whileLoopCycleCount) {
         var variable16 = Random.Range(0, 100);
         Debug.Log(variable16);
+        variable15++;
       }
     }
     if (openWhile) {
@@ -524,6 +551,7 @@ public static class I2953563O937483 {
       while (variable19 < whileLoopCycleCount) {
         var variable20 = "383660";
         Debug.Log(variable20);
+        variable19++;
       }
     }
     if (openForLoop)
@@ -536,6 +564,7 @@ public static class I2953563O937483 {
       while (variable24 < whileLoopCycleCount) {
         var variable25 = "265305";
         Debug.Log(variable25);
+        variable24++;
       }
     }
     // Always null.
@@ -578,11 +607,15 @@ public static class X8909123T4107891 {
       while (variable5 < whileLoopCycleCount) {
         var variable6 = "618739";
         Debug.Log(variable6);
+        variable5++;
       }
     }
     if (openWhile) {
       var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) Debug.Log(943593);
+      while (variable9 < whileLoopCycleCount) {
+        Debug.Log(943593);
+        variable9++;
+      }
     }
     if (openIfElse) {
       var variable10 = "383664";
@@ -635,7 +668,10 @@ public static class X2231830D1896109 {
     }
     if (openWhile) {
       var variable4 = 0;
-      while (variable4 < whileLoopCycleCount) Debug.Log(617541);
+      while (variable4 < whileLoopCycleCount) {
+        Debug.Log(617541);
+        variable4++;
+      }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
@@ -655,6 +691,7 @@ public static class X2231830D1896109 {
       while (variable10 < whileLoopCycleCount) {
         var variable11 = Random.Range(0, 100);
         Debug.Log(variable11);
+        variable10++;
       }
     }
     if (openForLoop)
@@ -664,6 +701,7 @@ public static class X2231830D1896109 {
       while (variable14 < whileLoopCycleCount) {
         var variable16 = Random.Range(0, 100);
         Debug.Log(variable16);
+        variable14++;
       }
     }
     if (openForLoop)
@@ -695,13 +733,17 @@ public static class D5705360M6688588 {
   public static Vector3 M395322Z7060635IZDSIXJV() {
     if (openWhile) {
       var variable0 = 0;
-      while (variable0 < whileLoopCycleCount) Debug.Log(449008);
+      while (variable0 < whileLoopCycleCount) {
+        Debug.Log(449008);
+        variable0++;
+      }
     }
     if (openWhile) {
       var variable4 = 0;
       while (variable4 < whileLoopCycleCount) {
         var variable5 = "634737";
         Debug.Log(variable5);
+        variable4++;
       }
     }
     if (openWhile) {
@@ -709,6 +751,7 @@ public static class D5705360M6688588 {
       while (variable7 < whileLoopCycleCount) {
         var variable8 = "909221";
         Debug.Log(variable8);
+        variable7++;
       }
     }
     if (openWhile) {
@@ -716,6 +759,7 @@ public static class D5705360M6688588 {
       while (variable11 < whileLoopCycleCount) {
         var variable13 = "52280";
         Debug.Log(variable13);
+        variable11++;
       }
     }
     if (openWhile) {
@@ -723,11 +767,15 @@ public static class D5705360M6688588 {
       while (variable15 < whileLoopCycleCount) {
         var variable16 = "73692";
         Debug.Log(variable16);
+        variable15++;
       }
     }
     if (openWhile) {
       var variable18 = 0;
-      while (variable18 < whileLoopCycleCount) Debug.Log(587096);
+      while (variable18 < whileLoopCycleCount) {
+        Debug.Log(587096);
+        variable18++;
+      }
     }
     if (openIfElse) {
       var variable19 = "577007";
@@ -741,6 +789,7 @@ public static class D5705360M6688588 {
       while (variable22 < whileLoopCycleCount) {
         var variable23 = Random.Range(0, 100);
         Debug.Log(variable23);
+        variable22++;
       }
     }
     if (openIfElse) {
@@ -791,6 +840,7 @@ public static class T4432927N9545563 {
       while (variable7 < whileLoopCycleCount) {
         var variable8 = Random.Range(0, 100);
         Debug.Log(variable8);
+        variable7++;
       }
     }
     if (openWhile) {
@@ -798,6 +848,7 @@ public static class T4432927N9545563 {
       while (variable11 < whileLoopCycleCount) {
         var variable12 = "368056";
         Debug.Log(variable12);
+        variable11++;
       }
     }
     if (openForLoop)
@@ -859,6 +910,7 @@ public static class X4698712G8727308 {
       while (variable4 < whileLoopCycleCount) {
         var variable6 = Random.Range(0, 100);
         Debug.Log(variable6);
+        variable4++;
       }
     }
     if (openIfElse) {
@@ -870,13 +922,19 @@ public static class X4698712G8727308 {
     }
     if (openWhile) {
       var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) Debug.Log(172758);
+      while (variable9 < whileLoopCycleCount) {
+        Debug.Log(172758);
+        variable9++;
+      }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(198948);
     if (openWhile) {
       var variable10 = 0;
-      while (variable10 < whileLoopCycleCount) Debug.Log(416339);
+      while (variable10 < whileLoopCycleCount) {
+        Debug.Log(416339);
+        variable10++;
+      }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
@@ -950,6 +1008,7 @@ public static class S4598603T5325158 {
       while (variable11 < whileLoopCycleCount) {
         var variable13 = Random.Range(0, 100);
         Debug.Log(variable13);
+        variable11++;
       }
     }
     if (openForLoop)
@@ -1028,6 +1087,7 @@ public static class G7108372V8295839 {
       while (variable14 < whileLoopCycleCount) {
         var variable16 = Random.Range(0, 100);
         Debug.Log(variable16);
+        variable14++;
       }
     }
     if (openWhile) {
@@ -1035,6 +1095,7 @@ public static class G7108372V8295839 {
       while (variable18 < whileLoopCycleCount) {
         var variable21 = Random.Range(0, 100);
         Debug.Log(variable21);
+        variable18++;
       }
     }
     if (openWhile) {
@@ -1042,6 +1103,7 @@ public static class G7108372V8295839 {
       while (variable24 < whileLoopCycleCount) {
         var variable26 = Random.Range(0, 100);
         Debug.Log(variable26);
+        variable24++;
       }
     }
     // Always null.
