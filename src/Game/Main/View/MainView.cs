@@ -5,7 +5,7 @@ using Game.Main.Model;
 namespace Game.Main.View
 {
     /// <summary>
-    /// 主界面: play opens the map; unlock (buy) and restore open the age check first.
+    /// 主界面: play opens the map; unlock (buy) and restore open the age check first; promo shows the offer.
     /// </summary>
     public class MainView : BaseView
     {
@@ -20,6 +20,7 @@ namespace Game.Main.View
             AddButton("btn_play", data => controller.ChangeScene(SceneType.MAP_VIEW));
             AddButton("btn_unlock", data => controller.OCValidationView(true, true, 0));
             AddButton("btn_restore", data => controller.OCValidationView(true, true, 1));
+            AddButton("btn_promo", data => controller.OCPromoView(true, false));
         }
     }
 }

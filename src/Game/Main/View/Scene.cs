@@ -1,6 +1,7 @@
 using Game.Core;
 using Game.Main.Controller;
 using Game.Main.Model;
+using Game.Manager;
 
 namespace Game.Main.View
 {
@@ -12,6 +13,8 @@ namespace Game.Main.View
         private SceneController controller;
         private MapConfig map;
         private bool canTouch;
+        // A locked map (locked in the config, and the game not bought) refuses play.
+        private bool isLock;
 
         public void SetController(SceneController controller)
         {
@@ -58,11 +61,17 @@ namespace Game.Main.View
         public void InitMap(MapConfig config)
         {
             map = config;
+            isLock = config.isLock && !Singleton<SaveManager>.Instance.IsUnlock;
+            if (isLock)
+            {
+                controller.SetLockMaskActive(true);
+            }
             controller.OnSceneInitComplete(null);
         }
 
         public void UnlockScene()
         {
+            isLock = false;
         }
 
         public void OnCameraChange(float val)
