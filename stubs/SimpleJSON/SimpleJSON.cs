@@ -51,7 +51,6 @@ namespace SimpleJSON
 
         public static implicit operator JSONNode(string s) { return s == null ? (JSONNode)new JSONNull() : new JSONString(s); }
         public static implicit operator JSONNode(int n) { return new JSONNumber(n); }
-        public static implicit operator JSONNode(uint n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(float n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(double n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(bool b) { return new JSONBool(b); }

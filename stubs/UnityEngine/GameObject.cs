@@ -148,10 +148,11 @@ namespace UnityEngine
             return true;
         }
 
-        /// <summary>A blank component's serialised sprite lists hold the sprites of its bundle.</summary>
+        /// <summary>A blank component's serialised sprite lists hold the sprites of its bundle; a blank renderer shows the first.</summary>
         internal void FillSprites(Component c)
         {
-            if (placeholderSprites == null) return;
+            if (placeholderSprites == null || placeholderSprites.Count == 0) return;
+            if (c is SpriteRenderer renderer) renderer.sprite = placeholderSprites[0];
             Engine.FillSpriteLists(c, placeholderSprites, 0);
         }
 

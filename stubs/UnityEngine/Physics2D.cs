@@ -44,6 +44,12 @@ namespace UnityEngine
         }
     }
 
+    /// <summary>Marks the object whose scripts also hear the trigger messages of the colliders below it.</summary>
+    public class Rigidbody2D : Component
+    {
+        public bool isKinematic { get; set; } = true;
+    }
+
     public struct RaycastHit2D
     {
         public Collider2D collider { get; internal set; }
@@ -123,10 +129,19 @@ namespace UnityEngine
 
         static void Tell(Collider2D a, Collider2D b, string message)
         {
-            if (a && b)
+            TellOne(a, b, message);
+            TellOne(b, a, message);
+        }
+
+        /// <summary>The collider's own object hears it, and so does the object of the rigidbody above it.</summary>
+        static void TellOne(Collider2D self, Collider2D other, string message)
+        {
+            if (!self || !other) return;
+            Engine.ForEachOn(self.gameObject, mb => mb.Send(message, other));
+            Component body = self.GetComponentInParent<Rigidbody2D>();
+            if (body != null && body.gameObject != self.gameObject && self && other)
             {
-                Engine.ForEachOn(a.gameObject, mb => mb.Send(message, b));
-                if (a && b) Engine.ForEachOn(b.gameObject, mb => mb.Send(message, a));
+                Engine.ForEachOn(body.gameObject, mb => mb.Send(message, other));
             }
         }
 

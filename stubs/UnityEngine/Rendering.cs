@@ -150,7 +150,7 @@ namespace UnityEngine
         }
     }
 
-    public class Camera : Behaviour
+    public class Camera : Behaviour, IShown
     {
         public static Camera main { get; set; }
         public RenderTexture targetTexture { get; set; }
@@ -164,6 +164,11 @@ namespace UnityEngine
             float unit = 2f * orthographicSize / Screen.height;
             Vector3 c = transform.position;
             return new Vector3(c.x + (p.x - Screen.width / 2f) * unit, c.y + (p.y - Screen.height / 2f) * unit, p.z);
+        }
+
+        string IShown.Describe()
+        {
+            return enabled && this == main ? "camera" : null;
         }
 
         public Vector3 WorldToScreenPoint(Vector3 p)
@@ -220,7 +225,8 @@ namespace UnityEngine
     {
     }
 
-    public class ParticleSystem : Component
+    /// <summary>An effect; Show lists it while it plays.</summary>
+    public class ParticleSystem : Component, IShown
     {
         public struct MainModule
         {
@@ -245,6 +251,11 @@ namespace UnityEngine
         public MainModule main { get { MainModule m = new MainModule(); m.owner = this; return m; } }
         public void Play() { isPlaying = true; }
         public void Stop() { isPlaying = false; }
+
+        string IShown.Describe()
+        {
+            return isPlaying ? "effect" : null;
+        }
     }
 
     public enum ParticleSystemGradientMode

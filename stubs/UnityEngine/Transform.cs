@@ -94,6 +94,15 @@ namespace UnityEngine
             if (!wasActive && gameObject.activeInHierarchy) gameObject.Wake();
         }
 
+        public bool IsChildOf(Transform parent)
+        {
+            for (Transform t = this; t != null; t = t.m_parent)
+            {
+                if (t == parent) return true;
+            }
+            return false;
+        }
+
         public Transform GetChild(int index)
         {
             return children[index];

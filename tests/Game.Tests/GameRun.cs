@@ -67,6 +67,12 @@ public sealed class GameRun : IDisposable
         return sb.ToString();
     }
 
+    /// <summary>From the main view, through the map, into scene n.</summary>
+    public void OpenScene(int n)
+    {
+        Run("wait 300", "click UIRoot/MainView/btn_play", "wait 150", "click UIRoot/MapView/btn_scene_" + n, "wait 150");
+    }
+
     public string Log
     {
         get { return log.ToString(); }

@@ -29,7 +29,7 @@ namespace Game.Component
         {
             // The shake runs only while no open or close animation is playing; during one, the
             // base animation takes over.
-            if (anim == AnimType.None)
+            if (anim == Anim.Static)
             {
                 if (isShake)
                 {
@@ -44,7 +44,7 @@ namespace Game.Component
 
             // When the open animation has just finished with items inside, the finished-wash
             // effect plays once.
-            if (anim == AnimType.None && childItems.Count > 0 && state == State.Open)
+            if (anim == Anim.Static && childItems.Count > 0 && state == State.Open)
             {
                 Transform efc = model.Find("Efc");
                 if (efc != null)

@@ -23,7 +23,7 @@ namespace Game.Component
 
         protected override void LateUpdate()
         {
-            if (anim == AnimType.None)
+            if (anim == Anim.Static)
             {
                 return;
             }
@@ -32,7 +32,7 @@ namespace Game.Component
 
             // Runs on the frame the open or close animation ends: opening shows the finished
             // effect, closing starts the wash.
-            if (anim == AnimType.None && childItems.Count > 0)
+            if (anim == Anim.Static && childItems.Count > 0)
             {
                 if (state == State.Open)
                 {

@@ -4,12 +4,14 @@ using UnityEngine;
 namespace Game.Manager
 {
     /// <summary>
-    /// 镜头管理器: the main camera. Moving it fires "game.camera_pos_change" with its horizontal
-    /// position as a 0..1 share of the scene's width.
+    /// 镜头管理器: the main camera. It moves sideways within the open map's bounds and then fires
+    /// "game.camera_pos_change" with its position as a 0..1 share of that range.
     /// </summary>
     public class CameraManager : Singleton<CameraManager>
     {
         private Camera camera;
+        private float minX;
+        private float maxX;
         /// <summary>
         /// Half the width of the view in world units.
         /// </summary>
@@ -27,6 +29,29 @@ namespace Game.Manager
         public Vector3 GetPosition()
         {
             return camera.transform.position;
+        }
+
+        /// <summary>
+        /// The range the camera's centre may take, for a map of the given half width.
+        /// </summary>
+        public void SetBounds(float halfWidth)
+        {
+            maxX = Mathf.Max(0, halfWidth - wSize);
+            minX = -maxX;
+            SetPositionX(camera.transform.position.x);
+        }
+
+        public void Move(float dx)
+        {
+            SetPositionX(camera.transform.position.x + dx);
+        }
+
+        public void SetPositionX(float x)
+        {
+            Vector3 p = camera.transform.position;
+            camera.transform.position = new Vector3(Mathf.Clamp(x, minX, maxX), p.y, p.z);
+            float val = maxX > minX ? (camera.transform.position.x - minX) / (maxX - minX) : 0.5f;
+            Fire(new BaseEvent("game.camera_pos_change", val));
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace Game.Main.Model
+{
+    /// <summary>
+    /// What an attached item tells its parent it did.
+    /// </summary>
+    public enum ChildDoThingType
+    {
+        Eat
+    }
+}

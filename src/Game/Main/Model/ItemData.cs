@@ -1,0 +1,148 @@
+using SimpleJSON;
+using UnityEngine;
+
+namespace Game.Main.Model
+{
+    /// <summary>
+    /// 道具配置: one item of the config, read from its JSON object. Keys are the field names; a
+    /// missing key leaves the default.
+    /// </summary>
+    public class ItemData
+    {
+        public string id;
+        /// <summary>
+        /// The item class (in Game.Component) that the item's prefab gets; BaseItem when empty.
+        /// </summary>
+        public string script;
+        /// <summary>
+        /// The prefab, in bundle "assets/prefab/item/" + prefab (lowercase); the id when empty.
+        /// </summary>
+        public string prefab;
+        /// <summary>
+        /// Optional parts of the prefab that BaseItem looks for: FrontMask, BackMask, DragEfc.
+        /// </summary>
+        public string[] parts;
+        /// <summary>
+        /// How many platforms (Model/Platform, Model/Platform2, ...) carry other items.
+        /// </summary>
+        public int platformNum;
+        public bool canDrag = true;
+        public int type;
+        public int state;
+        public int scriptType;
+        public string scriptParams = "";
+        public string[] parmsKey;
+        public string[] parmsVal;
+        public string[] clickSound;
+        public string[] quicklyClickSound;
+        public string[] dragSound;
+        public string effect;
+        public string[] createIds;
+        public int createAmount;
+        public string[] changeIds;
+        public string[] packIds;
+        public int[] canPlaceTypes;
+        public int placeType;
+        public int placeSortType;
+        public int placeAttachType;
+        public Color32 color = new Color32(255, 255, 255, 255);
+        public Color32 bodyColor = new Color32(255, 255, 255, 255);
+        public int topsId;
+        public int pantsId;
+        public int shoesId;
+        public int mouthId;
+        public bool hideHair;
+        public bool hideTops;
+        public bool hidePants;
+        public bool hideShoes;
+        public float putHeadX;
+        public float putHeadY;
+        public float putHeadAngle;
+        public float putFaceX;
+        public float putFaceY;
+        public float putFaceAngle;
+        public float putBodyX;
+        public float putBodyY;
+        public float putHandX;
+        public float putHandY;
+        public bool putHandFlip;
+        public float putLegX;
+        public float putLegY;
+        public float putLegAngle;
+        public float holdX;
+        public float holdY;
+        public float holdAngle;
+        public int holdFlip;
+        public int holdType;
+        public bool canHold;
+        public bool canPutHand;
+        public int sitType;
+        public int lieType;
+        public bool dontPutOtherScene;
+        public bool isPoison;
+        public bool canEat;
+        /// <summary>
+        /// Height above the item's origin, for the character's height with hats.
+        /// </summary>
+        public float height = 1f;
+
+        public ItemData(JSONNode node)
+        {
+            foreach (System.Reflection.FieldInfo field in typeof(ItemData).GetFields())
+            {
+                if (!node.HasKey(field.Name))
+                {
+                    continue;
+                }
+                JSONNode value = node[field.Name];
+                if (field.FieldType == typeof(string))
+                {
+                    field.SetValue(this, value.Value);
+                }
+                else if (field.FieldType == typeof(int))
+                {
+                    field.SetValue(this, value.AsInt);
+                }
+                else if (field.FieldType == typeof(float))
+                {
+                    field.SetValue(this, value.AsFloat);
+                }
+                else if (field.FieldType == typeof(bool))
+                {
+                    field.SetValue(this, value.AsBool);
+                }
+                else if (field.FieldType == typeof(string[]))
+                {
+                    string[] list = new string[value.Count];
+                    for (int i = 0; i < list.Length; i++)
+                    {
+                        list[i] = value[i].Value;
+                    }
+                    field.SetValue(this, list);
+                }
+                else if (field.FieldType == typeof(int[]))
+                {
+                    int[] list = new int[value.Count];
+                    for (int i = 0; i < list.Length; i++)
+                    {
+                        list[i] = value[i].AsInt;
+                    }
+                    field.SetValue(this, list);
+                }
+                else if (field.FieldType == typeof(Color32))
+                {
+                    field.SetValue(this, new Color32((byte)value[0].AsInt, (byte)value[1].AsInt, (byte)value[2].AsInt, (byte)(value.Count > 3 ? value[3].AsInt : 255)));
+                }
+            }
+            if (string.IsNullOrEmpty(prefab))
+            {
+                prefab = id;
+            }
+        }
+
+        public bool HasPart(string part)
+        {
+            return parts != null && System.Array.IndexOf(parts, part) >= 0;
+        }
+    }
+}
