@@ -187,7 +187,8 @@ namespace UnityEngine
 
         /// <summary>
         /// Lists what a player would see: every active object with a sprite, text, button, sound or
-        /// light; the open views (children of a Canvas); and this frame's GUI labels.
+        /// effect, and each blank part of placeholder art; the open views (children of a Canvas);
+        /// and this frame's GUI labels.
         /// </summary>
         public static string Show()
         {
@@ -207,12 +208,16 @@ namespace UnityEngine
         {
             string path = go.transform.GetPath();
             if (underCanvas && go.transform.parent.gameObject.FindComponent<Canvas>() != null) sb.AppendLine("view " + path);
+            bool listed = false;
             foreach (Component c in go.components)
             {
                 if (c.destroyed) continue;
                 string line = c is IShown shown ? shown.Describe() : null;
                 if (line != null) sb.AppendLine(line + " " + path + " at " + Format(go.transform.position));
+                listed |= line != null;
             }
+            // A blank part of placeholder art stands in for the sprite it would have.
+            if (!listed && go.isPlaceholder && go.transform.childCount == 0) sb.AppendLine("part " + path + " at " + Format(go.transform.position));
             bool canvas = underCanvas || go.FindComponent<Canvas>() != null;
             foreach (Transform child in go.transform.children.ToArray())
             {

@@ -153,10 +153,15 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// Runs once every item of the map is made and attached, to show the restored state.
+        /// Runs once every item of the map is made and attached, to show the restored state. The
+        /// colliders of the component triggers that the item made in Init are triggers.
         /// </summary>
         public virtual void ResetState()
         {
+            foreach (ItemComponentTrigger trigger in GetComponentsInChildren<ItemComponentTrigger>(true))
+            {
+                trigger.GetComponent<BoxCollider2D>().isTrigger = true;
+            }
             UpdateFrontDepth();
         }
 
