@@ -1,9 +1,12 @@
 // Stand-in for the engine (Unity): asset bundles. A bundle is a text file that lists the names of
 // its assets, one a line; a listed prefab loads as a blank GameObject of that name and a listed
-// sprite as a blank Sprite. The manifest bundle lists "AssetBundleManifest" and, per bundle, a
-// line "bundle: dependency dependency ...". A bundle file that is absent fails to load.
+// sprite as a blank Sprite. A line "Prefab/Child/Part x y" gives a listed prefab a blank part at
+// that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too. The manifest bundle lists "AssetBundleManifest" and,
+// per bundle, a line "bundle: dependency dependency ...". A bundle file that is absent fails to
+// load.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace UnityEngine
@@ -11,6 +14,7 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         readonly List<string> names = new List<string>();
+        readonly List<string> parts = new List<string>();
         readonly Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>();
         List<Sprite> sprites;
 
@@ -28,7 +32,11 @@ namespace UnityEngine
                 string line = raw.Trim();
                 if (line.Length == 0) continue;
                 int colon = line.IndexOf(':');
-                if (colon > 0)
+                if (line.Contains("/") && colon < 0)
+                {
+                    bundle.parts.Add(line);
+                }
+                else if (colon > 0)
                 {
                     bundle.dependencies[line.Substring(0, colon).Trim()] = line.Substring(colon + 1).Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
                 }
@@ -80,7 +88,22 @@ namespace UnityEngine
             }
             if (type == typeof(Sprite)) return Sprites().Find(s => s.name == listed);
             if (type == typeof(AudioClip)) return new AudioClip { name = listed };
-            return GameObject.Placeholder(listed, true, Sprites().FindAll(s => s.name != listed));
+            GameObject prefab = GameObject.Placeholder(listed, true, Sprites().FindAll(s => s.name != listed));
+            foreach (string part in parts)
+            {
+                string[] words = part.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
+                if (!words[0].StartsWith(listed + "/")) continue;
+                Transform t = prefab.transform.Find(words[0].Substring(listed.Length + 1));
+                if (words.Length >= 3)
+                {
+                    t.localPosition = new Vector3(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture), 0);
+                }
+                if (words.Length >= 4 && words[3] == "box")
+                {
+                    t.gameObject.AddComponent<BoxCollider2D>();
+                }
+            }
+            return prefab;
         }
 
         public AssetBundleRequest LoadAssetAsync(string name)

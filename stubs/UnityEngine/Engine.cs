@@ -213,16 +213,23 @@ namespace UnityEngine
             {
                 if (c.destroyed) continue;
                 string line = c is IShown shown ? shown.Describe() : null;
-                if (line != null) sb.AppendLine(line + " " + path + " at " + Format(go.transform.position));
+                if (line != null) sb.AppendLine(line + " " + path + " at " + Place(go.transform));
                 listed |= line != null;
             }
             // A blank part of placeholder art stands in for the sprite it would have.
-            if (!listed && go.isPlaceholder && go.transform.childCount == 0) sb.AppendLine("part " + path + " at " + Format(go.transform.position));
+            if (!listed && go.isPlaceholder && go.transform.childCount == 0) sb.AppendLine("part " + path + " at " + Place(go.transform));
             bool canvas = underCanvas || go.FindComponent<Canvas>() != null;
             foreach (Transform child in go.transform.children.ToArray())
             {
                 if (child.gameObject.activeSelf) List(child.gameObject, sb, canvas);
             }
+        }
+
+        /// <summary>The world position, and the z angle when it is turned.</summary>
+        static string Place(Transform t)
+        {
+            float angle = Mathf.DeltaAngle(0, t.eulerAngles.z);
+            return Format(t.position) + (Mathf.Abs(angle) >= 0.05f ? string.Format(CultureInfo.InvariantCulture, " angle={0:0.#}", angle) : "");
         }
 
         internal static string Format(Vector3 v)
