@@ -148,11 +148,14 @@ namespace UnityEngine
             return true;
         }
 
-        /// <summary>A blank component's serialised sprite lists hold the sprites of its bundle; a blank renderer shows the first.</summary>
+        /// <summary>
+        /// A blank component's serialised sprite lists hold the sprites of its bundle; a blank
+        /// renderer shows the sprite named like its object, else the first.
+        /// </summary>
         internal void FillSprites(Component c)
         {
             if (placeholderSprites == null || placeholderSprites.Count == 0) return;
-            if (c is SpriteRenderer renderer) renderer.sprite = placeholderSprites[0];
+            if (c is SpriteRenderer renderer) renderer.sprite = placeholderSprites.Find(s => s.name == name) ?? placeholderSprites[0];
             Engine.FillSpriteLists(c, placeholderSprites, 0);
         }
 

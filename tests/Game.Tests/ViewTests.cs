@@ -61,7 +61,7 @@ public class ViewTests
     {
         using (GameRun run = new GameRun())
         {
-            run.Run("wait 300", "click UIRoot/MainView/btn_play", "wait 150", "click UIRoot/MapView/btn_scene_5", "wait 150");
+            run.Run("wait 300", "click UIRoot/MainView/btn_play", "wait 150", "click UIRoot/MapView/btn_scene_6", "wait 150");
             Assert.Contains("button UIRoot/GameView/lock/btn_unlock", run.Run("show"));
             run.Run("click UIRoot/GameView/lock/btn_unlock", "wait 5");
             // A child's year is refused and the check stays open.

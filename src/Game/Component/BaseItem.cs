@@ -361,7 +361,8 @@ namespace Game.Component
 
         /// <summary>
         /// Puts the item at targetPos and lets it fall: onto a platform below it when
-        /// checkPlatform, else to the floor of the scene.
+        /// checkPlatform, else to the floor line of the scene. An item on the floor (at or below
+        /// that line) stays where it is.
         /// </summary>
         public void DropDown(Vector3 targetPos, bool checkPlatform)
         {
@@ -371,16 +372,17 @@ namespace Game.Component
             }
             Singleton<Scene>.Instance.AttachItemToLayer(this, archiveData.layer);
             SetPosition(targetPos.x, targetPos.y);
-            if (checkPlatform)
+            float groundY = Singleton<Scene>.Instance.GetGroundY();
+            // Only a platform between the item and the floor line can catch it.
+            if (checkPlatform && targetPos.y > groundY)
             {
                 PlacePointData data = CheckPlatform(targetPos, ANY_LAYER, null, true, false);
-                if (data.result && PlaceOn(data.item, false))
+                if (data.result && data.position.y >= groundY && PlaceOn(data.item, false))
                 {
                     FreeFall(targetPos, data.position);
                     return;
                 }
             }
-            float groundY = Singleton<Scene>.Instance.GetGroundY();
             if (targetPos.y > groundY)
             {
                 FreeFall(targetPos, new Vector3(targetPos.x, groundY));

@@ -34,9 +34,7 @@ namespace Game.Component
 				BaseItem baseItem = Singleton<Game.Main.View.Scene>.Instance.CreateItem(itemData.createIds[Random.Range(0, itemData.createIds.Length)], transform.position, 0);
 				if (baseItem != null)
 				{
-					// Unlike the other creators, this one offsets placeType rather than
-					// placeAttachType.
-					AttachItem(baseItem, (DepthType)itemData.placeSortType, (AttachType)(itemData.placeType + 1), false);
+					AttachItem(baseItem, (DepthType)itemData.placeSortType, (AttachType)(itemData.placeAttachType + 1), false);
 				}
 				state = State.State2;
 			}

@@ -245,6 +245,7 @@ namespace Game.Main.View
             {
                 SetSceneExist(map.mapId, false);
             }
+            Singleton<LightManager>.Instance.CloseAllLamps();
             if (mapObject != null)
             {
                 UnityEngine.Object.Destroy(mapObject);
@@ -576,10 +577,12 @@ namespace Game.Main.View
 
         public void OpenLamp(uint index, float val)
         {
+            Singleton<LightManager>.Instance.OpenLamp(index, val);
         }
 
         public void CloseLamp(uint index)
         {
+            Singleton<LightManager>.Instance.CloseLamp(index);
         }
 
         public void ChangeSunLight(float val)

@@ -1,0 +1,121 @@
+using Game.Core;
+using Game.Main.View;
+using Game.Manager;
+using Xunit;
+
+public class HolderAndCreatorTests
+{
+    [Fact]
+    public void ClosedHolderKeepsItsContentsAndAnOpenToiletTakesItems()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Run("tap -4 -2.3", "press 10 -3.5", "move 0 0", "move -4 -1", "release -4 -1", "wait 60");
+            Assert.Contains("suitcase_1_4/Model/Platform/sock_1_23/Model", run.Run("show"));
+            // Closed, the sock is hidden and cannot be taken out.
+            run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -4 0", "move 0 0", "release 0 0", "wait 60");
+            Assert.DoesNotContain("sock_1_23", run.Run("show"));
+            Assert.Contains("sock_1_23", Singleton<Scene>.Instance.GetItemById("suitcase_1").childItems[0].name);
+            run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -2 0", "move 2 0", "release 2 0", "wait 60");
+            Assert.Contains("Map_5/Layer0/sock_1_23/Model at (2, -2,", run.Run("show"));
+            // The toilet takes nothing while shut, and destroys what is dropped in when open.
+            run.Run("press 2 -2", "move 1 0", "move 0 -1", "release 0 -1", "wait 60");
+            Assert.Contains("sock_1_23/Model at (0, -2,", run.Run("show"));
+            run.Run("press 0 -2", "move 1 0", "move 2 -1", "release 2 -1", "wait 60");
+            run.Run("tap 0 -2.3", "press 2 -2", "move 1 0", "move 0 -1", "release 0 -1", "wait 5");
+            Assert.DoesNotContain("sock_1_23", run.Run("show"));
+        }
+    }
+
+    [Fact]
+    public void LampsLightTheNightAndComeBackLit()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            GlobalEventSystem.Fire(new BaseEvent("game.change_sun_light", 0f));
+            Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("show"));
+            // Each lamp's light (its scriptParams) reaches the scene through game.open_close_lamp.
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 2 -2", "show"));
+            Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap 4 -2", "show"));
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 4 -2", "tap 4 -2", "tap 4 -2", "show"));
+            Assert.Equal(0.3f, Singleton<LightManager>.Instance.GetLight(), 3);
+            run.Restart();
+            run.OpenScene(5);
+            GlobalEventSystem.Fire(new BaseEvent("game.change_sun_light", 0f));
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("show"));
+            Assert.Contains("lampb_1_7/Model/Light", run.Run("show"));
+        }
+    }
+
+    [Fact]
+    public void DispensersGiveItemsUntilTheirAmountIsUsedUp()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Run("tap -10 -3.2", "wait 60", "tap -10 -3.2", "wait 60");
+            string show = run.Run("tap -10 -3.2", "wait 60", "show");
+            Assert.Contains("ball_1_25/Model at (-10, -4,", show);
+            Assert.Contains("ball_1_26/Model at (-10, -4,", show);
+            Assert.DoesNotContain("ball_1_27", show);
+            Assert.Contains("sound played sound_atm_error", show);
+            Assert.Equal(2, Singleton<Scene>.Instance.GetItemById("itemcreator_1").archiveData.createIndexs.Count);
+            // The box keeps one item on itself: take it and the next one comes.
+            show = run.Run("press -6 -3", "move -6 0", "move -1 0", "release -1 0", "wait 60", "show");
+            Assert.Contains("createitembox_1_14/Model/Platform/ball_1_", show);
+            Assert.Contains("Map_5/Layer0/ball_1_24/Model at (-1, -2,", show);
+            // Pressing the gauge creator hands the finger a new item to drag out.
+            show = run.Run("press -8 -3.5", "move -8 0", "move 5 0", "release 5 0", "wait 60", "show");
+            Assert.Contains("duck_1_", show);
+            Assert.Contains("itemcreatorb_1_13/Model/State/2", show);
+        }
+    }
+
+    [Fact]
+    public void CopierCopiesWhatIsOnItOnce()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Run("press -6 -3", "move -6 0", "move 4 -2.9", "release 4 -2.9", "wait 60", "tap 4 -3.8", "wait 60");
+            string show = run.Run("show");
+            Assert.Contains("copyingmachineb_1_20/Model/Platform/ball_1_24/Model", show);
+            Assert.Contains("Map_5/Layer0/ball_1_26/Model at (4, -3.5,", show);
+            Assert.Contains("copyingmachineb_1_20/Model/Off", show);
+        }
+    }
+
+    [Fact]
+    public void PackerWrapsAnItemAndTheBoxSpillsIt()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Run("press 10 -3.5", "move 8 0", "move 6 -2.9", "release 6 -2.9", "wait 60");
+            string show = run.Run("show");
+            Assert.Contains("packingbox_1_25/Model at (6, -3,", show);
+            Assert.DoesNotContain("sock_1_23", show);
+            show = run.Run("tap 6 -3", "wait 60", "show");
+            Assert.Contains("Map_5/Layer0/sock_1_23/Model at (6, -3,", show);
+            Assert.DoesNotContain("packingbox_1_25", show);
+        }
+    }
+
+    [Fact]
+    public void ChangersTurnIntoAnotherItem()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            string show = run.Run("tap 10 -2.3", "tap 8 -2.3", "tap 8 -3.5", "wait 60", "show");
+            Assert.DoesNotContain("clickchangerd_1", show);
+            Assert.Matches("(ball|duck)_1_[0-9]+/Model at \\(10, -2,", show);
+            Assert.DoesNotContain("sleepingbed_1", show);
+            Assert.Contains("bed_1_26/Model at (8, -2,", show);
+            Assert.DoesNotContain("packingbox_2", show);
+            Assert.Contains("duck_1_27/Model at (8, -3.5,", show);
+        }
+    }
+}
