@@ -225,11 +225,13 @@ namespace UnityEngine
             }
         }
 
-        /// <summary>The world position, and the z angle when it is turned.</summary>
+        /// <summary>The world position, the z angle when it is turned and the scale when it is not 1.</summary>
         static string Place(Transform t)
         {
             float angle = Mathf.DeltaAngle(0, t.eulerAngles.z);
-            return Format(t.position) + (Mathf.Abs(angle) >= 0.05f ? string.Format(CultureInfo.InvariantCulture, " angle={0:0.#}", angle) : "");
+            Vector3 s = t.lossyScale;
+            return Format(t.position) + (Mathf.Abs(angle) >= 0.05f ? string.Format(CultureInfo.InvariantCulture, " angle={0:0.#}", angle) : "")
+                + (Mathf.Abs(s.x - 1) >= 0.005f || Mathf.Abs(s.y - 1) >= 0.005f ? string.Format(CultureInfo.InvariantCulture, " scale=({0:0.##}, {1:0.##})", s.x, s.y) : "");
         }
 
         internal static string Format(Vector3 v)

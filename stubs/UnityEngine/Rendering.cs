@@ -1,5 +1,6 @@
 // Stand-in for the engine (Unity): renderers, sprites, textures, cameras and sound. Nothing is
 // drawn or heard; Engine.Show lists them.
+using System;
 using System.Collections.Generic;
 using System.Globalization;
 
@@ -40,8 +41,9 @@ namespace UnityEngine
         {
             if (!enabled || sprite == null) return null;
             Color c = color;
-            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}) order={5}:{6}{7}",
-                sprite.name, c.r, c.g, c.b, c.a, sortingLayerName, sortingOrder, flipX ? " flipX" : "");
+            int painted = sprite.texture != null ? sprite.texture.PaintedPixels() : 0;
+            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}) order={5}:{6}{7}{8}",
+                sprite.name, c.r, c.g, c.b, c.a, sortingLayerName, sortingOrder, flipX ? " flipX" : "", painted > 0 ? " painted=" + painted : "");
         }
     }
 
@@ -95,13 +97,31 @@ namespace UnityEngine
             pixels = (Color32[])colors.Clone();
         }
 
-        /// <summary>Raw RGBA32 bytes, four a pixel.</summary>
+        /// <summary>Raw bytes, four a pixel (RGBA32) or three (RGB24).</summary>
         public void LoadRawTextureData(byte[] data)
         {
-            for (int i = 0; i < pixels.Length && i * 4 + 3 < data.Length; i++)
+            int channels = data.Length == pixels.Length * 3 ? 3 : 4;
+            for (int i = 0; i < pixels.Length && i * channels + channels - 1 < data.Length; i++)
             {
-                pixels[i] = new Color32(data[i * 4], data[i * 4 + 1], data[i * 4 + 2], data[i * 4 + 3]);
+                int k = i * channels;
+                pixels[i] = new Color32(data[k], data[k + 1], data[k + 2], channels == 4 ? data[k + 3] : (byte)255);
             }
+        }
+
+        /// <summary>How many pixels differ from the texture's most common colour (its background).</summary>
+        internal int PaintedPixels()
+        {
+            Dictionary<int, int> counts = new Dictionary<int, int>();
+            int most = 0;
+            foreach (Color32 p in pixels)
+            {
+                int key = (p.r << 24) | (p.g << 16) | (p.b << 8) | p.a;
+                int n;
+                counts.TryGetValue(key, out n);
+                counts[key] = ++n;
+                most = Math.Max(most, n);
+            }
+            return pixels.Length - most;
         }
 
         public byte[] GetRawTextureData()

@@ -173,19 +173,18 @@ namespace Game.Component
                 }
             }
 
-            // Pooled stars from index count1 + 1 onward are hidden; the star at index count1
-            // itself stays active.
-            if (count1 < star1s.Count - 1)
+            // Pooled stars from index count1 onward are not used this time and are hidden.
+            if (count1 < star1s.Count)
             {
-                for (int i = count1 + 1; i < star1s.Count; i++)
+                for (int i = count1; i < star1s.Count; i++)
                 {
                     star1s[i].transform.gameObject.SetActive(false);
                 }
             }
 
-            if (count2 < star2s.Count - 1)
+            if (count2 < star2s.Count)
             {
-                for (int i = count2 + 1; i < star2s.Count; i++)
+                for (int i = count2; i < star2s.Count; i++)
                 {
                     star2s[i].transform.gameObject.SetActive(false);
                 }

@@ -106,11 +106,13 @@ namespace Game.Main.View
             }
             mapObject = UnityEngine.Object.Instantiate(prefab);
             mapObject.name = prefab.name;
+            // The layers start at the map's left edge.
             for (int i = 0; i < LAYER_NUM; i++)
             {
                 layers[i] = mapObject.transform.Find("Layer" + i);
+                layers[i].localPosition = new Vector3(-map.halfWidth, 0, 0);
             }
-            layers[(int)SceneLayerOrder.FURNITURE].localPosition = new Vector3(0, 0, ZAxisConst.ITEM_FRONT_GAP * 1000);
+            layers[(int)SceneLayerOrder.FURNITURE].localPosition = new Vector3(-map.halfWidth, 0, ZAxisConst.ITEM_FRONT_GAP * 1000);
             Singleton<CameraManager>.Instance.SetBounds(map.halfWidth);
         }
 
@@ -144,6 +146,19 @@ namespace Game.Main.View
                     Vector3 position = new Vector3(node["x"].AsFloat, node["y"].AsFloat);
                     AddIfMade(made, MakeItem(new ItemArchiveData(node["id"].Value, model.NewIndex(), map.mapId, node["layer"].AsInt, position)));
                 }
+                // A default item may stand on another: "parent" is that one's place in the list.
+                int i = 0;
+                foreach (JSONNode node in map.items.Children)
+                {
+                    BaseItem parent = node.HasKey("parent") ? made[node["parent"].AsInt - 1] : null;
+                    if (parent != null)
+                    {
+                        made[i].archiveData.parentIndex = parent.archiveData.index;
+                        made[i].archiveData.depthType = parent.itemData.placeSortType;
+                        made[i].archiveData.attachType = parent.itemData.placeAttachType + 1;
+                    }
+                    i++;
+                }
             }
             foreach (BaseItem item in made)
             {
@@ -160,8 +175,37 @@ namespace Game.Main.View
             {
                 item.ResetState();
             }
+            InitSky();
             isReady = true;
             controller.OnSceneInitComplete(null);
+        }
+
+        /// <summary>
+        /// The sun follows the camera over the map's width; the stars fill it and show at night,
+        /// and the daylight is the sun's.
+        /// </summary>
+        private void InitSky()
+        {
+            SunItem sun = items.Find(item => item is SunItem) as SunItem;
+            bool isSun = sun == null || sun.state == SunItem.State.Sun;
+            foreach (BaseItem item in items)
+            {
+                if (item is SunItem)
+                {
+                    ((SunItem)item).InitWidth(map.halfWidth * 2);
+                }
+                else if (item is StarItem)
+                {
+                    ((StarItem)item).InitWidth(map.halfWidth * 2);
+                    ((StarItem)item).InitStars();
+                }
+            }
+            ChangeSunState(isSun);
+            if (sun != null)
+            {
+                ChangeSunLight(isSun ? 1f : 0f);
+            }
+            Singleton<CameraManager>.Instance.Move(0);
         }
 
         private static void AddIfMade(List<BaseItem> made, BaseItem item)
@@ -590,8 +634,18 @@ namespace Game.Main.View
             Singleton<LightManager>.Instance.SetSceneLight(val);
         }
 
+        /// <summary>
+        /// Day (true) hides the stars, night shows them.
+        /// </summary>
         public void ChangeSunState(bool val)
         {
+            foreach (BaseItem item in items)
+            {
+                if (item is StarItem)
+                {
+                    ((StarItem)item).SetStarVisible(!val);
+                }
+            }
         }
     }
 }
