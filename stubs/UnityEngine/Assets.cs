@@ -1,7 +1,8 @@
 // Stand-in for the engine (Unity): asset bundles. A bundle is a text file that lists the names of
 // its assets, one a line; a listed prefab loads as a blank GameObject of that name and a listed
 // sprite as a blank Sprite. A line "Prefab/Child/Part x y" gives a listed prefab a blank part at
-// that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too. The manifest bundle lists "AssetBundleManifest" and,
+// that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too,
+// of size 1 by 1 or "box w h" or "box w h offsetX offsetY". The manifest bundle lists "AssetBundleManifest" and,
 // per bundle, a line "bundle: dependency dependency ...". A bundle file that is absent fails to
 // load.
 using System;
@@ -100,7 +101,10 @@ namespace UnityEngine
                 }
                 if (words.Length >= 4 && words[3] == "box")
                 {
-                    t.gameObject.AddComponent<BoxCollider2D>();
+                    BoxCollider2D box = t.gameObject.AddComponent<BoxCollider2D>();
+                    float[] n = Array.ConvertAll(words, w => float.TryParse(w, NumberStyles.Float, CultureInfo.InvariantCulture, out float f) ? f : 0f);
+                    if (words.Length >= 6) box.size = new Vector2(n[4], n[5]);
+                    if (words.Length >= 8) box.offset = new Vector2(n[6], n[7]);
                 }
             }
             return prefab;

@@ -35,12 +35,19 @@ namespace UnityEngine
         public Vector2 size { get; set; } = Vector2.one;
         public Vector2 offset { get; set; }
 
+        /// <summary>The box around the collider's four corners, as turned and scaled in the world.</summary>
         public override Rect WorldRect()
         {
-            Vector3 s = transform.lossyScale;
-            float w = Mathf.Abs(size.x * s.x), h = Mathf.Abs(size.y * s.y);
-            Vector3 center = transform.TransformPoint(offset);
-            return new Rect(center.x - w / 2, center.y - h / 2, w, h);
+            float xMin = float.MaxValue, yMin = float.MaxValue, xMax = float.MinValue, yMax = float.MinValue;
+            for (int i = 0; i < 4; i++)
+            {
+                Vector3 corner = transform.TransformPoint(offset + new Vector2((i % 2 == 0 ? -0.5f : 0.5f) * size.x, (i < 2 ? -0.5f : 0.5f) * size.y));
+                xMin = Mathf.Min(xMin, corner.x);
+                xMax = Mathf.Max(xMax, corner.x);
+                yMin = Mathf.Min(yMin, corner.y);
+                yMax = Mathf.Max(yMax, corner.y);
+            }
+            return new Rect(xMin, yMin, xMax - xMin, yMax - yMin);
         }
     }
 
@@ -103,13 +110,14 @@ namespace UnityEngine
         internal static void Simulate()
         {
             List<Collider2D> all = Colliders(~0);
+            Rect[] rects = all.ConvertAll(c => c.WorldRect()).ToArray();
             HashSet<(Collider2D, Collider2D)> now = new HashSet<(Collider2D, Collider2D)>();
             for (int i = 0; i < all.Count; i++)
             {
                 for (int j = i + 1; j < all.Count; j++)
                 {
                     Collider2D a = all[i], b = all[j];
-                    if ((a.isTrigger || b.isTrigger) && a.gameObject != b.gameObject && Overlap(a.WorldRect(), b.WorldRect()))
+                    if ((a.isTrigger || b.isTrigger) && a.gameObject != b.gameObject && Overlap(rects[i], rects[j]))
                     {
                         now.Add((a, b));
                     }

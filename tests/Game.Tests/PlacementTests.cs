@@ -61,4 +61,15 @@ public class PlacementTests
             Assert.Contains("jewelry_holder_1_8/Model/Head/necklace_1_7/Model at (6, 0,", run.Run("show"));
         }
     }
+
+    [Fact]
+    public void ItemDraggedOverAnotherReachesItsTriggerHandling()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(2);
+            Assert.DoesNotContain("sound played sound_di", run.Run("press 0 -2", "move 0 -2.2", "show"));
+            Assert.Contains("sound played sound_di", run.Run("move 0 -3", "move 0 -3.5", "show"));
+        }
+    }
 }

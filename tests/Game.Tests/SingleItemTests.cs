@@ -113,4 +113,18 @@ public class SingleItemTests
             Assert.Contains("stage_b_1_11/Model at (10, -2,", show);
         }
     }
+
+    [Fact]
+    public void SkeletonSwingsItsArmsWhenDraggedAndShowsTheSpriteItsConfigNames()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(4);
+            string show = run.Run("show");
+            Assert.Contains("sprite spriteid_1_b", show);
+            string rest = Regex.Match(show, "skeleton_1_25/Model/Body/LeftHand/UpperArm/Sprite at [^\n]*").Value;
+            string dragged = Regex.Match(run.Run("press -5 -5", "move -4 -5", "move -3 -5", "move -2 -4.8", "show"), "skeleton_1_25/Model/Body/LeftHand/UpperArm/Sprite at [^\n]*").Value;
+            Assert.NotEqual(Regex.Match(rest, "angle=.*").Value, Regex.Match(dragged, "angle=.*").Value);
+        }
+    }
 }

@@ -48,7 +48,7 @@ public class StartTests
             Assert.NotEmpty(abManager.loadedResources);
             run.Run("wait 1300");
             Assert.Empty(abManager.loadedResources);
-            Assert.NotNull(abManager.GetFaceSprite("face_eye_1"));
+            Assert.NotNull(abManager.GetFaceSprite("eye_1"));
             Assert.NotNull(abManager.GetTopsIcon(1));
         }
     }

@@ -304,6 +304,8 @@ namespace Game.Component
         /// </summary>
         protected virtual void CheckColls()
         {
+            // The trigger nearest the item is tried first.
+            itemCompColls.Sort((a, b) => Vector2.Distance(a.coll.transform.position, transform.position).CompareTo(Vector2.Distance(b.coll.transform.position, transform.position)));
             for (int i = 0; i < itemCompColls.Count; i++)
             {
                 ColliderData data = itemCompColls[i];

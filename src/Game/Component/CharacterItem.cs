@@ -1157,13 +1157,13 @@ namespace Game.Component
 			{
 				// A held item is refused while the hand is busy, except when reapplying a
 				// position.
-				if (!updatePosition && leftHand.state != Hand.State.None)
+				if (!updatePosition && leftHand.state != Hand.State.Default)
 					return false;
 				AttachItemToHandTake(leftHand, item, updatePosition);
 			}
 			else if (attachType == AttachType.RightHandTake)
 			{
-				if (!updatePosition && rightHand.state != Hand.State.None)
+				if (!updatePosition && rightHand.state != Hand.State.Default)
 					return false;
 				AttachItemToHandTake(rightHand, item, updatePosition);
 			}
@@ -1346,7 +1346,7 @@ namespace Game.Component
 			{
 				// The world z angle is read before leaving the hand and restored after, so the
 				// item keeps its tilt.
-				float tempAngleZ = item.GetRotation().z;
+				float tempAngleZ = item.GetRotation().eulerAngles.z;
 				Scene.Instance.AttachItemToLayer(item, (int)SceneLayerOrder.ITEM);
 				hand.SetTakeItem(null);
 				item.SetRotation(new Vector3(0, 0, tempAngleZ));
@@ -1372,7 +1372,8 @@ namespace Game.Component
 			// The sleeve is shown again only when no other item on that hand still hides it.
 			if (item.itemData.hideTops)
 			{
-				for (int i = 0; i < childItems.Count; i++)
+				bool hidden = false;
+				for (int i = 0; i < childItems.Count && !hidden; i++)
 				{
 					BaseItem tempItem = childItems[i];
 					if (tempItem == item)
@@ -1382,7 +1383,7 @@ namespace Game.Component
 						if (tempItem.itemData.hideTops && tempItem.attachType == AttachType.PutLeftHand)
 						{
 							hand.SetLowerArmClothingVisible(false);
-							return;
+							hidden = true;
 						}
 					}
 					else if (hand.dir == Hand.Dir.Right)
@@ -1390,11 +1391,12 @@ namespace Game.Component
 						if (tempItem.itemData.hideTops && tempItem.attachType == AttachType.PutRightHand)
 						{
 							hand.SetLowerArmClothingVisible(false);
-							return;
+							hidden = true;
 						}
 					}
 				}
-				hand.SetLowerArmClothingVisible(true);
+				if (!hidden)
+					hand.SetLowerArmClothingVisible(true);
 			}
 			if (item.itemData.putHandFlip && hand.dir == Hand.Dir.Left)
 				item.FlipHorizontal(true);
@@ -1403,10 +1405,10 @@ namespace Game.Component
 		private void ReleaseAttachItemFromLeg(Leg leg, BaseItem item)
 		{
 			// Pants and shoes are each shown again only when no other item on the leg hides them.
-			// Note the return inside the pants loop also skips the shoe check.
 			if (item.itemData.hidePants)
 			{
-				for (int i = 0; i < childItems.Count; i++)
+				bool hidden = false;
+				for (int i = 0; i < childItems.Count && !hidden; i++)
 				{
 					BaseItem tempItem = childItems[i];
 					if (tempItem == item)
@@ -1416,7 +1418,7 @@ namespace Game.Component
 						if (tempItem.itemData.hidePants && tempItem.attachType == AttachType.PutLeftLeg)
 						{
 							leg.SetLowerLegClothingVisible(false);
-							return;
+							hidden = true;
 						}
 					}
 					else if (leg.dir == Leg.Dir.Right)
@@ -1424,11 +1426,12 @@ namespace Game.Component
 						if (tempItem.itemData.hidePants && tempItem.attachType == AttachType.PutRightLeg)
 						{
 							leg.SetLowerLegClothingVisible(false);
-							return;
+							hidden = true;
 						}
 					}
 				}
-				leg.SetLowerLegClothingVisible(true);
+				if (!hidden)
+					leg.SetLowerLegClothingVisible(true);
 			}
 			if (item.itemData.hideShoes)
 			{
@@ -1737,7 +1740,7 @@ namespace Game.Component
 					// body colour", so this clears any tint back to skin.
 					ChangeHeadColor(new Color32(0, 0, 0, 0));
 					AudioManager.Instance.PlaySound("sound_blink", 0);
-					if (itemData.scriptType == SCRIPT_TYPE.CHILD)
+					if (this.type == Type.Child)
 						EffectManager.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", transform.position + new Vector3(0, 0.5f, -0.001f), 3);
 					else
 						EffectManager.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", transform.position + new Vector3(0, 2, -0.001f), 3);
@@ -1765,11 +1768,11 @@ namespace Game.Component
 				// counts; otherwise a fall in y adds idle power.
 				if (offsetX > NumConst.ANIM_SPEED_CONDITION)
 				{
-					this.animator.AddPower((int)CharacterAnimator.AnimName.MoveRight, offsetX - NumConst.ANIM_SPEED_CONDITION);
+					this.animator.AddPower(1, offsetX - NumConst.ANIM_SPEED_CONDITION);
 				}
 				else if (offsetX < -NumConst.ANIM_SPEED_CONDITION)
 				{
-					this.animator.AddPower((int)CharacterAnimator.AnimName.MoveLeft, -offsetX + NumConst.ANIM_SPEED_CONDITION);
+					this.animator.AddPower(2, -offsetX + NumConst.ANIM_SPEED_CONDITION);
 				}
 				else
 				{

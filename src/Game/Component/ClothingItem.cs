@@ -27,8 +27,8 @@ namespace Game.Component {
             base.Init(data);
 
             body = model.Find("Body");
-            // The tops icon is read before Init ends so SetIcon in InitBody has it ready.
-            topsIconId = data.topsIconId;
+            // The saved tops icon is drawn at once; SetIcon in InitBody then keeps it.
+            SetIcon(data.topsIconId);
 
             icon = model.Find("Icon");
             spriteAssets = model.GetComponent<BasicScript.Component.SpriteAssets>();
@@ -111,8 +111,7 @@ namespace Game.Component {
                     XHTransform.SetLocalZ(body.Find("Tops/Icon"), -0.00001f);
                     XHTransform.SetLocalZ(body.Find("Tops/Back"), 0.00001f);
 
-                    // topsIconId is already set in Init, so this call returns early and the icon
-                    // sprite is not set here.
+                    // The icon set in Init stays; this call returns early for it.
                     SetIcon(topsIconId);
 
                     TopsData td = Singleton<SceneModel>.Instance.GetTopsData(itemData.topsId.ToString());

@@ -156,9 +156,8 @@ namespace Game.Component.Character
             upperLegSprite.sprite = AssetBundleManager.Instance.GetClothingSprite(data.sprite);
             XHTransform.SetLocalXY(upperLegSprite.transform, data.spriteX, data.spriteY);
 
-            // Only the Human type loads a lower-leg body sprite; other non-child types keep
-            // whatever lower sprite they had.
-            if (type == CharacterItem.Type.Human)
+            // Only an adult loads a lower-leg body sprite; a child has none.
+            if (type == CharacterItem.Type.Adult)
             {
                 if (dir == Dir.Left)
                 {

@@ -88,52 +88,7 @@ namespace Game.Main.Model
 
         public ItemData(JSONNode node)
         {
-            foreach (System.Reflection.FieldInfo field in typeof(ItemData).GetFields())
-            {
-                if (!node.HasKey(field.Name))
-                {
-                    continue;
-                }
-                JSONNode value = node[field.Name];
-                if (field.FieldType == typeof(string))
-                {
-                    field.SetValue(this, value.Value);
-                }
-                else if (field.FieldType == typeof(int))
-                {
-                    field.SetValue(this, value.AsInt);
-                }
-                else if (field.FieldType == typeof(float))
-                {
-                    field.SetValue(this, value.AsFloat);
-                }
-                else if (field.FieldType == typeof(bool))
-                {
-                    field.SetValue(this, value.AsBool);
-                }
-                else if (field.FieldType == typeof(string[]))
-                {
-                    string[] list = new string[value.Count];
-                    for (int i = 0; i < list.Length; i++)
-                    {
-                        list[i] = value[i].Value;
-                    }
-                    field.SetValue(this, list);
-                }
-                else if (field.FieldType == typeof(int[]))
-                {
-                    int[] list = new int[value.Count];
-                    for (int i = 0; i < list.Length; i++)
-                    {
-                        list[i] = value[i].AsInt;
-                    }
-                    field.SetValue(this, list);
-                }
-                else if (field.FieldType == typeof(Color32))
-                {
-                    field.SetValue(this, new Color32((byte)value[0].AsInt, (byte)value[1].AsInt, (byte)value[2].AsInt, (byte)(value.Count > 3 ? value[3].AsInt : 255)));
-                }
-            }
+            ConfigReader.Read(this, node);
             if (string.IsNullOrEmpty(prefab))
             {
                 prefab = id;

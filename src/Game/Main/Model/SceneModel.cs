@@ -11,6 +11,12 @@ namespace Game.Main.Model
     /// </summary>
     public class SceneModel : Singleton<SceneModel>
     {
+        /// <summary>
+        /// itemData.type of adult tops and pants items.
+        /// </summary>
+        public const int TOPS_TYPE = 4;
+        public const int PANTS_TYPE = 5;
+
         public List<MapConfig> mapConfig = new List<MapConfig>();
         public List<ArchiveContainerData> archiveContainerData = new List<ArchiveContainerData>();
         public bool isElevatorTransfer;
@@ -18,6 +24,10 @@ namespace Game.Main.Model
         public bool isFireEngine2Transfer;
         public bool isSceneTransferTransfer;
         private Dictionary<string, ItemData> itemDatas = new Dictionary<string, ItemData>();
+        private Dictionary<string, BodyData> bodyDatas = new Dictionary<string, BodyData>();
+        private Dictionary<string, TopsData> topsDatas = new Dictionary<string, TopsData>();
+        private Dictionary<string, PantsData> pantsDatas = new Dictionary<string, PantsData>();
+        private Dictionary<int, ShoesData> shoesDatas = new Dictionary<int, ShoesData>();
         private JSONObject archive = new JSONObject();
 
         /// <summary>
@@ -39,6 +49,93 @@ namespace Game.Main.Model
                 ItemData data = new ItemData(node);
                 itemDatas[data.id] = data;
             }
+            // The character's tables; body, tops and pants entries are named "child_"+name for
+            // children.
+            foreach (JSONNode node in config["bodies"].Children)
+            {
+                bodyDatas[node["name"].Value] = new BodyData(node);
+            }
+            foreach (JSONNode node in config["tops"].Children)
+            {
+                topsDatas[node["name"].Value] = new TopsData(node);
+            }
+            foreach (JSONNode node in config["pants"].Children)
+            {
+                pantsDatas[node["name"].Value] = new PantsData(node);
+            }
+            foreach (JSONNode node in config["shoes"].Children)
+            {
+                shoesDatas[node["id"].AsInt] = new ShoesData(node);
+            }
+        }
+
+        public BodyData GetBodyData(string name)
+        {
+            BodyData data;
+            bodyDatas.TryGetValue(name, out data);
+            return data;
+        }
+
+        public TopsData GetTopsData(string name)
+        {
+            TopsData data;
+            topsDatas.TryGetValue(name, out data);
+            return data;
+        }
+
+        public PantsData GetPantsData(string name)
+        {
+            PantsData data;
+            pantsDatas.TryGetValue(name, out data);
+            return data;
+        }
+
+        public ShoesData GetShoesData(int id)
+        {
+            ShoesData data;
+            shoesDatas.TryGetValue(id, out data);
+            return data;
+        }
+
+        /// <summary>
+        /// The adult top item (type 4) of that tops id.
+        /// </summary>
+        public ItemData GetClothingDataByTopsId(int topsId)
+        {
+            return FindItemData(data => data.type == TOPS_TYPE && data.script == "ClothingItem" && data.topsId == topsId);
+        }
+
+        /// <summary>
+        /// The child outfit item of that tops id.
+        /// </summary>
+        public ItemData GetChildClothingDataByTopsId(int topsId)
+        {
+            return FindItemData(data => data.script == "ChildClothingItem" && data.topsId == topsId);
+        }
+
+        /// <summary>
+        /// The pants item (type 5) of that pants id.
+        /// </summary>
+        public ItemData GetItemDataByPantsId(int pantsId)
+        {
+            return FindItemData(data => data.type == PANTS_TYPE && data.pantsId == pantsId);
+        }
+
+        public ItemData GetItemDataByShoesId(int shoesId)
+        {
+            return FindItemData(data => data.shoesId == shoesId);
+        }
+
+        private ItemData FindItemData(System.Predicate<ItemData> match)
+        {
+            foreach (ItemData data in itemDatas.Values)
+            {
+                if (match(data))
+                {
+                    return data;
+                }
+            }
+            return null;
         }
 
         public ItemData GetItemData(string id)

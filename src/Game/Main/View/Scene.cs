@@ -141,10 +141,17 @@ namespace Game.Main.View
             }
             else
             {
+                // A default item may bring saved keys of its own ("archive"), such as a character's look.
                 foreach (JSONNode node in map.items.Children)
                 {
-                    Vector3 position = new Vector3(node["x"].AsFloat, node["y"].AsFloat);
-                    AddIfMade(made, MakeItem(new ItemArchiveData(node["id"].Value, model.NewIndex(), map.mapId, node["layer"].AsInt, position)));
+                    JSONObject archive = node.HasKey("archive") ? node["archive"].AsObject : new JSONObject();
+                    archive[ItemArchiveData.ID] = node["id"].Value;
+                    archive[ItemArchiveData.INDEX] = model.NewIndex();
+                    archive[ItemArchiveData.MAP_ID] = map.mapId;
+                    archive[ItemArchiveData.LAYER] = node["layer"].AsInt;
+                    archive[EncodeConst.ID_64] = node["x"].Value;
+                    archive[EncodeConst.ID_65] = node["y"].Value;
+                    AddIfMade(made, MakeItem(new ItemArchiveData(archive)));
                 }
                 // A default item may stand on another: "parent" is that one's place in the list.
                 int i = 0;
