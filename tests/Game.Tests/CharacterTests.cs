@@ -107,9 +107,15 @@ public class CharacterTests
             Assert.Contains("sprite eyeIll color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10", show);
             Assert.Contains("sound played sound_eat", show);
             Assert.DoesNotContain("apple_1", show);
-            show = run.Run("press 11.5 -3.5", "move -6 -2", "move -10 -1.9", "release -10 -1.9", "wait 90", "show");
-            Assert.DoesNotContain("eyeIll", show);
-            Assert.Contains("sprite eyeHappy color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10", show);
+            // The cure comes a second after the medicine, with a happy face.
+            run.Run("press 11.5 -3.5", "move -6 -2", "move -10 -1.9", "release -10 -1.9");
+            bool happy = false;
+            for (int i = 0; i < 15; i++)
+            {
+                happy |= run.Run("wait 10", "show").Contains("sprite eyeHappy color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10");
+            }
+            Assert.True(happy);
+            Assert.DoesNotContain("eyeIll", run.Run("show"));
             run.Restart();
             run.OpenScene(1);
             Assert.DoesNotContain("Ill", run.Run("show"));

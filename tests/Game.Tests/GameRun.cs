@@ -41,6 +41,8 @@ public sealed class GameRun : IDisposable
         ClearSingleton(typeof(Singleton<EventObject>));
         Client.Instance = null;
         Application.systemLanguage = SystemLanguage.English;
+        // The same random numbers every run: blinks, spins and stars come at the same frames.
+        UnityEngine.Random.InitState(1);
         host = new Host(saveDir, language);
     }
 

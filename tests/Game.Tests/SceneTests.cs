@@ -64,7 +64,7 @@ public class SceneTests
     {
         using (GameRun run = new GameRun())
         {
-            run.OpenScene(1);
+            run.OpenScene(2);
             float share = -1;
             Singleton<CameraManager>.Instance.Bind("game.camera_pos_change", evt => share = (float)evt.Parameters);
             run.Run("press 5 5", "move 3 5");

@@ -68,9 +68,9 @@ public class SingleItemTests
             run.Run("press -2 -3.5", "move -4 -3.5", "move -8 -3.5", "wait 60");
             string half = run.Run("show");
             Assert.Contains("cottoncandymaker_1_16/DragEfc", half);
-            Assert.Contains("cottoncandy_1_15/Model/CottonCandy/Sprite at (-8, -3.5, -5) angle=15 scale=(0.5, 0.5)", half);
+            Assert.Contains("cottoncandy_1_15/Model/CottonCandy/Sprite at (-8, -3.5, -5) scale=(0.5, 0.5)", half);
             string full = run.Run("wait 70", "show");
-            Assert.Matches("cottoncandy_1_15/Model/CottonCandy/Sprite at [^\n]*angle=15\n", full);
+            Assert.Contains("cottoncandy_1_15/Model/CottonCandy/Sprite at (-8, -3.5, -5)\n", full);
             Assert.Contains("sound played sound_blink", full);
             string dryer = run.Run("release -8 -3.5", "tap 2 -3.5", "tap 2 -3.5", "wait 2", "show");
             Assert.Contains("part Map_4/Layer0/petdryer_1_18/Model/ModelB", dryer);

@@ -47,12 +47,11 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// The tilt: at rest, following the drag, or going back to the rest angle ba.
+        /// The tilt: at rest, or turning to the angle its place gives (CalculateAngle).
         /// </summary>
         public enum RotateAnimType
         {
             Static,
-            Drag,
             Back
         }
 
@@ -68,7 +67,6 @@ namespace Game.Component
         /// </summary>
         public const float GRAVITY = 30f;
         public const float SLIDE_SPEED = 4f;
-        public const float MAX_DRAG_ANGLE = 15f;
 
         public ItemData itemData;
         public ItemArchiveData archiveData;
@@ -103,7 +101,6 @@ namespace Game.Component
         public AudioPlayer audioPlayer;
 
         private Vector3 dragOffset;
-        private float dragVelocityX;
         private AnimType moveAnim = AnimType.Stand;
         private Vector3 fallFrom;
         private Vector3 fallTo;
@@ -235,7 +232,7 @@ namespace Game.Component
             dragOffset = transform.position - touchEventData.curPos;
             transform.SetZ(ZAxisConst.DRAG_ITEM);
             depthSystem.SortChildren();
-            rotateAnimType = RotateAnimType.Drag;
+            rotateAnimType = RotateAnimType.Back;
             PlayDragSound();
             PlayDragEffect();
             SetComponentTriggerEnabled(true);
@@ -248,7 +245,6 @@ namespace Game.Component
                 return;
             }
             Vector3 target = touchEventData.curPos + dragOffset;
-            dragVelocityX = (target.x - transform.position.x) / Time.deltaTime;
             SetPosition(target.x, target.y, ZAxisConst.DRAG_ITEM);
             depthSystem.SortChildren();
             OnMove();
@@ -261,7 +257,6 @@ namespace Game.Component
                 return;
             }
             isDrag = false;
-            dragVelocityX = 0;
             rotateAnimType = RotateAnimType.Back;
             StopDragSound();
             StopDragEffect();
@@ -314,7 +309,7 @@ namespace Game.Component
                     if (CanEat() && data.item.CanEatThings())
                     {
                         data.item.EatThings(this);
-                        Singleton<Scene>.Instance.RemoveItem(this);
+                        OnEaten();
                         return;
                     }
                 }
@@ -331,6 +326,14 @@ namespace Game.Component
                 }
             }
             DropDown(transform.position, true);
+        }
+
+        /// <summary>
+        /// Eaten, an item is gone.
+        /// </summary>
+        protected virtual void OnEaten()
+        {
+            Singleton<Scene>.Instance.RemoveItem(this);
         }
 
         /// <summary>
@@ -860,14 +863,10 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// The angle the item tilts to: leaning with the drag, else its rest angle.
+        /// The angle the item turns to where it is: its rest angle ba.
         /// </summary>
         protected virtual int CalculateAngle()
         {
-            if (isDrag)
-            {
-                return (int)Mathf.Clamp(-dragVelocityX, -MAX_DRAG_ANGLE, MAX_DRAG_ANGLE);
-            }
             return (int)ba;
         }
 
@@ -1084,7 +1083,7 @@ namespace Game.Component
             {
                 float target = CalculateAngle();
                 az = Mathf.LerpAngle(az, target, Time.deltaTime * 10f);
-                if (rotateAnimType == RotateAnimType.Back && Mathf.Abs(Mathf.DeltaAngle(az, target)) < 0.5f)
+                if (Mathf.Abs(Mathf.DeltaAngle(az, target)) < 0.5f)
                 {
                     az = target;
                     rotateAnimType = RotateAnimType.Static;
