@@ -274,7 +274,9 @@ namespace UnityEngine
 
         string IShown.Describe()
         {
-            return isPlaying ? "effect" : null;
+            if (!isPlaying) return null;
+            Color32 max = startColorValue.colorMax;
+            return startColorValue.mode == ParticleSystemGradientMode.RandomColor ? "effect tint=" + max : "effect";
         }
     }
 

@@ -508,14 +508,14 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// Slides down the slide from slidePos, to the left or right, along slide.GetSlideY.
+        /// Slides from where it is, to the left or right, down slide.GetSlideY to the slide's
+        /// foot (slidePos).
         /// </summary>
         public void StartSlide(Vector3 slidePos, bool left, SlideItem slide)
         {
             this.slide = slide;
             slideOrigin = slidePos;
             slideLeft = left;
-            SetPosition(slidePos.x, slidePos.y);
             moveAnim = AnimType.Slide;
         }
 
@@ -1071,12 +1071,16 @@ namespace Game.Component
             else if (moveAnim == AnimType.Slide)
             {
                 float x = transform.position.x + (slideLeft ? -SLIDE_SPEED : SLIDE_SPEED) * Time.deltaTime;
-                float y = slide != null ? slide.GetSlideY(slideOrigin, x) : slideOrigin.y;
-                SetPosition(x, y);
-                if (slide == null || y <= slide.transform.position.y)
+                bool atFoot = slideLeft ? x <= slideOrigin.x : x >= slideOrigin.x;
+                if (atFoot || slide == null)
+                {
+                    x = slideOrigin.x;
+                }
+                SetPosition(x, slide != null ? slide.GetSlideY(slideOrigin, x) : slideOrigin.y);
+                if (atFoot || slide == null)
                 {
                     moveAnim = AnimType.Stand;
-                    DropDown(transform.position, true);
+                    DropDown(transform.position, false);
                 }
             }
             if (rotateAnimType != RotateAnimType.Static)
