@@ -37,7 +37,6 @@ namespace SimpleJSON
         {
             get { double v; return double.TryParse(Value, NumberStyles.Float, CultureInfo.InvariantCulture, out v) ? (uint)v : 0u; }
         }
-        public JSONArray AsArray { get { return this as JSONArray; } }
         public JSONObject AsObject { get { return this as JSONObject; } }
 
         internal abstract void Write(StringBuilder sb);

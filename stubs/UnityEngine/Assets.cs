@@ -160,11 +160,6 @@ namespace UnityEngine
             this.dependencies = dependencies;
         }
 
-        public string[] GetAllAssetBundles()
-        {
-            return new List<string>(dependencies.Keys).ToArray();
-        }
-
         public string[] GetDirectDependencies(string assetBundleName)
         {
             string[] deps;

@@ -22,7 +22,6 @@ namespace UnityEngine
         internal bool isAsset;
 
         public int layer { get; set; }
-        public string tag { get; set; } = "Untagged";
         public Transform transform { get; private set; }
         public bool activeSelf { get { return activeSelfValue; } }
         public bool activeInHierarchy
@@ -163,7 +162,6 @@ namespace UnityEngine
         {
             GameObject copy = new GameObject(name, false);
             copy.layer = layer;
-            copy.tag = tag;
             copy.activeSelfValue = activeSelfValue;
             copy.isPlaceholder = isPlaceholder;
             copy.placeholderSprites = placeholderSprites;

@@ -77,11 +77,6 @@ namespace UnityEngine
             }
             Engine.destroyQueue.Add(obj);
         }
-
-        public static void DestroyImmediate(Object obj)
-        {
-            Engine.DestroyNow(obj);
-        }
     }
 
     public class Component : Object
@@ -134,7 +129,6 @@ namespace UnityEngine
                 }
             }
         }
-        public bool isActiveAndEnabled { get { return enabled && gameObject.activeInHierarchy; } }
     }
 
     public class MonoBehaviour : Behaviour
@@ -149,19 +143,6 @@ namespace UnityEngine
             Engine.coroutines.Add(co);
             co.Step();
             return co;
-        }
-
-        public void StopCoroutine(Coroutine routine)
-        {
-            if (routine != null) routine.done = true;
-        }
-
-        public void StopAllCoroutines()
-        {
-            foreach (Coroutine co in Engine.coroutines)
-            {
-                if (co.owner == this) co.done = true;
-            }
         }
 
         internal override Component CloneFor(GameObject go)

@@ -54,7 +54,6 @@ namespace UnityEngine
     /// <summary>Marks the object whose scripts also hear the trigger messages of the colliders below it.</summary>
     public class Rigidbody2D : Component
     {
-        public bool isKinematic { get; set; } = true;
     }
 
     public struct RaycastHit2D
@@ -65,26 +64,9 @@ namespace UnityEngine
         public static implicit operator bool(RaycastHit2D hit) { return hit.collider != null; }
     }
 
-    public struct LayerMask
-    {
-        public static int NameToLayer(string layerName) { return Physics2D.layerNames.IndexOf(layerName); }
-        public static int GetMask(params string[] layerNames)
-        {
-            int mask = 0;
-            foreach (string n in layerNames)
-            {
-                int layer = NameToLayer(n);
-                if (layer >= 0) mask |= 1 << layer;
-            }
-            return mask;
-        }
-    }
-
     public static class Physics2D
     {
         public const int DefaultRaycastLayers = ~4;
-        /// <summary>Layer names by index, as a project's settings hold them; the host may set more.</summary>
-        public static readonly List<string> layerNames = new List<string> { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "UI" };
         static readonly HashSet<(Collider2D, Collider2D)> touching = new HashSet<(Collider2D, Collider2D)>();
 
         static List<Collider2D> Colliders(int layerMask)
@@ -196,15 +178,6 @@ namespace UnityEngine
             }
             hits.Sort((a, b) => a.Item1.CompareTo(b.Item1));
             return hits.ConvertAll(h => h.Item2).ToArray();
-        }
-
-        public static Collider2D OverlapPoint(Vector2 point, int layerMask = DefaultRaycastLayers)
-        {
-            foreach (Collider2D coll in Colliders(layerMask))
-            {
-                if (coll.OverlapPoint(point)) return coll;
-            }
-            return null;
         }
 
         public static Collider2D[] OverlapPointAll(Vector2 point, int layerMask = DefaultRaycastLayers)

@@ -12,7 +12,6 @@ namespace UnityEngine
         public int sortingOrder { get; set; }
         public string sortingLayerName { get; set; } = "Default";
         public Material material { get; set; } = new Material();
-        public Material sharedMaterial { get { return material; } set { material = value; } }
 
         public virtual Bounds bounds
         {
@@ -24,8 +23,6 @@ namespace UnityEngine
     {
         public Sprite sprite { get; set; }
         public Color color { get; set; } = Color.white;
-        public bool flipX { get; set; }
-        public bool flipY { get; set; }
 
         public override Bounds bounds
         {
@@ -42,8 +39,8 @@ namespace UnityEngine
             if (!enabled || sprite == null) return null;
             Color c = color;
             int painted = sprite.texture != null ? sprite.texture.PaintedPixels() : 0;
-            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}) order={5}:{6}{7}{8}",
-                sprite.name, c.r, c.g, c.b, c.a, sortingLayerName, sortingOrder, flipX ? " flipX" : "", painted > 0 ? " painted=" + painted : "");
+            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}) order={5}:{6}{7}",
+                sprite.name, c.r, c.g, c.b, c.a, sortingLayerName, sortingOrder, painted > 0 ? " painted=" + painted : "");
         }
     }
 
@@ -92,11 +89,6 @@ namespace UnityEngine
             return (Color32[])pixels.Clone();
         }
 
-        public void SetPixels32(Color32[] colors)
-        {
-            pixels = (Color32[])colors.Clone();
-        }
-
         /// <summary>Raw bytes, four a pixel (RGBA32) or three (RGB24).</summary>
         public void LoadRawTextureData(byte[] data)
         {
@@ -122,19 +114,6 @@ namespace UnityEngine
                 most = Math.Max(most, n);
             }
             return pixels.Length - most;
-        }
-
-        public byte[] GetRawTextureData()
-        {
-            byte[] data = new byte[pixels.Length * 4];
-            for (int i = 0; i < pixels.Length; i++)
-            {
-                data[i * 4] = pixels[i].r;
-                data[i * 4 + 1] = pixels[i].g;
-                data[i * 4 + 2] = pixels[i].b;
-                data[i * 4 + 3] = pixels[i].a;
-            }
-            return data;
         }
 
         public void Apply(bool updateMipmaps = true)
@@ -175,7 +154,6 @@ namespace UnityEngine
         public static Camera main { get; set; }
         public RenderTexture targetTexture { get; set; }
         public float orthographicSize { get; set; } = 5f;
-        public bool orthographic { get; set; } = true;
         public float aspect { get { return (float)Screen.width / Screen.height; } }
 
         /// <summary>Screen pixels to world units: the screen spans 2 * orthographicSize units high, centred on the camera.</summary>

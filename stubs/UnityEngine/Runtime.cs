@@ -13,7 +13,6 @@ namespace UnityEngine
 
         public static float deltaTime { get; private set; }
         public static float time { get; private set; }
-        public static float unscaledDeltaTime { get { return deltaTime; } }
         public static float realtimeSinceStartup { get { return time; } }
         public static int frameCount { get; private set; }
 
@@ -118,11 +117,6 @@ namespace UnityEngine
             Engine.guiLabels.Add(text);
             return false;
         }
-
-        public static void Label(Rect position, string text)
-        {
-            Engine.guiLabels.Add(text);
-        }
     }
 
     public enum TouchPhase
@@ -138,9 +132,7 @@ namespace UnityEngine
     {
         public int fingerId { get; set; }
         public Vector2 position { get; set; }
-        public Vector2 deltaPosition { get; set; }
         public TouchPhase phase { get; set; }
-        public int tapCount { get; set; }
     }
 
     /// <summary>Touches put in by the host, in screen pixels; each lasts the frame it is given for.</summary>
@@ -152,15 +144,12 @@ namespace UnityEngine
 
         public static int touchCount { get { return current.Count; } }
         public static Touch[] touches { get { return current.ToArray(); } }
-        public static bool multiTouchEnabled { get; set; } = true;
         public static Touch GetTouch(int index) { return current[index]; }
 
         /// <summary>Puts in a touch of a finger for the next frame; held fingers report Stationary meanwhile.</summary>
         public static void AddTouch(int fingerId, Vector2 position, TouchPhase phase)
         {
-            Vector2 last;
-            Vector2 delta = held.TryGetValue(fingerId, out last) ? position - last : Vector2.zero;
-            pending.Add(new Touch { fingerId = fingerId, position = position, deltaPosition = delta, phase = phase, tapCount = 1 });
+            pending.Add(new Touch { fingerId = fingerId, position = position, phase = phase });
             if (phase == TouchPhase.Ended || phase == TouchPhase.Canceled) held.Remove(fingerId);
             else held[fingerId] = position;
         }
@@ -173,7 +162,7 @@ namespace UnityEngine
             {
                 if (!pending.Exists(t => t.fingerId == finger.Key))
                 {
-                    current.Add(new Touch { fingerId = finger.Key, position = finger.Value, phase = TouchPhase.Stationary, tapCount = 1 });
+                    current.Add(new Touch { fingerId = finger.Key, position = finger.Value, phase = TouchPhase.Stationary });
                 }
             }
             pending.Clear();

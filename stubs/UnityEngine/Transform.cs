@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace UnityEngine
 {
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         internal readonly List<Transform> children = new List<Transform>();
         Transform m_parent;
@@ -115,16 +115,6 @@ namespace UnityEngine
             m_parent.children.Insert(Mathf.Clamp(index, 0, m_parent.children.Count), this);
         }
 
-        public int GetSiblingIndex()
-        {
-            return m_parent == null ? 0 : m_parent.children.IndexOf(this);
-        }
-
-        public void SetAsLastSibling()
-        {
-            SetSiblingIndex(int.MaxValue);
-        }
-
         /// <summary>Finds a descendant by a path of child names ("a/b"). On a placeholder a missing child is made blank.</summary>
         public Transform Find(string n)
         {
@@ -151,11 +141,6 @@ namespace UnityEngine
                 current = next;
             }
             return current;
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return children.ToArray().GetEnumerator();
         }
 
         internal void CopyLocal(Transform other)

@@ -8,7 +8,7 @@ using Xunit;
 public class PaddingTests
 {
     [Fact]
-    public void EveryPaddingRoutineLogsAndReturns()
+    public async Task EveryPaddingRoutineLogsAndReturns()
     {
         TextWriter console = Console.Out;
         StringWriter log = new StringWriter();
@@ -35,7 +35,7 @@ public class PaddingTests
                     routines++;
                     int before = log.GetStringBuilder().Length;
                     Task call = Task.Run(() => method.Invoke(null, null));
-                    if (!call.Wait(TimeSpan.FromSeconds(5)))
+                    if (await Task.WhenAny(call, Task.Delay(TimeSpan.FromSeconds(5))) != call)
                     {
                         stuck.Add(type.Name + "." + method.Name);
                     }

@@ -57,6 +57,24 @@ public class ViewTests
     }
 
     [Fact]
+    public void TouchEventsBlockTheSceneAndTheGameView()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            Assert.DoesNotContain("UIRoot/GameView/mask", run.Run("show"));
+            GlobalEventSystem.Fire(new BaseEvent("game.can_touch_ui", false));
+            Assert.Contains("part UIRoot/GameView/mask", run.Run("show"));
+            GlobalEventSystem.Fire(new BaseEvent("game.can_touch_ui", true));
+            Assert.DoesNotContain("UIRoot/GameView/mask", run.Run("show"));
+            GlobalEventSystem.Fire(new BaseEvent("game.can_touch_scene", false));
+            Assert.Contains("ball_1_2/Model at (2, -2,", run.Run("press 2 -2", "move 3 0", "move 4 1", "release 4 1", "wait 60", "show"));
+            GlobalEventSystem.Fire(new BaseEvent("game.can_touch_scene", true));
+            Assert.Contains("ball_1_2/Model at (4, -2,", run.Run("press 2 -2", "move 3 0", "move 4 1", "release 4 1", "wait 60", "show"));
+        }
+    }
+
+    [Fact]
     public void LockedMapStaysLockedWhenTheStoreAnswersUnpaid()
     {
         using (GameRun run = new GameRun())
