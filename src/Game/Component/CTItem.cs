@@ -1,44 +1,9 @@
-using Game.XH;
-
 namespace Game.Component
 {
     /// <summary>
-    /// CT机: a CT machine. While running its Model/Screen part shows and its drag sound loops.
+    /// CT机: the CT scanner that the CT bed runs.
     /// </summary>
-    public class CTItem : BaseItem
+    public class CTItem : MachineItem
     {
-        private bool isRunning;
-
-        public void IsRunning(bool val)
-        {
-            if (isRunning == val)
-            {
-                return;
-            }
-            isRunning = val;
-            XHTransform.SetObjectActive(model.Find("Screen"), val);
-            if (val)
-            {
-                base.PlayDragSound();
-            }
-            else
-            {
-                base.StopDragSound();
-            }
-        }
-
-        public override void ResetState()
-        {
-            base.ResetState();
-            XHTransform.SetObjectActive(model.Find("Screen"), isRunning);
-        }
-
-        protected override void PlayDragSound()
-        {
-        }
-
-        protected override void StopDragSound()
-        {
-        }
     }
 }

@@ -1,44 +1,9 @@
-using Game.XH;
-
 namespace Game.Component
 {
     /// <summary>
-    /// 心电图机: a heart monitor. While running its Model/Screen part shows and its drag sound loops.
+    /// 心电图机: the heart monitor that the drip's bracelet runs.
     /// </summary>
-    public class OperationECGItem : BaseItem
+    public class OperationECGItem : MachineItem
     {
-        private bool isRunning;
-
-        public void IsRunning(bool val)
-        {
-            if (isRunning == val)
-            {
-                return;
-            }
-            isRunning = val;
-            XHTransform.SetObjectActive(model.Find("Screen"), val);
-            if (val)
-            {
-                base.PlayDragSound();
-            }
-            else
-            {
-                base.StopDragSound();
-            }
-        }
-
-        public override void ResetState()
-        {
-            base.ResetState();
-            XHTransform.SetObjectActive(model.Find("Screen"), isRunning);
-        }
-
-        protected override void PlayDragSound()
-        {
-        }
-
-        protected override void StopDragSound()
-        {
-        }
     }
 }
