@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using Game.Component;
 using Game.Debuger;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -21,6 +22,9 @@ public class Host
         {
             Application.systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), language, true);
         }
+        // The game adds these itself; its placeholder art never carries them.
+        GameObject.addedByGame.Add(typeof(BaseItem));
+        GameObject.addedByGame.Add(typeof(ItemComponentTrigger));
         GameObject client = new GameObject("Client");
         client.AddComponent<Client>();
         client.AddComponent<FPSDisplayer>();

@@ -10,7 +10,7 @@ namespace UnityEngine
         /// Component types that the game adds itself with AddComponent: a placeholder never makes
         /// a blank one of these (or of a subclass) on GetComponent. The host may add more.
         /// </summary>
-        public static readonly List<Type> addedByGame = new List<Type> { typeof(EventSystems.EventTrigger) };
+        public static readonly HashSet<Type> addedByGame = new HashSet<Type> { typeof(EventSystems.EventTrigger) };
 
         internal readonly List<Component> components = new List<Component>();
         internal bool activeSelfValue = true;
