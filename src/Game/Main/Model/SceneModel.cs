@@ -71,30 +71,22 @@ namespace Game.Main.Model
 
         public BodyData GetBodyData(string name)
         {
-            BodyData data;
-            bodyDatas.TryGetValue(name, out data);
-            return data;
+            return Find(bodyDatas, name);
         }
 
         public TopsData GetTopsData(string name)
         {
-            TopsData data;
-            topsDatas.TryGetValue(name, out data);
-            return data;
+            return Find(topsDatas, name);
         }
 
         public PantsData GetPantsData(string name)
         {
-            PantsData data;
-            pantsDatas.TryGetValue(name, out data);
-            return data;
+            return Find(pantsDatas, name);
         }
 
         public ShoesData GetShoesData(int id)
         {
-            ShoesData data;
-            shoesDatas.TryGetValue(id, out data);
-            return data;
+            return Find(shoesDatas, id);
         }
 
         /// <summary>
@@ -140,8 +132,13 @@ namespace Game.Main.Model
 
         public ItemData GetItemData(string id)
         {
-            ItemData data;
-            itemDatas.TryGetValue(id, out data);
+            return Find(itemDatas, id);
+        }
+
+        private static T Find<TKey, T>(Dictionary<TKey, T> table, TKey key) where T : class
+        {
+            T data;
+            table.TryGetValue(key, out data);
             return data;
         }
 
