@@ -15,11 +15,9 @@ namespace SimpleJSON
         public virtual int Count { get { return 0; } }
         public virtual string Value { get { return ""; } set { } }
         public virtual IEnumerable<JSONNode> Children { get { yield break; } }
-        public virtual IEnumerable<string> Keys { get { yield break; } }
         public virtual bool HasKey(string aKey) { return false; }
         public virtual void Add(JSONNode aItem) { }
         public virtual void Add(string aKey, JSONNode aItem) { }
-        public virtual JSONNode Remove(string aKey) { return null; }
 
         public virtual int AsInt
         {
@@ -53,10 +51,6 @@ namespace SimpleJSON
         public static implicit operator JSONNode(float n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(double n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(bool b) { return new JSONBool(b); }
-        public static implicit operator string(JSONNode d) { return d == null ? null : d.Value; }
-        public static implicit operator int(JSONNode d) { return d == null ? 0 : d.AsInt; }
-        public static implicit operator float(JSONNode d) { return d == null ? 0f : d.AsFloat; }
-        public static implicit operator bool(JSONNode d) { return d != null && d.AsBool; }
 
         static bool IsNull(object o) { return ReferenceEquals(o, null) || o is JSONNull || o is JSONLazyCreator; }
         public static bool operator ==(JSONNode a, object b)
@@ -116,7 +110,7 @@ namespace SimpleJSON
 
         public override JSONNode this[string aKey]
         {
-            get { int i = IndexOf(aKey); return i >= 0 ? items[i].Value : new JSONLazyCreator(this, aKey); }
+            get { int i = IndexOf(aKey); return i >= 0 ? items[i].Value : new JSONLazyCreator(); }
             set
             {
                 if (value == null) value = new JSONNull();
@@ -125,25 +119,11 @@ namespace SimpleJSON
                 else items.Add(new KeyValuePair<string, JSONNode>(aKey, value));
             }
         }
-        public override JSONNode this[int aIndex]
-        {
-            get { return aIndex >= 0 && aIndex < items.Count ? items[aIndex].Value : null; }
-            set { if (aIndex >= 0 && aIndex < items.Count) items[aIndex] = new KeyValuePair<string, JSONNode>(items[aIndex].Key, value); }
-        }
         public override int Count { get { return items.Count; } }
         public override bool HasKey(string aKey) { return IndexOf(aKey) >= 0; }
         public override void Add(string aKey, JSONNode aItem) { this[aKey ?? Guid.NewGuid().ToString()] = aItem; }
         public override void Add(JSONNode aItem) { Add(null, aItem); }
-        public override JSONNode Remove(string aKey)
-        {
-            int i = IndexOf(aKey);
-            if (i < 0) return null;
-            JSONNode old = items[i].Value;
-            items.RemoveAt(i);
-            return old;
-        }
         public override IEnumerable<JSONNode> Children { get { foreach (KeyValuePair<string, JSONNode> p in items.ToArray()) yield return p.Value; } }
-        public override IEnumerable<string> Keys { get { foreach (KeyValuePair<string, JSONNode> p in items.ToArray()) yield return p.Key; } }
 
         internal override void Write(StringBuilder sb)
         {
@@ -165,7 +145,7 @@ namespace SimpleJSON
 
         public override JSONNode this[int aIndex]
         {
-            get { return aIndex >= 0 && aIndex < list.Count ? list[aIndex] : new JSONLazyCreator(this); }
+            get { return aIndex >= 0 && aIndex < list.Count ? list[aIndex] : new JSONLazyCreator(); }
             set
             {
                 if (value == null) value = new JSONNull();
@@ -173,10 +153,8 @@ namespace SimpleJSON
                 else list.Add(value);
             }
         }
-        public override JSONNode this[string aKey] { get { return new JSONLazyCreator(this); } set { Add(value); } }
         public override int Count { get { return list.Count; } }
         public override void Add(JSONNode aItem) { list.Add(aItem ?? new JSONNull()); }
-        public override void Add(string aKey, JSONNode aItem) { Add(aItem); }
         public override IEnumerable<JSONNode> Children { get { foreach (JSONNode n in list.ToArray()) yield return n; } }
 
         internal override void Write(StringBuilder sb)
@@ -230,27 +208,9 @@ namespace SimpleJSON
         internal override void Write(StringBuilder sb) { sb.Append("null"); }
     }
 
-    /// <summary>What a missing key or index reads as: empty, and equal to null; assigning under it creates it in its parent.</summary>
+    /// <summary>What a missing key or index reads as: empty, and equal to null.</summary>
     internal class JSONLazyCreator : JSONNode
     {
-        readonly JSONNode parent;
-        readonly string key;
-        JSONNode made;
-
-        public JSONLazyCreator(JSONNode parent, string key = null) { this.parent = parent; this.key = key; }
-
-        JSONObject Make()
-        {
-            if (made == null)
-            {
-                made = new JSONObject();
-                if (key != null) parent[key] = made;
-                else parent.Add(made);
-            }
-            return (JSONObject)made;
-        }
-
-        public override JSONNode this[string aKey] { get { return new JSONLazyCreator(Make(), aKey); } set { Make()[aKey] = value; } }
         internal override void Write(StringBuilder sb) { sb.Append("null"); }
     }
 }

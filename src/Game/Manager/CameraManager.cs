@@ -46,7 +46,7 @@ namespace Game.Manager
             SetPositionX(camera.transform.position.x + dx);
         }
 
-        public void SetPositionX(float x)
+        private void SetPositionX(float x)
         {
             Vector3 p = camera.transform.position;
             camera.transform.position = new Vector3(Mathf.Clamp(x, minX, maxX), p.y, p.z);
