@@ -108,6 +108,11 @@ namespace UnityEngine
             return children[index];
         }
 
+        public void SetAsLastSibling()
+        {
+            SetSiblingIndex(int.MaxValue);
+        }
+
         public void SetSiblingIndex(int index)
         {
             if (m_parent == null) return;

@@ -99,7 +99,7 @@ public class CharacterItemUseTests
             string show = run.Run("press 26 -3.5", "move 35 -3", "move 42 -3", "release 42 -3", "wait 120", "show");
             Assert.Contains("sound sound_vibrator loop Map_1/Layer0/vibrator_1_44/AudioPlayer", show);
             Assert.Contains("part Map_1/Layer0/scannerdisplayer_1_45/Model/Displayer", show);
-            run.Run("press 42 -3", "move 43 -3", "move 44 -3", "release 44 -3", "wait 60");
+            run.Drag("42 -3", "43 -3", "44 -3");
             Assert.DoesNotContain("ct_1_47/Model/Screen", run.Run("show"));
             // The bed's button (an item outside this game's files) slides the bed in.
             ((CTBedItem)Item("ctbed_1")).ClickButton();

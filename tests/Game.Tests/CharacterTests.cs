@@ -1,17 +1,12 @@
-using System.Text.RegularExpressions;
+using System;
 using Game.Component;
 using Game.Core;
 using Game.Main.View;
 using Xunit;
+using static GameRun;
 
 public class CharacterTests
 {
-    private static float Angle(string show, string path)
-    {
-        Match m = Regex.Match(show, Regex.Escape(path) + " at [^\n]*angle=(-?[0-9.]+)");
-        return m.Success ? float.Parse(m.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture) : 0f;
-    }
-
     private static CharacterItem Adult()
     {
         return (CharacterItem)Singleton<Scene>.Instance.GetItemById("adult_1");
@@ -21,10 +16,7 @@ public class CharacterTests
     private static void MoveAdult(GameRun run, float x, float y)
     {
         UnityEngine.Vector3 p = Adult().transform.position;
-        run.Run(string.Format(System.Globalization.CultureInfo.InvariantCulture, "press {0} {1}", p.x, p.y),
-            string.Format(System.Globalization.CultureInfo.InvariantCulture, "move {0} {1}", (p.x + x) / 2, y),
-            string.Format(System.Globalization.CultureInfo.InvariantCulture, "move {0} {1}", x, y),
-            string.Format(System.Globalization.CultureInfo.InvariantCulture, "release {0} {1}", x, y), "wait 60");
+        run.Drag(FormattableString.Invariant($"{p.x} {p.y}"), FormattableString.Invariant($"{(p.x + x) / 2} {y}"), FormattableString.Invariant($"{x} {y}"));
     }
 
     [Fact]
@@ -57,9 +49,9 @@ public class CharacterTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(1);
-            run.Run("press -4 -3.5", "move -6 -3", "move -10 -2.6", "release -10 -2.6", "wait 60");
-            run.Run("press -2 -3.5", "move -6 -3", "move -10.2 -3.6", "release -10.2 -3.6", "wait 60");
-            run.Run("press 0 -3.5", "move -3 -3", "move -7 -2.6", "release -7 -2.6", "wait 60");
+            run.Drag("-4 -3.5", "-6 -3", "-10 -2.6");
+            run.Drag("-2 -3.5", "-6 -3", "-10.2 -3.6");
+            run.Drag("0 -3.5", "-3 -3", "-7 -2.6");
             string show = run.Run("show");
             Assert.Contains("sprite tops_2_tops color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Tops/Sprite", show);
             Assert.Contains("sprite pants_2_pants color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
@@ -135,7 +127,7 @@ public class CharacterTests
             Assert.DoesNotContain("adult_1_10/Model/Body/Head/hat", show);
             Assert.DoesNotContain("eyeIll", show);
             // Nothing takes it up either.
-            run.Run("press -10 -3", "move -8 -3", "move -6 -3", "release -6 -3", "wait 60");
+            run.Drag("-10 -3", "-8 -3", "-6 -3");
             Assert.Equal(-10f, Adult().transform.position.x, 3);
         }
     }
@@ -147,9 +139,9 @@ public class CharacterTests
         {
             run.OpenScene(1);
             float height = Adult().characterHeight;
-            run.Run("press 4 -3.5", "move -6 -2", "move -10 -1.7", "release -10 -1.7", "wait 60");
-            run.Run("press 8.5 -3.5", "move -6 -2", "move -10.2 -2.65", "release -10.2 -2.65", "wait 60");
-            run.Run("press 7 -3.5", "move -6 -2", "move -9.4 -2.65", "release -9.4 -2.65", "wait 60");
+            run.Drag("4 -3.5", "-6 -2", "-10 -1.7");
+            run.Drag("8.5 -3.5", "-6 -2", "-10.2 -2.65");
+            run.Drag("7 -3.5", "-6 -2", "-9.4 -2.65");
             string show = run.Run("show");
             Assert.Contains("adult_1_10/Model/Body/Head/hat_1_16/Model", show);
             Assert.DoesNotContain("adult_1_10/Model/Body/Head/FrontHair/Sprite", show);

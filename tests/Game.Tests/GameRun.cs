@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Globalization;
 using System.Text;
+using System.Text.RegularExpressions;
 using Game.Core;
 using UnityEngine;
 using Xunit;
@@ -73,6 +75,34 @@ public sealed class GameRun : IDisposable
     public void OpenScene(int n)
     {
         Run("wait 300", "click UIRoot/MainView/btn_play", "wait 150", "click UIRoot/MapView/btn_scene_" + n, "wait 150");
+    }
+
+    /// <summary>
+    /// One finger: pressed at the first point ("x y"), moved through the others and released at
+    /// the last; then a second for what was let go to settle.
+    /// </summary>
+    public string Drag(params string[] points)
+    {
+        Run("press " + points[0]);
+        for (int i = 1; i < points.Length; i++)
+        {
+            Run("move " + points[i]);
+        }
+        return Run("release " + points[points.Length - 1], "wait 60");
+    }
+
+    /// <summary>The show line of the object at that path, or null when it is not shown.</summary>
+    public static string Line(string show, string path)
+    {
+        Match m = Regex.Match(show, "^.*" + Regex.Escape(path) + " at .*$", RegexOptions.Multiline);
+        return m.Success ? m.Value : null;
+    }
+
+    /// <summary>The z angle that show gives the object at that path; 0 when it gives none.</summary>
+    public static float Angle(string show, string path)
+    {
+        Match m = Regex.Match(Line(show, path) ?? "", @"angle=(-?[0-9.]+)");
+        return m.Success ? float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) : 0f;
     }
 
     public string Log

@@ -1,3 +1,4 @@
+using System.Text.RegularExpressions;
 using Game.Core;
 using Game.Main.View;
 using Game.Manager;
@@ -11,7 +12,9 @@ public class HolderAndCreatorTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(5);
-            run.Run("tap -4 -2.3", "press 10 -3.5", "move 0 0", "move -4 -1", "release -4 -1", "wait 60");
+            // Opened, the suitcase sounds once.
+            Assert.Equal("sound played sound_open", Assert.Single(Regex.Matches(run.Run("tap -4 -2.3", "show"), "sound played .*")).Value);
+            run.Drag("10 -3.5", "0 0", "-4 -1");
             Assert.Contains("suitcase_1_4/Model/Platform/sock_1_23/Model", run.Run("show"));
             // Closed, the sock is hidden and cannot be taken out.
             run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -4 0", "move 0 0", "release 0 0", "wait 60");
@@ -20,9 +23,9 @@ public class HolderAndCreatorTests
             run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -2 0", "move 2 0", "release 2 0", "wait 60");
             Assert.Contains("Map_5/Layer0/sock_1_23/Model at (2, -2,", run.Run("show"));
             // The toilet takes nothing while shut, and destroys what is dropped in when open.
-            run.Run("press 2 -2", "move 1 0", "move 0 -1", "release 0 -1", "wait 60");
+            run.Drag("2 -2", "1 0", "0 -1");
             Assert.Contains("sock_1_23/Model at (0, -2,", run.Run("show"));
-            run.Run("press 0 -2", "move 1 0", "move 2 -1", "release 2 -1", "wait 60");
+            run.Drag("0 -2", "1 0", "2 -1");
             run.Run("tap 0 -2.3", "press 2 -2", "move 1 0", "move 0 -1", "release 0 -1", "wait 5");
             Assert.DoesNotContain("sock_1_23", run.Run("show"));
         }
@@ -93,7 +96,7 @@ public class HolderAndCreatorTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(5);
-            run.Run("press 10 -3.5", "move 8 0", "move 6 -2.9", "release 6 -2.9", "wait 60");
+            run.Drag("10 -3.5", "8 0", "6 -2.9");
             string show = run.Run("show");
             Assert.Contains("packingbox_1_25/Model at (6, -3,", show);
             Assert.DoesNotContain("sock_1_23", show);
@@ -116,6 +119,47 @@ public class HolderAndCreatorTests
             Assert.Contains("bed_1_26/Model at (8, -2,", show);
             Assert.DoesNotContain("packingbox_2", show);
             Assert.Contains("duck_1_27/Model at (8, -3.5,", show);
+        }
+    }
+
+    [Fact]
+    public void RestoredContentsAreNeitherMovedNorCountedAgain()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Drag("10 -3.5", "-2 0");
+            run.Run("tap -2 -2.4", "wait 30");
+            // A ball from the dispenser goes on ItemCreatorC, which keeps it as its one item.
+            run.Run("tap -10 -3.5", "wait 60");
+            run.Drag("-10 -4", "-4 -3.2");
+            run.Restart();
+            run.OpenScene(5);
+            run.Restart();
+            run.OpenScene(5);
+            Assert.Contains("surprisebox_1_5/Model/Platform/sock_1_23/Model at (-2, -2.7,", run.Run("show"));
+            Assert.Contains("surprisebox_1_5/Model/Platform/sock_1_23/Model at (-2, -1.5,", run.Run("tap -2 -2.4", "wait 30", "show"));
+            Assert.Single(Singleton<Scene>.Instance.GetItemById("itemcreatorc_1").archiveData.createIndexs);
+        }
+    }
+
+    [Fact]
+    public void WashingMachineShakesBothWaysWhileItWashes()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            run.Run("tap -6 -2", "wait 60");
+            run.Drag("10 -3.5", "-6 0");
+            run.Run("tap -6 -2.4", "wait 60");
+            bool left = false, right = false;
+            for (int i = 0; i < 20; i++)
+            {
+                float angle = GameRun.Angle(run.Run("wait 1", "show"), "washingmachineb_1_3/Model");
+                left |= angle < 0;
+                right |= angle > 0;
+            }
+            Assert.True(left && right);
         }
     }
 }

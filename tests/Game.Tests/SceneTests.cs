@@ -75,4 +75,51 @@ public class SceneTests
             Assert.Equal(1f, share);
         }
     }
+
+    [Fact]
+    public void ItemsInMotionAtQuitAreSavedWhereTheyComeToRest()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            // The ball falls, the chocolate is still held and the stethoscope on its way back
+            // to its box when the game quits.
+            run.Run("press 2 -2", "move 2 3", "release 2 3", "press 4 -2", "move 4 3");
+            run.Restart();
+            run.OpenScene(1);
+            run.Run("press 40 -3.5", "move 30 -3", "move 26 -2.6", "release 26 -2.6", "wait 30", "press 26 -2.3", "move 26 -1", "move 20 0.5", "release 20 0.5", "wait 3");
+            run.Restart();
+            run.OpenScene(1);
+            string show = run.Run("wait 60", "show");
+            Assert.Contains("Layer0/ball_1_2/Model at (2, -2,", show);
+            Assert.Contains("Layer0/chocolate_1_3/Model at (4, -2,", show);
+            Assert.Contains("stethoscopebox_1_41/Model/Platform/stethoscope_1_43/Model", show);
+        }
+    }
+
+    [Fact]
+    public void StackingOrderSurvivesARestart()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            run.Run("press 4 -2", "move -3 1", "release -3 1", "wait 60", "press 2 -2", "move -3 2", "release -3 2", "wait 60");
+            run.Restart();
+            run.OpenScene(1);
+            // The ball, put on the table last, is still the one in front.
+            Assert.Contains("Layer0/ball_1_2/Model at (-3, 2,", run.Run("press -3 -1.5", "move -3 2", "show"));
+        }
+    }
+
+    [Fact]
+    public void NightStaysInTheSceneOfTheSun()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(4);
+            Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap 0 3.5", "wait 120", "show"));
+            run.Run("click UIRoot/GameView/btn_home", "wait 150", "click UIRoot/MapView/btn_scene_3", "wait 150");
+            Assert.Contains("sprite light_mask color=(0,0,0,0)", run.Run("show"));
+        }
+    }
 }

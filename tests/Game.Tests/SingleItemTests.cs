@@ -85,7 +85,7 @@ public class SingleItemTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(4);
-            run.Run("press 6 -3.5", "move 8 0", "move 10 0", "release 10 0", "wait 60");
+            run.Drag("6 -3.5", "8 0", "10 0");
             Assert.DoesNotContain("incubator_1_11/Model/Platform/creditcard", run.Run("show"));
             Assert.Contains("sound played sound_di", run.Run("press 10 -2", "move 9 -2", "move 8 -2", "release 8 -2", "show"));
             run.Run("press -10 -2", "move 0 0", "move 10 0", "release 10 0", "wait 40");

@@ -1,22 +1,9 @@
-using System.Globalization;
 using System.Text.RegularExpressions;
 using Xunit;
+using static GameRun;
 
 public class TapItemTests
 {
-    /// <summary>The show line of the object at that path, or null when it is not shown.</summary>
-    private static string Line(string show, string path)
-    {
-        Match m = Regex.Match(show, "^.*/" + Regex.Escape(path) + " at .*$", RegexOptions.Multiline);
-        return m.Success ? m.Value : null;
-    }
-
-    private static float Angle(string show, string path)
-    {
-        Match m = Regex.Match(Line(show, path) ?? "", @"angle=(-?[0-9.]+)");
-        return m.Success ? float.Parse(m.Groups[1].Value, CultureInfo.InvariantCulture) : 0f;
-    }
-
     [Fact]
     public void TapChangesTheLookAndTheStateIsKept()
     {
@@ -68,8 +55,10 @@ public class TapItemTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(3);
-            // A second tap while the animation runs does not turn it back.
-            string show = run.Run("tap -8 -2", "tap -8 -2", "tap -6 -2", "tap -6 -2", "wait 60", "show");
+            // A second tap while the animation runs does not turn it back, nor sound.
+            string sounds = run.Run("tap -8 -2", "tap -8 -2", "show");
+            Assert.Equal("sound played sound_open", Assert.Single(Regex.Matches(sounds, "sound played .*")).Value);
+            string show = run.Run("tap -6 -2", "tap -6 -2", "wait 60", "show");
             Assert.Contains("sprite clickanimchanger_1_b", show);
             Assert.Contains("sprite clickchangerf_1_b", show);
         }
@@ -161,6 +150,28 @@ public class TapItemTests
             run.OpenScene(3);
             Assert.NotNull(Line(run.Run("tap 6 -2", "show"), "clickshow_1_5/Model/Light"));
             Assert.Null(Line(run.Run("tap 6 -2", "show"), "clickshow_1_5/Model/Light"));
+        }
+    }
+
+    [Fact]
+    public void DragLeavesTheItemsOwnSoundAndEffectRunning()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(3);
+            run.Run("tap -10 -3.5", "wait 5");
+            string show = run.Drag("-10 -3.5", "-9 0") + run.Run("show");
+            Assert.Contains("sound sound_music_1 loop Map_3/Layer0/speaker_1_12/AudioPlayer", show);
+            Assert.NotNull(Line(show, "speaker_1_12/DragEfc"));
+        }
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(4);
+            // A second tap while the clip plays neither restarts nor cuts it.
+            run.Run("tap 4 -2", "wait 5", "show");
+            string show = run.Run("tap 4 -2", "wait 5", "show");
+            Assert.Contains("sound sound_music_1 Map_4/Layer0/clickaudio_1_7/AudioPlayer", show);
+            Assert.DoesNotContain("sound played", show);
         }
     }
 }

@@ -131,7 +131,9 @@ public class ViewTests
         using (GameRun run = new GameRun(Path.Combine(blocker, "save")))
         {
             // The first start writes the game version, which fails here.
-            Assert.Contains("view UIRoot/MessageView", run.Run("wait 300", "show"));
+            // It stays above the views that open after it.
+            string show = run.Run("wait 300", "show");
+            Assert.True(show.IndexOf("view UIRoot/MessageView") > show.IndexOf("view UIRoot/MainView"));
             run.Run("click UIRoot/MessageView/btn_ok", "wait 2");
             Assert.DoesNotContain("MessageView", run.Run("show"));
         }

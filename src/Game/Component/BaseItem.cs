@@ -108,6 +108,10 @@ namespace Game.Component
         private SlideItem slide;
         private Vector2 slideOrigin;
         private bool slideLeft;
+        // Whether this drag started the drag sound and effect, which are not already running for
+        // the item itself (a speaker's music).
+        private bool dragSoundStarted;
+        private bool dragEffectStarted;
 
         public BaseItem()
         {
@@ -182,8 +186,10 @@ namespace Game.Component
                 }
                 obj[ItemArchiveData.CREATE_INDEXS] = created;
             }
-            obj[EncodeConst.ID_64] = transform.position.x.ToString("F5");
-            obj[EncodeConst.ID_65] = transform.position.y.ToString("F5");
+            // An item on its way down is saved where it comes to rest.
+            Vector3 position = moveAnim == AnimType.Fall ? fallTo : transform.position;
+            obj[EncodeConst.ID_64] = position.x.ToString("F5");
+            obj[EncodeConst.ID_65] = position.y.ToString("F5");
         }
 
         public virtual void SetLayer(int layer, int mapId)
@@ -233,8 +239,16 @@ namespace Game.Component
             transform.SetZ(ZAxisConst.DRAG_ITEM);
             depthSystem.SortChildren();
             rotateAnimType = RotateAnimType.Back;
-            PlayDragSound();
-            PlayDragEffect();
+            dragSoundStarted = audioPlayer == null || !audioPlayer.source.isPlaying;
+            if (dragSoundStarted)
+            {
+                PlayDragSound();
+            }
+            dragEffectStarted = dragEfc == null || !dragEfc.gameObject.activeSelf;
+            if (dragEffectStarted)
+            {
+                PlayDragEffect();
+            }
             SetComponentTriggerEnabled(true);
         }
 
@@ -258,8 +272,14 @@ namespace Game.Component
             }
             isDrag = false;
             rotateAnimType = RotateAnimType.Back;
-            StopDragSound();
-            StopDragEffect();
+            if (dragSoundStarted)
+            {
+                StopDragSound();
+            }
+            if (dragEffectStarted)
+            {
+                StopDragEffect();
+            }
             SetComponentTriggerEnabled(false);
             CheckColls();
             itemCompColls.Clear();
@@ -378,15 +398,17 @@ namespace Game.Component
             Singleton<Scene>.Instance.AttachItemToLayer(this, archiveData.layer);
             SetPosition(targetPos.x, targetPos.y);
             float groundY = Singleton<Scene>.Instance.GetGroundY();
-            // Only a platform between the item and the floor line can catch it.
-            if (checkPlatform && targetPos.y > groundY)
+            // Only a platform between the item and the floor line can catch it; one that refuses
+            // the item lets it fall on to the next below.
+            PlacePointData data = CheckPlatform(targetPos, ANY_LAYER, null, true, false);
+            while (checkPlatform && targetPos.y > groundY && data.result && data.position.y >= groundY)
             {
-                PlacePointData data = CheckPlatform(targetPos, ANY_LAYER, null, true, false);
-                if (data.result && data.position.y >= groundY && PlaceOn(data.item, false))
+                if (PlaceOn(data.item, false))
                 {
                     FreeFall(targetPos, data.position);
                     return;
                 }
+                data = CheckPlatform(new Vector3(targetPos.x, data.position.y - 0.001f), ANY_LAYER, null, true, false);
             }
             if (targetPos.y > groundY)
             {
@@ -631,9 +653,12 @@ namespace Game.Component
             return platforms.Count > 0;
         }
 
+        /// <summary>
+        /// canPlaceTypes lists the placeTypes that the item takes (6666: any); without it, it takes all.
+        /// </summary>
         public virtual bool CanPlaceItem(BaseItem item)
         {
-            return true;
+            return itemData.canPlaceTypes == null || System.Array.Exists(itemData.canPlaceTypes, type => type == item.itemData.placeType || type == 6666);
         }
 
         protected virtual bool CanPlaceOnItem(BaseItem item)
@@ -691,7 +716,11 @@ namespace Game.Component
 
         public virtual void AddCreateItem(BaseItem item)
         {
-            archiveData.createIndexs.Add(item.archiveData.index);
+            // A restored child that is attached again was counted when it was made.
+            if (!archiveData.createIndexs.Contains(item.archiveData.index))
+            {
+                archiveData.createIndexs.Add(item.archiveData.index);
+            }
         }
 
         public virtual void RemoveCreateItem(BaseItem item)

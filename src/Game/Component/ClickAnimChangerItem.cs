@@ -75,7 +75,8 @@ namespace Game.Component
 
         public override void QuicklyTouch(TouchEventData touchEventData)
         {
-            base.QuicklyTouch(touchEventData);
+            // The tap sound is played below, by state, and not for a tap during the animation.
+            TriggerTouchUpEvent();
             // Taps during a running animation are ignored, so state and frames cannot drift apart.
             if (frameAnim != null && !frameAnim.isPlaying)
             {

@@ -1,4 +1,7 @@
+using Game.Const;
+using Game.Core;
 using Game.Main.Model;
+using SimpleJSON;
 using UnityEngine;
 
 namespace Game.Component
@@ -17,13 +20,13 @@ namespace Game.Component
         private bool isPuttingBack;
 
         /// <summary>
-        /// The item it lies on at the start is the one it belongs to.
+        /// The item it lies on at the start is the one it belongs to, unless it saved another.
         /// </summary>
         public void InitPlaceItem()
         {
             if (placeItem == null)
             {
-                placeItem = parentItem;
+                placeItem = archiveData.intParam1 != 0 ? Singleton<Main.View.Scene>.Instance.GetItemByIndex((uint)archiveData.intParam1) : parentItem;
             }
         }
 
@@ -53,16 +56,37 @@ namespace Game.Component
             SetPosition(next.x, next.y);
             if (Vector2.Distance(next, target) < 0.001f)
             {
-                isPuttingBack = false;
-                needBack = false;
-                placeItem.AttachItem(this, DepthType.Front, AttachType.PlacePoint, true);
+                EndPutBack();
             }
+        }
+
+        private void EndPutBack()
+        {
+            isPuttingBack = false;
+            needBack = false;
+            placeItem.AttachItem(this, DepthType.Front, AttachType.PlacePoint, true);
         }
 
         public override void TouchDown(TouchEventData touchEventData)
         {
             isPuttingBack = false;
             base.TouchDown(touchEventData);
+            // Let go, it goes back to its place item unless a subclass keeps it where it is.
+            needBack = true;
+        }
+
+        public override void PackData(JSONObject obj)
+        {
+            // On its way back, it is saved where it comes to rest.
+            if (isPuttingBack)
+            {
+                EndPutBack();
+            }
+            base.PackData(obj);
+            if (placeItem != null)
+            {
+                obj[EncodeConst.ID_59] = placeItem.archiveData.index;
+            }
         }
 
         protected override void OnTriggerEnter2D(Collider2D collision)

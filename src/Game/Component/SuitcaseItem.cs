@@ -29,6 +29,13 @@ namespace Game.Component
             SetState((State)data.state);
         }
 
+        /// <summary>
+        /// Left empty so a tap plays only the open or close sound.
+        /// </summary>
+        public override void PlayClickSound()
+        {
+        }
+
         public override void QuicklyTouch(TouchEventData touchEventData)
         {
             base.QuicklyTouch(touchEventData);

@@ -33,9 +33,7 @@ namespace Game.Component
             {
                 if (isShake)
                 {
-                    // Random.Range with int arguments returns -1 or 0, so the tilt is only those
-                    // two whole degrees.
-                    XHTransform.SetLocalRotationZ(model, Random.Range(-1, 1));
+                    XHTransform.SetLocalRotationZ(model, Random.Range(-1f, 1f));
                 }
                 return;
             }

@@ -29,6 +29,7 @@ namespace Game.Main.View
         {
             if (view != null)
             {
+                PutOnTop();
                 view.SetActive(true);
                 OnOpen();
             }
@@ -51,9 +52,24 @@ namespace Game.Main.View
             }
             view = Object.Instantiate(prefab, Singleton<UIManager>.Instance.root);
             view.name = Name;
+            PutOnTop();
             Trace.Log("view open: " + Name);
             OnCreate();
             OnOpen();
+        }
+
+        /// <summary>
+        /// A view that opens goes on top of the others; only the message of a failed save stays
+        /// above it, until its button closes it.
+        /// </summary>
+        private void PutOnTop()
+        {
+            view.transform.SetAsLastSibling();
+            Transform message = view.transform.parent.Find("MessageView");
+            if (message != null)
+            {
+                message.SetAsLastSibling();
+            }
         }
 
         private void OnLoadError(BaseEvent evt)

@@ -175,12 +175,22 @@ namespace Game.Main.View
                     Vector3 position = item.transform.position;
                     parent.AttachItem(item, (DepthType)item.archiveData.depthType, (BaseItem.AttachType)item.archiveData.attachType, false);
                     item.SetPosition(position.x, position.y);
+                    item.SetArchiveDataPosition(position);
                 }
             }
             SortLayers();
             foreach (BaseItem item in made)
             {
                 item.ResetState();
+            }
+            // A saved attached item stands where it was saved, wherever its parent's restored
+            // state moved it.
+            foreach (BaseItem item in made)
+            {
+                if (saved != null && item.parentItem != null)
+                {
+                    item.SetPosition(item.archiveData.mapX, item.archiveData.mapY);
+                }
             }
             InitSky();
             isReady = true;
@@ -208,10 +218,7 @@ namespace Game.Main.View
                 }
             }
             ChangeSunState(isSun);
-            if (sun != null)
-            {
-                ChangeSunLight(isSun ? 1f : 0f);
-            }
+            ChangeSunLight(isSun ? 1f : 0f);
             Singleton<CameraManager>.Instance.Move(0);
         }
 
@@ -275,14 +282,30 @@ namespace Game.Main.View
             {
                 return;
             }
+            // Saved back to front, each item before the items attached to it, so that a restart
+            // stacks them as they stand.
+            List<BaseItem> order = new List<BaseItem>();
+            foreach (List<BaseItem> list in layerItems)
+            {
+                AddInDepthOrder(order, list);
+            }
             JSONArray archive = new JSONArray();
-            foreach (BaseItem item in items)
+            foreach (BaseItem item in order)
             {
                 JSONObject obj = new JSONObject();
                 item.PackData(obj);
                 archive.Add(obj);
             }
             Singleton<SceneModel>.Instance.SetMapArchive(map.mapId, archive);
+        }
+
+        private static void AddInDepthOrder(List<BaseItem> order, List<BaseItem> list)
+        {
+            foreach (BaseItem item in list)
+            {
+                order.Add(item);
+                AddInDepthOrder(order, item.childItems);
+            }
         }
 
         public void StopGame()
