@@ -155,7 +155,7 @@ public class CharacterTests
             Assert.Equal(height, Adult().characterHeight, 3);
             // Sitting on the chair, then lying on the beds: left, right, centre and centre B.
             MoveAdult(run, -12.5f, -3.5f);
-            Assert.Contains("Map_1/Layer1/chair_1_15/Model/adult_1_10/", run.Run("show"));
+            Assert.Contains("Map_1/Layer1/chair_1_15/Model/SitPoint/adult_1_10/", run.Run("show"));
             Assert.Equal(BaseItem.AttachType.Sit, Adult().attachType);
             BaseItem.AttachType[] lies = { BaseItem.AttachType.LieLeft, BaseItem.AttachType.LieRight, BaseItem.AttachType.LieCenter, BaseItem.AttachType.LieCenterB };
             float[] x = { -4, -1, 2, 5 };
@@ -166,6 +166,61 @@ public class CharacterTests
                 Assert.Equal(lies[i], Adult().attachType);
                 Assert.Equal(angles[i], Angle(run.Run("show"), "adult_1_10/Model/Body/Sprite"), 0);
             }
+        }
+    }
+
+    [Fact]
+    public void PartsTakeOnlyWhatTheirOwnerTakesThere()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            // An adult's top goes neither on the child's body nor on its leg, the child's outfit
+            // not on the adult's body; glasses go on the face.
+            run.Drag("-4 -3.5", "-6 -2.6", "-7 -2.6");
+            run.Drag("-7 -2.6", "-6 -3.2", "-7 -3.2");
+            run.Drag("0 -3.5", "-5 -2.6", "-10 -2.6");
+            run.Drag("5.5 -3.5", "-5 -2", "-10 -1.9");
+            string show = run.Run("show");
+            Assert.Contains("Map_1/Layer0/tops_2_12/Model", show);
+            Assert.Contains("Map_1/Layer0/child_outfit_2_14/Model", show);
+            Assert.Equal(BaseItem.AttachType.PutFace, Singleton<Scene>.Instance.GetItemById("glasses_1").attachType);
+        }
+    }
+
+    [Fact]
+    public void ClothesChangeGivesBackTheWornOneAndNothingElse()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            run.Drag("-4 -3.5", "-8 -2.6", "-10 -2.6");
+            run.Drag("13 -3.5", "0 -2.6", "-10 -2.6");
+            Assert.Null(Singleton<Scene>.Instance.GetItemById("tops_2").parentItem);
+            // The costume takes the shoes off; long pants on bare feet then bring nothing.
+            run.Drag("14.5 -3.5", "0 -2.6", "-10 -2.6");
+            run.Drag("16 -3.5", "0 -3.2", "-10.2 -3.6");
+            Assert.Single(Singleton<Scene>.Instance.GetItems().FindAll(item => item.itemData.id == "ball_1"));
+        }
+    }
+
+    [Fact]
+    public void PosesAndAnglesFollowWhereTheCharacterAndItsItemsAre()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(1);
+            // The toy keeps its hold angle; taken away, it leaves the arms down.
+            run.Drag("8.5 -3.5", "0 -2.8", "-10.2 -2.65");
+            Assert.Equal(30f, Singleton<Scene>.Instance.GetItemById("toy_1").transform.localEulerAngles.z, 1);
+            run.Drag("-10 -2.6", "-5 -2.8", "-1.5 -2.8");
+            Assert.Equal(30f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftHand/UpperArm/Sprite"), 0);
+            MoveAdult(run, -12.5f, -3.5f);
+            Assert.NotEqual(0f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftLeg/UpperLeg/Sprite"));
+            MoveAdult(run, -4f, -4.5f);
+            run.Restart();
+            run.OpenScene(1);
+            Assert.Equal(90f, Angle(run.Run("wait 30", "show"), "adult_1_10/Model/Body/Sprite"), 0);
         }
     }
 }

@@ -175,7 +175,7 @@ namespace Game.Component
             obj[ItemArchiveData.PARENT_INDEX] = parentItem != null ? parentItem.archiveData.index : 0u;
             obj[ItemArchiveData.ATTACH_TYPE] = (int)attachType;
             obj[ItemArchiveData.DEPTH_TYPE] = (int)depthSystem.depthType;
-            obj[ItemArchiveData.ANGLE] = ba;
+            obj[ItemArchiveData.ANGLE] = CalculateAngle();
             obj[ItemArchiveData.FLIP] = model.localScale.x < 0 ? 1 : 0;
             if (archiveData.createIndexs.Count > 0)
             {
@@ -271,6 +271,8 @@ namespace Game.Component
                 return;
             }
             isDrag = false;
+            // Let go, the item stands upright again until a place tilts it.
+            ba = 0;
             rotateAnimType = RotateAnimType.Back;
             if (dragSoundStarted)
             {
@@ -282,6 +284,14 @@ namespace Game.Component
             }
             SetComponentTriggerEnabled(false);
             CheckColls();
+            // Let go, the item leaves the triggers it is still in.
+            foreach (ColliderData data in itemCompColls)
+            {
+                if (data.trigger.OnExitCollision != null)
+                {
+                    data.trigger.OnExitCollision(this, data.trigger);
+                }
+            }
             itemCompColls.Clear();
             platformColls.Clear();
             storageBoxColls.Clear();
@@ -333,7 +343,7 @@ namespace Game.Component
                         return;
                     }
                 }
-                else if (data.trigger.OnAttachItem != null && data.trigger.OnAttachItem(this, data.trigger) != null)
+                else if (data.trigger.OnAttachItem != null && OwnerTakes(data.trigger) && data.trigger.OnAttachItem(this, data.trigger) != null)
                 {
                     return;
                 }
@@ -346,6 +356,31 @@ namespace Game.Component
                 }
             }
             DropDown(transform.position, true);
+        }
+
+        /// <summary>
+        /// Whether this item goes on that part of the trigger's owner, and the owner takes it
+        /// there: on the head, the face, the body (and its legs), or in or on the hands.
+        /// </summary>
+        private bool OwnerTakes(ItemComponentTrigger trigger)
+        {
+            switch (trigger.type)
+            {
+                case ItemComponentTrigger.Type.Head:
+                    return itemData.canPutHead && trigger.owner.CanPutHead(this);
+                case ItemComponentTrigger.Type.Face:
+                    return itemData.canPutFace && trigger.owner.CanPutFace();
+                case ItemComponentTrigger.Type.Body:
+                    return itemData.canPutBody && trigger.owner.CanPutBody();
+                case ItemComponentTrigger.Type.LeftLeg:
+                case ItemComponentTrigger.Type.RightLeg:
+                    return itemData.canPutLeg && trigger.owner.CanPutBody();
+                case ItemComponentTrigger.Type.LeftHand:
+                case ItemComponentTrigger.Type.RightHand:
+                    return (itemData.canHold || itemData.canPutHand) && trigger.owner.CanPutHand();
+                default:
+                    return true;
+            }
         }
 
         /// <summary>
@@ -572,8 +607,18 @@ namespace Game.Component
             Transform platform = GetPlacePlatform(item);
             if (!item.transform.IsChildOf(transform))
             {
-                item.SetParent(platform != null && (attachType == AttachType.Place || attachType == AttachType.PlacePoint) ? platform : model);
+                // A seated item moves with the seat point it sits on.
+                Transform seat = attachType == AttachType.Sit ? GetSitPoint() : null;
+                item.SetParent(platform != null && (attachType == AttachType.Place || attachType == AttachType.PlacePoint) ? platform : seat != null ? seat : model);
             }
+            // A place that turns the item (a held item's holdAngle) gives it its rest angle.
+            float given = Mathf.DeltaAngle(0, item.transform.localEulerAngles.z);
+            if (Mathf.Abs(Mathf.DeltaAngle(given, item.az)) > 0.01f)
+            {
+                item.ba = given;
+                item.az = given;
+            }
+            item.rotateAnimType = RotateAnimType.Back;
             if (updatePosition)
             {
                 if (attachType == AttachType.Center)
@@ -626,6 +671,8 @@ namespace Game.Component
             }
             item.parentItem = null;
             item.attachType = AttachType.None;
+            item.ba = 0;
+            item.rotateAnimType = RotateAnimType.Back;
             if (item.transform.IsChildOf(transform))
             {
                 Singleton<Scene>.Instance.AttachItemToLayer(item, item.archiveData.layer);

@@ -1504,6 +1504,15 @@ namespace Game.Component
 			}
 		}
 
+		public override void OnAttachItemComplete(bool updatePosition)
+		{
+			base.OnAttachItemComplete(updatePosition);
+			// Sat or laid down, the character takes the pose of the same name.
+			CharacterAnimator.AnimName pose;
+			if (System.Enum.TryParse(attachType.ToString(), out pose))
+				ChangeAnimation(pose);
+		}
+
 		public override void OnReleaseAttachItem(BaseItem oldParent)
 		{
 			base.OnReleaseAttachItem(oldParent);

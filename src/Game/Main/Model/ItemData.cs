@@ -76,6 +76,13 @@ namespace Game.Main.Model
         public int holdType;
         public bool canHold;
         public bool canPutHand;
+        /// <summary>
+        /// The parts of a character (or a jewelry holder) that take the item, besides the hands.
+        /// </summary>
+        public bool canPutHead;
+        public bool canPutFace;
+        public bool canPutBody;
+        public bool canPutLeg;
         public int sitType;
         public int lieType;
         public bool dontPutOtherScene;

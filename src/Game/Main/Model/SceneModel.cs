@@ -113,9 +113,12 @@ namespace Game.Main.Model
             return FindItemData(data => data.type == PANTS_TYPE && data.pantsId == pantsId);
         }
 
+        /// <summary>
+        /// The shoes item of that shoes id; none for 0, no shoes.
+        /// </summary>
         public ItemData GetItemDataByShoesId(int shoesId)
         {
-            return FindItemData(data => data.shoesId == shoesId);
+            return shoesId == 0 ? null : FindItemData(data => data.shoesId == shoesId);
         }
 
         private ItemData FindItemData(System.Predicate<ItemData> match)
