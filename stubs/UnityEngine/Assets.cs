@@ -2,7 +2,9 @@
 // its assets, one a line; a listed prefab loads as a blank GameObject of that name and a listed
 // sprite as a blank Sprite. A line "Prefab/Child/Part x y" gives a listed prefab a blank part at
 // that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too,
-// of size 1 by 1 or "box w h" or "box w h offsetX offsetY". The manifest bundle lists "AssetBundleManifest" and,
+// of size 1 by 1 or "box w h" or "box w h offsetX offsetY". At the end of the line, "hidden" makes
+// the part start hidden, "angle a" turns it and "sprite name" shows it with that listed sprite, as
+// the real art does at the start. The manifest bundle lists "AssetBundleManifest" and,
 // per bundle, a line "bundle: dependency dependency ...". A bundle file that is absent fails to
 // load.
 using System;
@@ -92,9 +94,23 @@ namespace UnityEngine
             GameObject prefab = GameObject.Placeholder(listed, true, Sprites().FindAll(s => s.name != listed));
             foreach (string part in parts)
             {
-                string[] words = part.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries);
-                if (!words[0].StartsWith(listed + "/")) continue;
-                Transform t = prefab.transform.Find(words[0].Substring(listed.Length + 1));
+                List<string> tokens = new List<string>(part.Split(new[] { ' ', '\t' }, StringSplitOptions.RemoveEmptyEntries));
+                if (!tokens[0].StartsWith(listed + "/")) continue;
+                Transform t = prefab.transform.Find(tokens[0].Substring(listed.Length + 1));
+                t.gameObject.SetActive(!tokens.Remove("hidden"));
+                int angle = tokens.IndexOf("angle");
+                if (angle > 0)
+                {
+                    t.localEulerAngles = new Vector3(0, 0, float.Parse(tokens[angle + 1], CultureInfo.InvariantCulture));
+                    tokens.RemoveRange(angle, 2);
+                }
+                int sprite = tokens.IndexOf("sprite");
+                if (sprite > 0)
+                {
+                    t.gameObject.AddComponent<SpriteRenderer>().sprite = Sprites().Find(s => s.name == tokens[sprite + 1]);
+                    tokens.RemoveRange(sprite, 2);
+                }
+                string[] words = tokens.ToArray();
                 if (words.Length >= 3)
                 {
                     t.localPosition = new Vector3(float.Parse(words[1], CultureInfo.InvariantCulture), float.Parse(words[2], CultureInfo.InvariantCulture), 0);

@@ -64,6 +64,8 @@ public class HolderAndCreatorTests
             Assert.Contains("ball_1_26/Model at (-10, -4,", show);
             Assert.DoesNotContain("ball_1_27", show);
             Assert.Contains("sound played sound_atm_error", show);
+            // The gauge creator's full stock shows on its top gauge.
+            Assert.Contains("itemcreatorb_1_13/Model/State/2", show);
             Assert.Equal(2, Singleton<Scene>.Instance.GetItemById("itemcreator_1").archiveData.createIndexs.Count);
             // The box keeps one item on itself: take it and the next one comes.
             show = run.Run("press -6 -3", "move -6 0", "move -1 0", "release -1 0", "wait 60", "show");
@@ -72,7 +74,7 @@ public class HolderAndCreatorTests
             // Pressing the gauge creator hands the finger a new item to drag out.
             show = run.Run("press -8 -3.5", "move -8 0", "move 5 0", "release 5 0", "wait 60", "show");
             Assert.Contains("duck_1_", show);
-            Assert.Contains("itemcreatorb_1_13/Model/State/2", show);
+            Assert.Contains("itemcreatorb_1_13/Model/State/1", show);
         }
     }
 

@@ -3,6 +3,7 @@ using Game.Component;
 using Game.Core;
 using Game.Main.View;
 using Xunit;
+using static GameRun;
 
 public class SingleItemTests
 {
@@ -125,6 +126,41 @@ public class SingleItemTests
             string rest = Regex.Match(show, "skeleton_1_25/Model/Body/LeftHand/UpperArm/Sprite at [^\n]*").Value;
             string dragged = Regex.Match(run.Run("press -5 -5", "move -4 -5", "move -3 -5", "move -2 -4.8", "show"), "skeleton_1_25/Model/Body/LeftHand/UpperArm/Sprite at [^\n]*").Value;
             Assert.NotEqual(Regex.Match(rest, "angle=.*").Value, Regex.Match(dragged, "angle=.*").Value);
+        }
+    }
+
+    [Fact]
+    public void ItemsStartWithTheLookOfTheirStateAndTheCameraFollowsTheFinger()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(3);
+            string show = run.Run("show");
+            Assert.Contains("oxygenmachine_1_13/Model/Btn at (-8, -3.5, -0.013) angle=90", show);
+            Assert.Contains("sprite 0 color=(1,1,1,1) order=Default:0 Map_3/Layer0/oxygenmachine_1_13/Model/Num/1", show);
+            Assert.DoesNotContain("controlitemstate_1_9/Model/BtnDown", show);
+            // The stand's camera tilts when tapped, the lift moves when its middle is.
+            Assert.EndsWith("angle=10", Line(run.Run("tap 2.9 -3.2", "wait 60", "show"), "vidiconmodel_1_18/Model/LiftComponent/Camera"));
+        }
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(4);
+            string show = run.Run("show");
+            Assert.DoesNotContain("sun_1_23/Model/Moon", show);
+            Assert.Contains("vidicon_1_12/Model at (-10, -3.5,", show);
+            Assert.Contains("vidicon_1_12/Model at (-7, -3.5,", run.Run("press -10 -3.5", "move -8 -3.5", "move -7 -3.5", "release -7 -3.5", "show"));
+        }
+    }
+
+    [Fact]
+    public void SlotMachineSpinsAgain()
+    {
+        using (GameRun run = new GameRun())
+        {
+            run.OpenScene(5);
+            // Each reel turns up icons that it does not show yet.
+            run.Run("tap 0 -3.5", "wait 900", "tap 0 -3.5", "wait 900");
+            Assert.Contains("slotmachine_1_18/Model", run.Run("show"));
         }
     }
 }
