@@ -49,7 +49,6 @@ namespace SimpleJSON
         public static implicit operator JSONNode(string s) { return s == null ? (JSONNode)new JSONNull() : new JSONString(s); }
         public static implicit operator JSONNode(int n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(float n) { return new JSONNumber(n); }
-        public static implicit operator JSONNode(double n) { return new JSONNumber(n); }
         public static implicit operator JSONNode(bool b) { return new JSONBool(b); }
 
         static bool IsNull(object o) { return ReferenceEquals(o, null) || o is JSONNull || o is JSONLazyCreator; }
@@ -122,7 +121,6 @@ namespace SimpleJSON
         public override int Count { get { return items.Count; } }
         public override bool HasKey(string aKey) { return IndexOf(aKey) >= 0; }
         public override void Add(string aKey, JSONNode aItem) { this[aKey ?? Guid.NewGuid().ToString()] = aItem; }
-        public override void Add(JSONNode aItem) { Add(null, aItem); }
         public override IEnumerable<JSONNode> Children { get { foreach (KeyValuePair<string, JSONNode> p in items.ToArray()) yield return p.Value; } }
 
         internal override void Write(StringBuilder sb)

@@ -3,8 +3,8 @@
 // sprite as a blank Sprite. A line "Prefab/Child/Part x y" gives a listed prefab a blank part at
 // that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too,
 // of size 1 by 1 or "box w h" or "box w h offsetX offsetY". At the end of the line, "hidden" makes
-// the part start hidden, "angle a" turns it and "sprite name" shows it with that listed sprite, as
-// the real art does at the start. The manifest bundle lists "AssetBundleManifest" and,
+// the part start hidden, "angle a" turns it and "sprite" shows it with a sprite, the one named (as
+// a blank renderer picks one when no name follows), as the real art does at the start. The manifest bundle lists "AssetBundleManifest" and,
 // per bundle, a line "bundle: dependency dependency ...". A bundle file that is absent fails to
 // load.
 using System;
@@ -59,11 +59,6 @@ namespace UnityEngine
             return request;
         }
 
-        public bool Contains(string name)
-        {
-            return Listed(name) != null;
-        }
-
         string Listed(string name)
         {
             return names.Find(n => string.Equals(n, name, StringComparison.OrdinalIgnoreCase));
@@ -107,8 +102,9 @@ namespace UnityEngine
                 int sprite = tokens.IndexOf("sprite");
                 if (sprite > 0)
                 {
-                    t.gameObject.AddComponent<SpriteRenderer>().sprite = Sprites().Find(s => s.name == tokens[sprite + 1]);
-                    tokens.RemoveRange(sprite, 2);
+                    SpriteRenderer renderer = t.gameObject.AddComponent<SpriteRenderer>();
+                    if (sprite + 1 < tokens.Count) renderer.sprite = Sprites().Find(s => s.name == tokens[sprite + 1]);
+                    tokens.RemoveRange(sprite, tokens.Count - sprite);
                 }
                 string[] words = tokens.ToArray();
                 if (words.Length >= 3)

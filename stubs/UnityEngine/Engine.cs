@@ -269,7 +269,6 @@ namespace UnityEngine
     {
         readonly int frame = Time.frameCount;
         public bool isDone { get { return Time.frameCount > frame; } }
-        public float progress { get { return isDone ? 1f : 0f; } }
     }
 
     public class Coroutine : YieldInstruction

@@ -26,23 +26,7 @@ namespace UnityEngine.EventSystems
 
     public enum EventTriggerType
     {
-        PointerEnter,
-        PointerExit,
-        PointerDown,
-        PointerUp,
-        PointerClick,
-        Drag,
-        Drop,
-        Scroll,
-        UpdateSelected,
-        Select,
-        Deselect,
-        Move,
-        InitializePotentialDrag,
-        BeginDrag,
-        EndDrag,
-        Submit,
-        Cancel
+        PointerClick
     }
 
     /// <summary>Holds a UI object's event entries; the host's clicks reach them through Execute. Show lists it as a button.</summary>

@@ -22,15 +22,12 @@ namespace UnityEngine
         internal bool isAsset;
 
         public int layer { get; set; }
+        public string tag { get; set; } = "Untagged";
         public Transform transform { get; private set; }
         public bool activeSelf { get { return activeSelfValue; } }
         public bool activeInHierarchy
         {
             get { return activeSelfValue && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); }
-        }
-
-        public GameObject() : this("New Game Object")
-        {
         }
 
         public GameObject(string name) : this(name, false)

@@ -59,9 +59,7 @@ namespace UnityEngine
     public struct RaycastHit2D
     {
         public Collider2D collider { get; internal set; }
-        public Transform transform { get { return collider != null ? collider.transform : null; } }
         public Vector2 point { get; internal set; }
-        public static implicit operator bool(RaycastHit2D hit) { return hit.collider != null; }
     }
 
     public static class Physics2D
@@ -155,7 +153,7 @@ namespace UnityEngine
         public static RaycastHit2D[] BoxCastAll(Vector2 origin, Vector2 size, float angle, Vector2 direction, float distance, int layerMask)
         {
             List<(float, RaycastHit2D)> hits = new List<(float, RaycastHit2D)>();
-            Vector2 dir = direction.normalized;
+            Vector2 dir = direction.magnitude > 1e-5f ? direction * (1f / direction.magnitude) : Vector2.zero;
             if (float.IsInfinity(distance) || distance > 1000f) distance = 1000f;
             int steps = Mathf.Max(1, Mathf.CeilToInt(distance / 0.05f));
             foreach (Collider2D coll in Colliders(layerMask))

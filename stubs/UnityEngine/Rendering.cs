@@ -9,8 +9,6 @@ namespace UnityEngine
     public class Renderer : Component
     {
         public bool enabled { get; set; } = true;
-        public int sortingOrder { get; set; }
-        public string sortingLayerName { get; set; } = "Default";
         public Material material { get; set; } = new Material();
 
         public virtual Bounds bounds
@@ -39,8 +37,8 @@ namespace UnityEngine
             if (!enabled || sprite == null) return null;
             Color c = color;
             int painted = sprite.texture != null ? sprite.texture.PaintedPixels() : 0;
-            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}) order={5}:{6}{7}",
-                sprite.name, c.r, c.g, c.b, c.a, sortingLayerName, sortingOrder, painted > 0 ? " painted=" + painted : "");
+            return string.Format(CultureInfo.InvariantCulture, "sprite {0} color=({1:0.##},{2:0.##},{3:0.##},{4:0.##}){5}",
+                sprite.name, c.r, c.g, c.b, c.a, painted > 0 ? " painted=" + painted : "");
         }
     }
 
@@ -58,7 +56,6 @@ namespace UnityEngine
         readonly Dictionary<string, float> floats = new Dictionary<string, float>();
         readonly Dictionary<string, Texture> textures = new Dictionary<string, Texture>();
 
-        public Color color { get; set; } = Color.white;
         public Texture mainTexture { get { return GetTexture("_MainTex"); } set { SetTexture("_MainTex", value); } }
 
         public void SetFloat(string name, float value) { floats[name] = value; }
@@ -151,7 +148,19 @@ namespace UnityEngine
 
     public class Camera : Behaviour, IShown
     {
-        public static Camera main { get; set; }
+        /// <summary>The first enabled camera on an active object tagged "MainCamera".</summary>
+        public static Camera main
+        {
+            get
+            {
+                foreach (GameObject go in Engine.objects)
+                {
+                    Camera camera = go.tag == "MainCamera" && !go.destroyed && go.activeInHierarchy ? go.FindComponent<Camera>() : null;
+                    if (camera != null && camera.enabled) return camera;
+                }
+                return null;
+            }
+        }
         public RenderTexture targetTexture { get; set; }
         public float orthographicSize { get; set; } = 5f;
         public float aspect { get { return (float)Screen.width / Screen.height; } }
@@ -188,7 +197,6 @@ namespace UnityEngine
 
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
-        public float volume { get; set; } = 1f;
         bool playing;
         float endTime;
 
@@ -241,7 +249,6 @@ namespace UnityEngine
             public ParticleSystemGradientMode mode { get; set; }
             public Color colorMin { get; set; }
             public Color colorMax { get; set; }
-            public Color color { get; set; }
         }
 
         internal MinMaxGradient startColorValue;
@@ -261,9 +268,6 @@ namespace UnityEngine
     public enum ParticleSystemGradientMode
     {
         Color,
-        Gradient,
-        TwoColors,
-        TwoGradients,
         RandomColor
     }
 }

@@ -44,7 +44,6 @@ namespace UnityEngine
         {
             return minInclusive + (float)random.NextDouble() * (maxInclusive - minInclusive);
         }
-        public static float value { get { return (float)random.NextDouble(); } }
     }
 
     public static class Debug
@@ -60,7 +59,6 @@ namespace UnityEngine
     public enum RuntimePlatform
     {
         OSXPlayer,
-        WindowsPlayer,
         LinuxPlayer,
         IPhonePlayer,
         Android
@@ -68,11 +66,8 @@ namespace UnityEngine
 
     public enum SystemLanguage
     {
-        Afrikaans, Arabic, Basque, Belarusian, Bulgarian, Catalan, Chinese, Czech, Danish, Dutch, English,
-        Estonian, Faroese, Finnish, French, German, Greek, Hebrew, Hungarian, Icelandic, Indonesian, Italian,
-        Japanese, Korean, Latvian, Lithuanian, Norwegian, Polish, Portuguese, Romanian, Russian, SerboCroatian,
-        Slovak, Slovenian, Spanish, Swedish, Thai, Turkish, Ukrainian, Vietnamese, ChineseSimplified,
-        ChineseTraditional, Unknown
+        Chinese, Danish, Dutch, English, Finnish, French, German, Indonesian, Italian, Japanese, Korean,
+        Portuguese, Russian, Spanish, Swedish, Turkish, ChineseSimplified, ChineseTraditional
     }
 
     public static class Application
@@ -82,7 +77,6 @@ namespace UnityEngine
         public static int targetFrameRate { get; set; } = -1;
         public static string streamingAssetsPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "StreamingAssets");
         public static string persistentDataPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "save");
-        public static bool isPlaying { get { return true; } }
     }
 
     public struct Resolution
@@ -96,14 +90,12 @@ namespace UnityEngine
         public static int width { get; private set; } = 1280;
         public static int height { get; private set; } = 720;
         public static int sleepTimeout { get; set; }
-        public static bool fullScreen { get; set; }
         public static Resolution currentResolution { get; set; } = new Resolution { width = 1280, height = 720 };
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
             Screen.width = width;
             Screen.height = height;
-            fullScreen = fullscreen;
         }
     }
 
@@ -143,7 +135,6 @@ namespace UnityEngine
         static readonly Dictionary<int, Vector2> held = new Dictionary<int, Vector2>();
 
         public static int touchCount { get { return current.Count; } }
-        public static Touch[] touches { get { return current.ToArray(); } }
         public static Touch GetTouch(int index) { return current[index]; }
 
         /// <summary>Puts in a touch of a finger for the next frame; held fingers report Stationary meanwhile.</summary>

@@ -19,7 +19,6 @@ namespace UnityEngine
             set { SetParent(value); }
         }
 
-        public Transform root { get { return m_parent == null ? this : m_parent.root; } }
         public int childCount { get { return children.Count; } }
 
         public Vector3 localEulerAngles

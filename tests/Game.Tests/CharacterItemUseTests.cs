@@ -20,7 +20,7 @@ public class CharacterItemUseTests
             run.OpenScene(1);
             string show = run.Run("press 22 -3.5", "move 23 -3.2", "move 24.6 -3.2", "wait 30", "show");
             Assert.Contains("kettle_1_30/Model at (24.6, -3.2, -5) angle=45", show);
-            Assert.Contains("sprite cup_1_sprite color=(0.78,0.47,0.2,1) order=Default:0 Map_1/Layer0/cup_1_31/Model/Water at (24, -3.5, -0.023) scale=(1, 0.26)", show);
+            Assert.Contains("sprite cup_1_sprite color=(0.78,0.47,0.2,1) Map_1/Layer0/cup_1_31/Model/Water at (24, -3.5, -0.023) scale=(1, 0.26)", show);
             // A full cup takes no more.
             run.Run("wait 150");
             CupItem cup = (CupItem)Item("cup_1");
@@ -30,7 +30,7 @@ public class CharacterItemUseTests
             Assert.Equal(1f, cup.fillAmount);
             show = run.Run("press 30 -3.5", "move 29 -2", "move 28 -1", "release 28 -1", "wait 200", "show");
             Assert.DoesNotContain("orange_1", show);
-            Assert.Contains("sprite cup_1_sprite color=(1,0.63,0,1) order=Default:0 Map_1/Layer0/cup_2_32/Model/Water", show);
+            Assert.Contains("sprite cup_1_sprite color=(1,0.63,0,1) Map_1/Layer0/cup_2_32/Model/Water", show);
             // Drunk by the character at x 26, the cup is empty and stays.
             run.Run("press 24 -3.5", "move 25 -2", "move 26 -1.9", "release 26 -1.9", "wait 30");
             Assert.Equal(0f, cup.fillAmount);
@@ -60,7 +60,8 @@ public class CharacterItemUseTests
             run.OpenScene(1);
             Material fill = Item("infusionbag_1").model.Find("WaterFill").GetComponent<SpriteRenderer>().material;
             Assert.Equal(1f, fill.GetFloat("_Fill"));
-            string show = run.Run("press 36 -1.5", "move 30 -2", "move 25.8 -2.65", "release 25.8 -2.65", "wait 60", "show");
+            run.Drag("36 -1.5", "30 -2", "25.8 -2.65");
+            string show = run.Run("show");
             Assert.Contains("adult_1_51/Model/Body/LeftHand/UpperArm/LowerArm/TakePoint/infusionbracelet_1_39", show);
             Assert.Contains("part Map_1/Layer0/ecg_1_40/Model/Screen", show);
             Assert.Contains("sound played sound_embed", show);

@@ -26,15 +26,15 @@ public class CharacterTests
         {
             run.OpenScene(1);
             string show = run.Run("show");
-            Assert.Contains("sprite body_1 color=(0.98,0.82,0.71,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Sprite", show);
-            Assert.Contains("sprite front_hair_1 color=(0.35,0.24,0.12,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Head/FrontHair/Sprite", show);
-            Assert.Contains("sprite eye_1 color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Head/Face/Eye/Sprite", show);
-            Assert.Contains("sprite tops_icon_1 color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Tops/Icon/Sprite", show);
+            Assert.Contains("sprite body_1 color=(0.98,0.82,0.71,1) Map_1/Layer0/adult_1_10/Model/Body/Sprite", show);
+            Assert.Contains("sprite front_hair_1 color=(0.35,0.24,0.12,1) Map_1/Layer0/adult_1_10/Model/Body/Head/FrontHair/Sprite", show);
+            Assert.Contains("sprite eye_1 color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Head/Face/Eye/Sprite", show);
+            Assert.Contains("sprite tops_icon_1 color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Tops/Icon/Sprite", show);
             Assert.Contains("sprite child_body_1", show);
             bool blinked = false;
             for (int i = 0; i < 45 && !blinked; i++)
             {
-                blinked = run.Run("wait 10", "show").Contains("sprite eyeClose color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10");
+                blinked = run.Run("wait 10", "show").Contains("sprite eyeClose color=(1,1,1,1) Map_1/Layer0/adult_1_10");
             }
             Assert.True(blinked);
             float rest = Angle(run.Run("show"), "adult_1_10/Model/Body/LeftHand/UpperArm/Sprite");
@@ -53,9 +53,9 @@ public class CharacterTests
             run.Drag("-2 -3.5", "-6 -3", "-10.2 -3.6");
             run.Drag("0 -3.5", "-3 -3", "-7 -2.6");
             string show = run.Run("show");
-            Assert.Contains("sprite tops_2_tops color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Tops/Sprite", show);
-            Assert.Contains("sprite pants_2_pants color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
-            Assert.Contains("sprite child_tops_2_tops color=(1,1,1,1) order=Default:0 Map_1/Layer0/child_1_11/Model/Body/Tops/Sprite", show);
+            Assert.Contains("sprite tops_2_tops color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Tops/Sprite", show);
+            Assert.Contains("sprite pants_2_pants color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
+            Assert.Contains("sprite child_tops_2_tops color=(1,1,1,1) Map_1/Layer0/child_1_11/Model/Body/Tops/Sprite", show);
             // What they wore before drops beside them as items.
             Assert.Contains("Map_1/Layer0/tops_1_", show);
             Assert.Contains("Map_1/Layer0/pants_1_", show);
@@ -64,9 +64,9 @@ public class CharacterTests
             run.Restart();
             run.OpenScene(1);
             show = run.Run("show");
-            Assert.Contains("sprite tops_2_tops color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Tops/Sprite", show);
-            Assert.Contains("sprite pants_2_pants color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
-            Assert.Contains("sprite child_tops_2_tops color=(1,1,1,1) order=Default:0 Map_1/Layer0/child_1_11/Model/Body/Tops/Sprite", show);
+            Assert.Contains("sprite tops_2_tops color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Tops/Sprite", show);
+            Assert.Contains("sprite pants_2_pants color=(1,1,1,1) Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
+            Assert.Contains("sprite child_tops_2_tops color=(1,1,1,1) Map_1/Layer0/child_1_11/Model/Body/Tops/Sprite", show);
         }
     }
 
@@ -77,13 +77,16 @@ public class CharacterTests
         {
             run.OpenScene(1);
             // A costume takes off pants and shoes; long pants take off the shoes.
-            string show = run.Run("press 14.5 -3.5", "move 0 -3", "move -10 -2.6", "release -10 -2.6", "wait 60", "show");
+            run.Drag("14.5 -3.5", "0 -3", "-10 -2.6");
+            string show = run.Run("show");
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/LeftLeg/UpperLeg/LowerLeg/Shoe/Sprite", show);
-            show = run.Run("press 16 -3.5", "move 0 -3", "move -10.2 -3.6", "release -10.2 -3.6", "wait 60", "show");
+            run.Drag("16 -3.5", "0 -3", "-10.2 -3.6");
+            show = run.Run("show");
             Assert.Contains("sprite pants_3_pants", show);
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/LeftLeg/UpperLeg/LowerLeg/Shoe/Sprite", show);
-            show = run.Run("press 13 -3.5", "move 0 -3", "move -10 -2.6", "release -10 -2.6", "wait 60", "show");
+            run.Drag("13 -3.5", "0 -3", "-10 -2.6");
+            show = run.Run("show");
             Assert.Contains("sprite tops_4_tops", show);
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
         }
@@ -96,7 +99,7 @@ public class CharacterTests
         {
             run.OpenScene(1);
             string show = run.Run("press 10 -3.5", "move -6 -2", "move -10 -1.9", "release -10 -1.9", "wait 30", "show");
-            Assert.Contains("sprite eyeIll color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10", show);
+            Assert.Contains("sprite eyeIll color=(1,1,1,1) Map_1/Layer0/adult_1_10", show);
             Assert.Contains("sound played sound_eat", show);
             Assert.DoesNotContain("apple_1", show);
             // The cure comes a second after the medicine, with a happy face.
@@ -104,7 +107,7 @@ public class CharacterTests
             bool happy = false;
             for (int i = 0; i < 15; i++)
             {
-                happy |= run.Run("wait 10", "show").Contains("sprite eyeHappy color=(1,1,1,1) order=Default:0 Map_1/Layer0/adult_1_10");
+                happy |= run.Run("wait 10", "show").Contains("sprite eyeHappy color=(1,1,1,1) Map_1/Layer0/adult_1_10");
             }
             Assert.True(happy);
             Assert.DoesNotContain("eyeIll", run.Run("show"));
@@ -149,7 +152,8 @@ public class CharacterTests
             Assert.Contains("adult_1_10/Model/Body/LeftHand/UpperArm/LowerArm/TakePoint/toy_1_19/Model", show);
             Assert.Contains("adult_1_10/Model/Body/RightHand/UpperArm/LowerArm/watch_1_18/Model", show);
             // Taken off again, the hat is a free item and the hair shows.
-            show = run.Run("press -10 -1.5", "move -10 0", "move -12 0", "release -12 0", "wait 60", "show");
+            run.Drag("-10 -1.5", "-10 0", "-12 0");
+            show = run.Run("show");
             Assert.Contains("Map_1/Layer0/hat_1_16/Model", show);
             Assert.Contains("adult_1_10/Model/Body/Head/FrontHair/Sprite", show);
             Assert.Equal(height, Adult().characterHeight, 3);

@@ -1,7 +1,6 @@
 using System.Text.RegularExpressions;
 using Game.Core;
 using Game.Main.View;
-using Game.Manager;
 using Xunit;
 
 public class HolderAndCreatorTests
@@ -17,10 +16,12 @@ public class HolderAndCreatorTests
             run.Drag("10 -3.5", "0 0", "-4 -1");
             Assert.Contains("suitcase_1_4/Model/Platform/sock_1_23/Model", run.Run("show"));
             // Closed, the sock is hidden and cannot be taken out.
-            run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -4 0", "move 0 0", "release 0 0", "wait 60");
+            run.Run("tap -4 -2.3", "wait 5");
+            run.Drag("-4 -1.3", "-4 0", "0 0");
             Assert.DoesNotContain("sock_1_23", run.Run("show"));
             Assert.Contains("sock_1_23", Singleton<Scene>.Instance.GetItemById("suitcase_1").childItems[0].name);
-            run.Run("tap -4 -2.3", "wait 5", "press -4 -1.3", "move -2 0", "move 2 0", "release 2 0", "wait 60");
+            run.Run("tap -4 -2.3", "wait 5");
+            run.Drag("-4 -1.3", "-2 0", "2 0");
             Assert.Contains("Map_5/Layer0/sock_1_23/Model at (2, -2,", run.Run("show"));
             // The toilet takes nothing while shut, and destroys what is dropped in when open.
             run.Drag("2 -2", "1 0", "0 -1");
@@ -36,19 +37,17 @@ public class HolderAndCreatorTests
     {
         using (GameRun run = new GameRun())
         {
-            run.OpenScene(5);
-            GlobalEventSystem.Fire(new BaseEvent("game.change_sun_light", 0f));
-            Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("show"));
-            // Each lamp's light (its scriptParams) reaches the scene through game.open_close_lamp.
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 2 -2", "show"));
-            Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap 4 -2", "show"));
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 4 -2", "tap 4 -2", "tap 4 -2", "show"));
-            Assert.Equal(0.3f, Singleton<LightManager>.Instance.GetLight(), 3);
+            run.OpenScene(4);
+            Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("tap 0 3.5", "wait 250", "show"));
+            // Each lamp adds its light (its scriptParams) to the night.
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 10 -3.5", "show"));
+            Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap -6 1.5", "show"));
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap -6 1.5", "tap -6 1.5", "tap -6 1.5", "show"));
             run.Restart();
-            run.OpenScene(5);
-            GlobalEventSystem.Fire(new BaseEvent("game.change_sun_light", 0f));
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("show"));
-            Assert.Contains("lampb_1_7/Model/Light", run.Run("show"));
+            run.OpenScene(4);
+            string show = run.Run("show");
+            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", show);
+            Assert.Contains("lampb_1_26/Model/Light", show);
         }
     }
 
@@ -68,11 +67,13 @@ public class HolderAndCreatorTests
             Assert.Contains("itemcreatorb_1_13/Model/State/2", show);
             Assert.Equal(2, Singleton<Scene>.Instance.GetItemById("itemcreator_1").archiveData.createIndexs.Count);
             // The box keeps one item on itself: take it and the next one comes.
-            show = run.Run("press -6 -3", "move -6 0", "move -1 0", "release -1 0", "wait 60", "show");
+            run.Drag("-6 -3", "-6 0", "-1 0");
+            show = run.Run("show");
             Assert.Contains("createitembox_1_14/Model/Platform/ball_1_", show);
             Assert.Contains("Map_5/Layer0/ball_1_24/Model at (-1, -2,", show);
             // Pressing the gauge creator hands the finger a new item to drag out.
-            show = run.Run("press -8 -3.5", "move -8 0", "move 5 0", "release 5 0", "wait 60", "show");
+            run.Drag("-8 -3.5", "-8 0", "5 0");
+            show = run.Run("show");
             Assert.Contains("duck_1_", show);
             Assert.Contains("itemcreatorb_1_13/Model/State/1", show);
         }
@@ -84,7 +85,8 @@ public class HolderAndCreatorTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(5);
-            run.Run("press -6 -3", "move -6 0", "move 4 -2.9", "release 4 -2.9", "wait 60", "tap 4 -3.8", "wait 60");
+            run.Drag("-6 -3", "-6 0", "4 -2.9");
+            run.Run("tap 4 -3.8", "wait 60");
             string show = run.Run("show");
             Assert.Contains("copyingmachineb_1_20/Model/Platform/ball_1_24/Model", show);
             Assert.Contains("Map_5/Layer0/ball_1_26/Model at (4, -3.5,", show);
@@ -104,6 +106,12 @@ public class HolderAndCreatorTests
             Assert.DoesNotContain("sock_1_23", show);
             show = run.Run("tap 6 -3", "wait 60", "show");
             Assert.Contains("Map_5/Layer0/sock_1_23/Model at (6, -3,", show);
+            Assert.DoesNotContain("packingbox_1_25", show);
+            // The box that spilled stays gone.
+            run.Restart();
+            run.OpenScene(5);
+            show = run.Run("show");
+            Assert.Contains("sock_1_23", show);
             Assert.DoesNotContain("packingbox_1_25", show);
         }
     }

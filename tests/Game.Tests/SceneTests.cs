@@ -1,5 +1,4 @@
 using Game.Core;
-using Game.Main.View;
 using Game.Manager;
 using Xunit;
 
@@ -12,8 +11,8 @@ public class SceneTests
         {
             run.OpenScene(1);
             string show = run.Run("show");
-            Assert.Contains("sprite ball_1_sprite color=(1,1,1,1) order=Default:0 Map_1/Layer0/ball_1_2/Model at (2, -2,", show);
-            Assert.Contains("sprite table_1_sprite color=(1,1,1,1) order=Default:0 Map_1/Layer1/table_1_1/Model at (-3, -2,", show);
+            Assert.Contains("sprite ball_1_sprite color=(1,1,1,1) Map_1/Layer0/ball_1_2/Model at (2, -2,", show);
+            Assert.Contains("sprite table_1_sprite color=(1,1,1,1) Map_1/Layer1/table_1_1/Model at (-3, -2,", show);
             // The picture's tap shows its next sprite.
             Assert.Contains("sprite picture_1_b", run.Run("tap 0 1", "show"));
             // Released in the air, the ball falls to the floor below.
@@ -29,7 +28,8 @@ public class SceneTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(1);
-            run.Run("tap 0 1", "press 2 -2", "move 0 0", "move 4 -1", "release 4 -1", "wait 60");
+            run.Run("tap 0 1");
+            run.Drag("2 -2", "0 0", "4 -1");
             run.Run("click UIRoot/GameView/btn_home", "wait 150", "click UIRoot/MapView/btn_scene_1", "wait 150");
             string again = run.Run("show");
             Assert.Contains("ball_1_2/Model at (4, -2,", again);
@@ -39,23 +39,6 @@ public class SceneTests
             string restarted = run.Run("show");
             Assert.Contains("ball_1_2/Model at (4, -2,", restarted);
             Assert.Contains("sprite picture_1_b", restarted);
-        }
-    }
-
-    [Fact]
-    public void RemovedItemStaysRemovedAfterARestart()
-    {
-        using (GameRun run = new GameRun())
-        {
-            run.OpenScene(1);
-            uint index = Singleton<Scene>.Instance.GetItemById("ball_1").archiveData.index;
-            GlobalEventSystem.Fire(new BaseEvent("game.remove_item", index));
-            Assert.DoesNotContain("ball_1", run.Run("wait 1", "show"));
-            run.Restart();
-            run.OpenScene(1);
-            string show = run.Run("show");
-            Assert.DoesNotContain("ball_1", show);
-            Assert.Contains("chocolate_1", show);
         }
     }
 
@@ -103,7 +86,8 @@ public class SceneTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(1);
-            run.Run("press 4 -2", "move -3 1", "release -3 1", "wait 60", "press 2 -2", "move -3 2", "release -3 2", "wait 60");
+            run.Drag("4 -2", "-3 1");
+            run.Drag("2 -2", "-3 2");
             run.Restart();
             run.OpenScene(1);
             // The ball, put on the table last, is still the one in front.

@@ -108,7 +108,7 @@ public class SingleItemTests
             run.Run("press 0 2.5", "move 3.86 2.5", "move 7.6 2.5", "move 7.61 2.5", "move 7.62 2.5", "move 7.63 2.5", "move 7.64 2.5", "move 7.65 2.5", "release 7.65 2.5", "wait 5");
             string show = run.Run("show");
             Assert.Contains("slideprojector_1_12/Model/slidebox_1_13/Model at (-0.08, 2.5,", show);
-            Assert.Contains("sprite slide_1_a color=(1,1,1,1) order=Default:0 Map_2/Layer0/slideprojector_1_12/Model/Displayer/Sprite", show);
+            Assert.Contains("sprite slide_1_a color=(1,1,1,1) Map_2/Layer0/slideprojector_1_12/Model/Displayer/Sprite", show);
             show = run.Run("tap 8 -2", "wait 300", "show");
             Assert.Contains("stage_a_1_10/Model at (10, -6,", show);
             Assert.Contains("stage_b_1_11/Model at (10, -2,", show);
@@ -137,7 +137,7 @@ public class SingleItemTests
             run.OpenScene(3);
             string show = run.Run("show");
             Assert.Contains("oxygenmachine_1_13/Model/Btn at (-8, -3.5, -0.013) angle=90", show);
-            Assert.Contains("sprite 0 color=(1,1,1,1) order=Default:0 Map_3/Layer0/oxygenmachine_1_13/Model/Num/1", show);
+            Assert.Contains("sprite 0 color=(1,1,1,1) Map_3/Layer0/oxygenmachine_1_13/Model/Num/1", show);
             Assert.DoesNotContain("controlitemstate_1_9/Model/BtnDown", show);
             // The stand's camera tilts when tapped, the lift moves when its middle is.
             Assert.EndsWith("angle=10", Line(run.Run("tap 2.9 -3.2", "wait 60", "show"), "vidiconmodel_1_18/Model/LiftComponent/Camera"));

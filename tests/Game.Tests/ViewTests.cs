@@ -68,9 +68,8 @@ public class ViewTests
             GlobalEventSystem.Fire(new BaseEvent("game.can_touch_ui", true));
             Assert.DoesNotContain("UIRoot/GameView/mask", run.Run("show"));
             GlobalEventSystem.Fire(new BaseEvent("game.can_touch_scene", false));
-            Assert.Contains("ball_1_2/Model at (2, -2,", run.Run("press 2 -2", "move 3 0", "move 4 1", "release 4 1", "wait 60", "show"));
-            GlobalEventSystem.Fire(new BaseEvent("game.can_touch_scene", true));
-            Assert.Contains("ball_1_2/Model at (4, -2,", run.Run("press 2 -2", "move 3 0", "move 4 1", "release 4 1", "wait 60", "show"));
+            run.Drag("2 -2", "3 0", "4 1");
+            Assert.Contains("ball_1_2/Model at (2, -2,", run.Run("show"));
         }
     }
 

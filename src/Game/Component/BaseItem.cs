@@ -102,7 +102,6 @@ namespace Game.Component
 
         private Vector3 dragOffset;
         private AnimType moveAnim = AnimType.Stand;
-        private Vector3 fallFrom;
         private Vector3 fallTo;
         private float fallSpeed;
         private SlideItem slide;
@@ -127,7 +126,6 @@ namespace Game.Component
             model.gameObject.layer = ITEM_LAYER;
             coll = model.GetComponent<BoxCollider2D>();
             coll.isTrigger = true;
-            model.GetComponent<SpriteRenderer>();
             if (GetComponent<Rigidbody2D>() == null)
             {
                 gameObject.AddComponent<Rigidbody2D>();
@@ -460,7 +458,6 @@ namespace Game.Component
         /// </summary>
         public void FreeFall(Vector3 from, Vector3 to)
         {
-            fallFrom = from;
             fallTo = to;
             fallSpeed = 0;
             SetPosition(from.x, from.y);
@@ -504,25 +501,25 @@ namespace Game.Component
                 {
                     continue;
                 }
-                Rect rect = box.WorldRect();
+                Bounds rect = box.bounds;
                 float x = pos.x;
-                if (x < rect.xMin || x > rect.xMax)
+                if (x < rect.min.x || x > rect.max.x)
                 {
                     if (!clampX)
                     {
                         continue;
                     }
-                    x = Mathf.Clamp(x, rect.xMin, rect.xMax);
+                    x = Mathf.Clamp(x, rect.min.x, rect.max.x);
                 }
-                if (onlyBelow && rect.yMax > pos.y + 0.0001f)
+                if (onlyBelow && rect.max.y > pos.y + 0.0001f)
                 {
                     continue;
                 }
-                if (rect.yMax > bestY)
+                if (rect.max.y > bestY)
                 {
-                    bestY = rect.yMax;
+                    bestY = rect.max.y;
                     result.result = true;
-                    result.position = new Vector2(x, rect.yMax);
+                    result.position = new Vector2(x, rect.max.y);
                     result.item = candidate.GetComponentInParent<BaseItem>();
                 }
             }
@@ -652,8 +649,8 @@ namespace Game.Component
             float bestDistance = float.MaxValue;
             foreach (Transform platform in platforms)
             {
-                Rect rect = platform.GetComponent<BoxCollider2D>().WorldRect();
-                float distance = Mathf.Abs(item.transform.position.y - rect.yMax) + (item.transform.position.x < rect.xMin || item.transform.position.x > rect.xMax ? 100f : 0f);
+                Bounds rect = platform.GetComponent<BoxCollider2D>().bounds;
+                float distance = Mathf.Abs(item.transform.position.y - rect.max.y) + (item.transform.position.x < rect.min.x || item.transform.position.x > rect.max.x ? 100f : 0f);
                 if (distance < bestDistance)
                 {
                     bestDistance = distance;

@@ -18,8 +18,9 @@ namespace Game.Const
 		public static string TEXT_4 ;
 		public static string TEXT_5 ;	
 		/// <summary>
-		/// Scene names packed into one string. The Chinese and Dutch texts use the full-width comma
-		/// '，' and the others use ',', so code that splits this list must accept both separators.
+		/// Scene names packed into one string. The Chinese, Dutch and Japanese texts use the
+		/// full-width comma '，' and the others use ',', so code that splits this list must accept
+		/// both separators.
 		/// </summary>
 		public static string TEXT_6 ;	
 

@@ -10,11 +10,6 @@ namespace Game.Core
             return Singleton<EventObject>.Instance.Bind(eventName, handler);
         }
 
-        public static bool UnBind(string eventName, EventObjectHandler handler)
-        {
-            return Singleton<EventObject>.Instance.UnBind(eventName, handler);
-        }
-
         public static bool Fire(BaseEvent evt)
         {
             return Singleton<EventObject>.Instance.Fire(evt);

@@ -5,9 +5,5 @@ namespace Game.Core
     /// </summary>
     public interface IEventObject
     {
-        bool Bind(string eventName, EventObjectHandler handler);
-        bool UnBind(string eventName, EventObjectHandler handler);
-        bool Fire(BaseEvent evt);
-        bool HasEvent(string eventName);
     }
 }

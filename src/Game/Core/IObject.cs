@@ -5,8 +5,5 @@ namespace Game.Core
     /// </summary>
     public interface IObject
     {
-        string Name { get; }
-        void Init();
-        void Destroy();
     }
 }

@@ -21,7 +21,7 @@ namespace Game.Manager
         {
             GameObject go = new GameObject("MainCamera");
             camera = go.AddComponent<Camera>();
-            Camera.main = camera;
+            go.tag = "MainCamera";
             go.transform.position = new Vector3(0, 0, -10);
             wSize = camera.orthographicSize * camera.aspect;
         }

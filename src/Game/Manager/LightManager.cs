@@ -54,7 +54,7 @@ namespace Game.Manager
             Apply();
         }
 
-        public float GetLight()
+        private float GetLight()
         {
             float light = sceneLight;
             foreach (float lamp in lamps.Values)

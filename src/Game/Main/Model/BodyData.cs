@@ -7,7 +7,6 @@ namespace Game.Main.Model
     /// </summary>
     public class BodyData
     {
-        public string name;
         public string sprite;
         public float spriteX;
         public float spriteY;

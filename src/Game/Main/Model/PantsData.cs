@@ -7,7 +7,6 @@ namespace Game.Main.Model
     /// </summary>
     public class PantsData : LimbClothingData
     {
-        public string name;
         public string pantsSprite;
         public float pantsX;
         public float pantsY;

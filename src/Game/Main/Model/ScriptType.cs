@@ -13,7 +13,6 @@ namespace Game.Main.Model
     public static class SCRIPT_TYPE
     {
         public const int PERSON = 1;
-        public const int CHILD = 2;
         public const int CLOTHING = 3;
         public const int BANDAGE = 4;
         public const int HORSE = 5;

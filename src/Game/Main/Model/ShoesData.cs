@@ -7,7 +7,6 @@ namespace Game.Main.Model
     /// </summary>
     public class ShoesData
     {
-        public int id;
         public string leftSprite;
         public float leftX;
         public float leftY;

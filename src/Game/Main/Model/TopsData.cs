@@ -7,7 +7,6 @@ namespace Game.Main.Model
     /// </summary>
     public class TopsData : LimbClothingData
     {
-        public string name;
         public string topsSprite;
         public float topsX;
         public float topsY;

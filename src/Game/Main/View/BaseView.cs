@@ -1,3 +1,4 @@
+using Game.Const;
 using Game.Core;
 using Game.Core.Loader;
 using Game.Main.Controller;
@@ -35,7 +36,7 @@ namespace Game.Main.View
             }
             else if (loader == null)
             {
-                loader = new ResourceLoader("assets/prefab/ui/" + Name, Name);
+                loader = new ResourceLoader(PathConst.UI + Name, Name);
                 loader.Bind(LoadEvent.LOAD_COMPLETE, OnLoadComplete);
                 loader.Bind(LoadEvent.LOAD_ERROR, OnLoadError);
                 loader.Load();

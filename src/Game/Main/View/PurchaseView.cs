@@ -1,18 +1,9 @@
-using Game.Main.Controller;
-
 namespace Game.Main.View
 {
     /// <summary>
     /// 购买界面: the controller keeps a place for it, but nothing opens it (OCPurchaseView is empty).
     /// </summary>
-    public class PurchaseView : BaseView
+    public class PurchaseView
     {
-        public PurchaseView(SceneController controller) : base(controller, "PurchaseView")
-        {
-        }
-
-        protected override void OnCreate()
-        {
-        }
     }
 }
