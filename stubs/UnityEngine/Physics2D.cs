@@ -9,7 +9,7 @@ namespace UnityEngine
         public bool isTrigger { get; set; }
 
         /// <summary>The collider's box in world space.</summary>
-        public virtual Rect WorldRect()
+        internal virtual Rect WorldRect()
         {
             return new Rect(transform.position.x, transform.position.y, 0, 0);
         }
@@ -36,7 +36,7 @@ namespace UnityEngine
         public Vector2 offset { get; set; }
 
         /// <summary>The box around the collider's four corners, as turned and scaled in the world.</summary>
-        public override Rect WorldRect()
+        internal override Rect WorldRect()
         {
             float xMin = float.MaxValue, yMin = float.MaxValue, xMax = float.MinValue, yMax = float.MinValue;
             for (int i = 0; i < 4; i++)

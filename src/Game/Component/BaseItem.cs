@@ -433,8 +433,8 @@ namespace Game.Component
             float groundY = Singleton<Scene>.Instance.GetGroundY();
             // Only a platform between the item and the floor line can catch it; one that refuses
             // the item lets it fall on to the next below.
-            PlacePointData data = CheckPlatform(targetPos, ANY_LAYER, null, true, false);
-            while (checkPlatform && targetPos.y > groundY && data.result && data.position.y >= groundY)
+            PlacePointData data = checkPlatform ? CheckPlatform(targetPos, ANY_LAYER, null, true, false) : new PlacePointData();
+            while (targetPos.y > groundY && data.result && data.position.y >= groundY)
             {
                 if (PlaceOn(data.item, false))
                 {
