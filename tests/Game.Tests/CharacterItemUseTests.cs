@@ -1,4 +1,3 @@
-using System.Text.RegularExpressions;
 using Game.Component;
 using Game.Core;
 using Game.Main.View;
@@ -36,6 +35,9 @@ public class CharacterItemUseTests
             Assert.Equal(0f, cup.fillAmount);
             Assert.Contains("sound played sound_eat", run.Run("show"));
             Assert.DoesNotContain("cup_1_31/Model/Water", run.Run("show"));
+            // Let go while it pours, the kettle stands upright again.
+            run.Run("press 24.6 -3.2", "move 25.7 -2", "move 26.7 -1.8", "wait 30", "release 26.7 -1.8", "wait 60");
+            Assert.Equal(0f, Item("kettle_1").transform.eulerAngles.z, 1);
         }
     }
 
@@ -71,6 +73,11 @@ public class CharacterItemUseTests
             Assert.Equal(0f, fill.GetFloat("_Fill"));
             run.Run("wait 60");
             Assert.Equal(0f, fill.GetFloat("_Fill"));
+            // Taken off after a restart, the bracelet goes back to its bag.
+            run.Restart();
+            run.OpenScene(1);
+            run.Drag("25.8 -2.65", "30 -3", "31 -3.5");
+            Assert.Contains("infusionbag_1_38/Model/Platform/infusionbracelet_1_39/Model", run.Run("show"));
         }
     }
 
@@ -120,34 +127,14 @@ public class CharacterItemUseTests
             run.Run("press 47 -3.5", "move 47.5 -3", "move 50 -3", "release 50 -3", "wait 30");
             string show = run.Run("show");
             Assert.Contains("kiddierideb_1_49/Model/SitPoint/child_1_52/Model", show);
-            Assert.NotEqual(Regex.Match(show, "kiddierideb_1_49/Model/Spring at [^\n]*").Value, Regex.Match(run.Run("wait 7", "show"), "kiddierideb_1_49/Model/Spring at [^\n]*").Value);
+            // The rider bounces with the seat.
+            float x = Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x;
+            run.Run("wait 7");
+            Assert.NotEqual(x, Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x);
             Assert.False(Item("kiddierideb_1").CanSit(Item("adult_1")));
             run.Run("press 50 -3", "move 52 0", "move 55 1", "release 55 1", "wait 20");
             Assert.Contains("slide_2_50/Model/Platform/child_1_52", run.Run("show"));
             Assert.Contains("Map_1/Layer0/child_1_52/Model/Body/Sprite at (53, -1.1,", run.Run("wait 60", "show"));
-        }
-    }
-
-    [Fact]
-    public void RiderMovesWithTheSeatAndTheDripGoesBackToItsPlace()
-    {
-        using (GameRun run = new GameRun())
-        {
-            run.OpenScene(1);
-            run.Run("press 47 -3.5", "move 47.5 -3", "move 50 -3", "release 50 -3", "wait 30");
-            float x = Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x;
-            run.Run("wait 7");
-            Assert.NotEqual(x, Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x);
-            // A kettle let go while it pours stands upright again.
-            run.Run("press 22 -3.5", "move 23 -3.2", "move 24.6 -3.2", "wait 30");
-            run.Run("release 24.6 -3.2", "wait 60");
-            Assert.Equal(0f, Item("kettle_1").transform.eulerAngles.z, 1);
-            run.Drag("36 -1.5", "30 -2", "25.8 -2.65");
-            run.Restart();
-            run.OpenScene(1);
-            run.Drag("25.8 -2.65", "30 -3", "31 -3.5");
-            run.Run("wait 60");
-            Assert.Contains("infusionbag_1_38/Model/Platform/infusionbracelet_1_39/Model", run.Run("show"));
         }
     }
 }
