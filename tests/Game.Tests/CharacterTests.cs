@@ -151,6 +151,10 @@ public class CharacterTests
             Assert.True(Adult().characterHeight > height);
             Assert.Contains("adult_1_10/Model/Body/LeftHand/UpperArm/LowerArm/TakePoint/toy_1_19/Model", show);
             Assert.Contains("adult_1_10/Model/Body/RightHand/UpperArm/LowerArm/watch_1_18/Model", show);
+            // The toy keeps its hold angle; taken away, it leaves the arm down.
+            Assert.Equal(30f, Singleton<Scene>.Instance.GetItemById("toy_1").transform.localEulerAngles.z, 1);
+            run.Drag("-10 -2.6", "-5 -2.8", "-1.5 -2.8");
+            Assert.Equal(30f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftHand/UpperArm/Sprite"), 0);
             // Taken off again, the hat is a free item and the hair shows.
             run.Drag("-10 -1.5", "-10 0", "-12 0");
             show = run.Run("show");
@@ -161,6 +165,7 @@ public class CharacterTests
             MoveAdult(run, -12.5f, -3.5f);
             Assert.Contains("Map_1/Layer1/chair_1_15/Model/SitPoint/adult_1_10/", run.Run("show"));
             Assert.Equal(BaseItem.AttachType.Sit, Adult().attachType);
+            Assert.NotEqual(0f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftLeg/UpperLeg/Sprite"));
             BaseItem.AttachType[] lies = { BaseItem.AttachType.LieLeft, BaseItem.AttachType.LieRight, BaseItem.AttachType.LieCenter, BaseItem.AttachType.LieCenterB };
             float[] x = { -4, -1, 2, 5 };
             float[] angles = { 90, -90, 0, 0 };
@@ -170,6 +175,11 @@ public class CharacterTests
                 Assert.Equal(lies[i], Adult().attachType);
                 Assert.Equal(angles[i], Angle(run.Run("show"), "adult_1_10/Model/Body/Sprite"), 0);
             }
+            // Lying on the first bed again, it still lies after a restart.
+            MoveAdult(run, -4f, -4.5f);
+            run.Restart();
+            run.OpenScene(1);
+            Assert.Equal(90f, Angle(run.Run("wait 30", "show"), "adult_1_10/Model/Body/Sprite"), 0);
         }
     }
 
@@ -205,26 +215,6 @@ public class CharacterTests
             run.Drag("14.5 -3.5", "0 -2.6", "-10 -2.6");
             run.Drag("16 -3.5", "0 -3.2", "-10.2 -3.6");
             Assert.Single(Singleton<Scene>.Instance.GetItems().FindAll(item => item.itemData.id == "ball_1"));
-        }
-    }
-
-    [Fact]
-    public void PosesAndAnglesFollowWhereTheCharacterAndItsItemsAre()
-    {
-        using (GameRun run = new GameRun())
-        {
-            run.OpenScene(1);
-            // The toy keeps its hold angle; taken away, it leaves the arms down.
-            run.Drag("8.5 -3.5", "0 -2.8", "-10.2 -2.65");
-            Assert.Equal(30f, Singleton<Scene>.Instance.GetItemById("toy_1").transform.localEulerAngles.z, 1);
-            run.Drag("-10 -2.6", "-5 -2.8", "-1.5 -2.8");
-            Assert.Equal(30f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftHand/UpperArm/Sprite"), 0);
-            MoveAdult(run, -12.5f, -3.5f);
-            Assert.NotEqual(0f, Angle(run.Run("show"), "adult_1_10/Model/Body/LeftLeg/UpperLeg/Sprite"));
-            MoveAdult(run, -4f, -4.5f);
-            run.Restart();
-            run.OpenScene(1);
-            Assert.Equal(90f, Angle(run.Run("wait 30", "show"), "adult_1_10/Model/Body/Sprite"), 0);
         }
     }
 }
