@@ -4,9 +4,9 @@
 // that local position (0 0 when left out); "Prefab/Child/Part x y box" gives it a collider too,
 // of size 1 by 1 or "box w h" or "box w h offsetX offsetY". At the end of the line, "hidden" makes
 // the part start hidden, "angle a" turns it and "sprite" shows it with a sprite, the one named (as
-// a blank renderer picks one when no name follows), as the real art does at the start. The manifest bundle lists "AssetBundleManifest" and,
-// per bundle, a line "bundle: dependency dependency ...". A bundle file that is absent fails to
-// load.
+// a blank renderer picks one when no name follows), as the real art does at the start. The
+// manifest bundle lists "AssetBundleManifest" and, per bundle, a line "bundle: dependency
+// dependency ...". A bundle file that is absent fails to load.
 using System;
 using System.Collections.Generic;
 using System.Globalization;

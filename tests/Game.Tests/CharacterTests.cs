@@ -85,10 +85,14 @@ public class CharacterTests
             show = run.Run("show");
             Assert.Contains("sprite pants_3_pants", show);
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/LeftLeg/UpperLeg/LowerLeg/Shoe/Sprite", show);
+            // Bare feet give back no shoes item.
+            Assert.Single(Singleton<Scene>.Instance.GetItems().FindAll(item => item.itemData.id == "ball_1"));
             run.Drag("13 -3.5", "0 -3", "-10 -2.6");
             show = run.Run("show");
             Assert.Contains("sprite tops_4_tops", show);
             Assert.Contains("part Map_1/Layer0/adult_1_10/Model/Body/Pants/Sprite", show);
+            // The worn costume is given back.
+            Assert.Null(Singleton<Scene>.Instance.GetItemById("tops_5").parentItem);
         }
     }
 
@@ -199,22 +203,6 @@ public class CharacterTests
             Assert.Contains("Map_1/Layer0/tops_2_12/Model", show);
             Assert.Contains("Map_1/Layer0/child_outfit_2_14/Model", show);
             Assert.Equal(BaseItem.AttachType.PutFace, Singleton<Scene>.Instance.GetItemById("glasses_1").attachType);
-        }
-    }
-
-    [Fact]
-    public void ClothesChangeGivesBackTheWornOneAndNothingElse()
-    {
-        using (GameRun run = new GameRun())
-        {
-            run.OpenScene(1);
-            run.Drag("-4 -3.5", "-8 -2.6", "-10 -2.6");
-            run.Drag("13 -3.5", "0 -2.6", "-10 -2.6");
-            Assert.Null(Singleton<Scene>.Instance.GetItemById("tops_2").parentItem);
-            // The costume takes the shoes off; long pants on bare feet then bring nothing.
-            run.Drag("14.5 -3.5", "0 -2.6", "-10 -2.6");
-            run.Drag("16 -3.5", "0 -3.2", "-10.2 -3.6");
-            Assert.Single(Singleton<Scene>.Instance.GetItems().FindAll(item => item.itemData.id == "ball_1"));
         }
     }
 }
