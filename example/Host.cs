@@ -20,7 +20,9 @@ public class Host
         }
         if (!string.IsNullOrEmpty(language))
         {
-            Application.systemLanguage = (SystemLanguage)Enum.Parse(typeof(SystemLanguage), language, true);
+            // The engine answers Unknown for a language it doesn't know.
+            SystemLanguage systemLanguage;
+            Application.systemLanguage = Enum.TryParse(language, true, out systemLanguage) ? systemLanguage : SystemLanguage.Unknown;
         }
         // The game adds these itself; its placeholder art never carries them.
         GameObject.addedByGame.Add(typeof(BaseItem));

@@ -67,7 +67,7 @@ namespace UnityEngine
     public enum SystemLanguage
     {
         Chinese, Danish, Dutch, English, Finnish, French, German, Indonesian, Italian, Japanese, Korean,
-        Portuguese, Russian, Spanish, Swedish, Turkish, ChineseSimplified, ChineseTraditional
+        Portuguese, Russian, Spanish, Swedish, Turkish, ChineseSimplified, ChineseTraditional, Unknown
     }
 
     public static class Application

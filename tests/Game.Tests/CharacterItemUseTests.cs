@@ -47,6 +47,7 @@ public class CharacterItemUseTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(1);
+            Assert.DoesNotContain("waterbottle_1_35/Model/DragEfc", run.Run("show"));
             Assert.Contains("effect tint=RGBA(80, 160, 255, 255) Map_1/Layer0/waterbottle_1_35/DragEfc", run.Run("press 32 -3.5", "move 32 -3", "show"));
             Assert.DoesNotContain("waterbottle_1_35/DragEfc", run.Run("release 32 -3", "wait 5", "show"));
             Assert.Contains("effect Map_1/Layer0/squirtgun_1_36/DragEfc", run.Run("press 34 -3.5", "move 34 -3", "show"));
@@ -132,6 +133,11 @@ public class CharacterItemUseTests
             run.Run("wait 7");
             Assert.NotEqual(x, Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x);
             Assert.False(Item("kiddierideb_1").CanSit(Item("adult_1")));
+            // Saved mid-bounce, the rider comes back at its place on the seat.
+            float seatY = Singleton<Scene>.Instance.GetItemByIndex(52).transform.localPosition.y;
+            run.Restart();
+            run.OpenScene(1);
+            Assert.Equal(seatY, Singleton<Scene>.Instance.GetItemByIndex(52).transform.localPosition.y, 3);
             run.Run("press 50 -3", "move 52 0", "move 55 1", "release 55 1", "wait 20");
             Assert.Contains("slide_2_50/Model/Platform/child_1_52", run.Run("show"));
             Assert.Contains("Map_1/Layer0/child_1_52/Model/Body/Sprite at (53, -1.1,", run.Run("wait 60", "show"));

@@ -184,6 +184,8 @@ public class CharacterTests
             run.Restart();
             run.OpenScene(1);
             Assert.Equal(90f, Angle(run.Run("wait 30", "show"), "adult_1_10/Model/Body/Sprite"), 0);
+            // The watch keeps the turn of the arm that wears it.
+            Assert.Equal(0f, UnityEngine.Mathf.DeltaAngle(0, Singleton<Scene>.Instance.GetItemById("watch_1").transform.localEulerAngles.z), 1);
         }
     }
 

@@ -76,6 +76,11 @@ public class HolderAndCreatorTests
             show = run.Run("show");
             Assert.Contains("duck_1_", show);
             Assert.Contains("itemcreatorb_1_13/Model/State/1", show);
+            // An item that the open toilet takes comes back to the stock of the one that made it.
+            run.Run("tap 0 -2.3");
+            run.Drag("5 -2", "2 0", "0 -1");
+            Assert.Contains("itemcreatorb_1_13/Model/State/2", run.Run("show"));
+            Assert.Empty(Singleton<Scene>.Instance.GetItemById("itemcreatorb_1").archiveData.createIndexs);
         }
     }
 

@@ -51,7 +51,9 @@ public class SingleItemTests
             Assert.Contains("Star2(Clone)", night);
             run.Restart();
             run.OpenScene(4);
-            Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("show"));
+            night = run.Run("show");
+            Assert.Contains("sprite light_mask color=(0,0,0,1)", night);
+            Assert.Contains("part Map_4/Layer0/sun_1_23/Model/Moon", night);
             // A smaller sky hides the stars it no longer uses, all of them.
             StarItem stars = (StarItem)Singleton<Scene>.Instance.GetItemById("star_1");
             stars.InitWidth(0);
@@ -139,14 +141,13 @@ public class SingleItemTests
             Assert.Contains("oxygenmachine_1_13/Model/Btn at (-8, -3.5, -0.013) angle=90", show);
             Assert.Contains("sprite 0 color=(1,1,1,1) Map_3/Layer0/oxygenmachine_1_13/Model/Num/1", show);
             Assert.DoesNotContain("controlitemstate_1_9/Model/BtnDown", show);
-            // The stand's camera tilts when tapped, the lift moves when its middle is.
-            Assert.EndsWith("angle=10", Line(run.Run("tap 2.9 -3.2", "wait 60", "show"), "vidiconmodel_1_18/Model/LiftComponent/Camera"));
+            // A tap on the stand's middle lifts its camera; a tap on the camera up there tilts it.
+            Assert.Matches("at \\(2.9, -2.5, .* angle=10$", Line(run.Run("tap 2 -3.5", "wait 70", "tap 2.9 -2.5", "wait 70", "show"), "vidiconmodel_1_18/Model/LiftComponent/Camera"));
         }
         using (GameRun run = new GameRun())
         {
             run.OpenScene(4);
             string show = run.Run("show");
-            Assert.DoesNotContain("sun_1_23/Model/Moon", show);
             Assert.Contains("vidicon_1_12/Model at (-10, -3.5,", show);
             Assert.Contains("vidicon_1_12/Model at (-7, -3.5,", run.Run("press -10 -3.5", "move -8 -3.5", "move -7 -3.5", "release -7 -3.5", "show"));
         }

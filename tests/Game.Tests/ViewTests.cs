@@ -149,5 +149,10 @@ public class ViewTests
             // Russian names four scenes: the last two still get their buttons.
             Assert.Contains("text \"\" UIRoot/MapView/btn_scene_6/txt", map);
         }
+        // A language the engine doesn't know starts in English.
+        using (GameRun run = new GameRun(null, "Polish"))
+        {
+            Assert.Contains("text \"Unlock all\" UIRoot/MainView/btn_unlock/txt", run.Run("wait 300", "show"));
+        }
     }
 }

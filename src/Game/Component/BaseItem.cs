@@ -188,6 +188,11 @@ namespace Game.Component
             Vector3 position = moveAnim == AnimType.Fall ? fallTo : transform.position;
             obj[EncodeConst.ID_64] = position.x.ToString("F5");
             obj[EncodeConst.ID_65] = position.y.ToString("F5");
+            if (parentItem != null)
+            {
+                obj[ItemArchiveData.LOCAL_X] = transform.localPosition.x.ToString("F5");
+                obj[ItemArchiveData.LOCAL_Y] = transform.localPosition.y.ToString("F5");
+            }
         }
 
         public virtual void SetLayer(int layer, int mapId)
@@ -608,9 +613,10 @@ namespace Game.Component
                 Transform seat = attachType == AttachType.Sit ? GetSitPoint() : null;
                 item.SetParent(platform != null && (attachType == AttachType.Place || attachType == AttachType.PlacePoint) ? platform : seat != null ? seat : model);
             }
-            // A place that turns the item (a held item's holdAngle) gives it its rest angle.
+            // A place that turns the item (a held item's holdAngle) gives it its rest angle; one
+            // that only keeps its turn in the world leaves it to turn with the part.
             float given = Mathf.DeltaAngle(0, item.transform.localEulerAngles.z);
-            if (Mathf.Abs(Mathf.DeltaAngle(given, item.az)) > 0.01f)
+            if (Mathf.Abs(Mathf.DeltaAngle(item.transform.eulerAngles.z, item.az)) > 0.01f)
             {
                 item.ba = given;
                 item.az = given;

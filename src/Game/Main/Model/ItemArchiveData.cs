@@ -20,6 +20,8 @@ namespace Game.Main.Model
         public const string DEPTH_TYPE = "7";
         public const string ANGLE = "8";
         public const string FLIP = "9";
+        public const string LOCAL_X = "10";
+        public const string LOCAL_Y = "11";
         public const string CREATE_INDEXS = "12";
 
         public string id;
@@ -36,6 +38,11 @@ namespace Game.Main.Model
         public bool flip;
         public float mapX;
         public float mapY;
+        /// <summary>
+        /// An attached item's place on the part that holds it.
+        /// </summary>
+        public float localX;
+        public float localY;
         public bool resetPlace;
         public float placeX;
         public float placeY;
@@ -91,6 +98,8 @@ namespace Game.Main.Model
             }
             mapX = ParseFloat(obj["64"]);
             mapY = ParseFloat(obj["65"]);
+            localX = ParseFloat(obj[LOCAL_X]);
+            localY = ParseFloat(obj[LOCAL_Y]);
             resetPlace = obj["66"].AsInt == 1;
             placeX = obj["67"].AsFloat;
             placeY = obj["68"].AsFloat;

@@ -183,13 +183,13 @@ namespace Game.Main.View
             {
                 item.ResetState();
             }
-            // A saved attached item stands where it was saved, wherever its parent's restored
-            // state moved it.
+            // A saved attached item comes back at its place on the part that holds it, wherever
+            // its parent's restored state moved that part.
             foreach (BaseItem item in made)
             {
                 if (saved != null && item.parentItem != null)
                 {
-                    item.SetPosition(item.archiveData.mapX, item.archiveData.mapY);
+                    item.SetLocalPosition(item.archiveData.localX, item.archiveData.localY);
                 }
             }
             InitSky();
@@ -435,6 +435,12 @@ namespace Game.Main.View
         private void Forget(BaseItem item)
         {
             items.Remove(item);
+            // The item that made it is told, so its stock comes back.
+            BaseItem creator = items.Find(other => other.archiveData.createIndexs.Contains(item.archiveData.index));
+            if (creator != null)
+            {
+                creator.RemoveCreateItem(item);
+            }
             RemoveFromLayer(item);
             foreach (BaseItem child in item.childItems)
             {
