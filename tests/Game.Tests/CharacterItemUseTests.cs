@@ -133,8 +133,10 @@ public class CharacterItemUseTests
             run.Run("wait 7");
             Assert.NotEqual(x, Singleton<Scene>.Instance.GetItemByIndex(52).transform.position.x);
             Assert.False(Item("kiddierideb_1").CanSit(Item("adult_1")));
-            // Saved mid-bounce, the rider comes back at its place on the seat.
+            // It came down on its place on the moving seat (hips on the seat point); saved
+            // mid-bounce, it comes back there.
             float seatY = Singleton<Scene>.Instance.GetItemByIndex(52).transform.localPosition.y;
+            Assert.Equal(-0.32f, seatY, 3);
             run.Restart();
             run.OpenScene(1);
             Assert.Equal(seatY, Singleton<Scene>.Instance.GetItemByIndex(52).transform.localPosition.y, 3);

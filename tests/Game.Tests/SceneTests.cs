@@ -65,15 +65,16 @@ public class SceneTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(1);
-            // The ball falls, the chocolate is still held and the stethoscope on its way back
-            // to its box when the game quits.
-            run.Run("press 2 -2", "move 2 3", "release 2 3", "press 4 -2", "move 4 3");
+            // The apple falls to the table, the ball to the floor, the chocolate is still held and
+            // the stethoscope on its way back to its box when the game quits.
+            run.Run("press 10 -3.5", "move 3 0", "move -3 3", "release -3 3", "press 2 -2", "move 2 3", "release 2 3", "press 4 -2", "move 4 3");
             run.Restart();
             run.OpenScene(1);
             run.Run("press 40 -3.5", "move 30 -3", "move 26 -2.6", "release 26 -2.6", "wait 30", "press 26 -2.3", "move 26 -1", "move 20 0.5", "release 20 0.5", "wait 3");
             run.Restart();
             run.OpenScene(1);
             string show = run.Run("wait 60", "show");
+            Assert.Contains("table_1_1/Model/Platform/apple_1_20/Model at (-3, -1.5,", show);
             Assert.Contains("Layer0/ball_1_2/Model at (2, -2,", show);
             Assert.Contains("Layer0/chocolate_1_3/Model at (4, -2,", show);
             Assert.Contains("stethoscopebox_1_41/Model/Platform/stethoscope_1_43/Model", show);

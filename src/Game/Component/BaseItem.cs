@@ -185,13 +185,14 @@ namespace Game.Component
                 obj[ItemArchiveData.CREATE_INDEXS] = created;
             }
             // An item on its way down is saved where it comes to rest.
-            Vector3 position = moveAnim == AnimType.Fall ? fallTo : transform.position;
+            Vector3 position = moveAnim == AnimType.Fall ? transform.parent.TransformPoint(fallTo) : transform.position;
             obj[EncodeConst.ID_64] = position.x.ToString("F5");
             obj[EncodeConst.ID_65] = position.y.ToString("F5");
             if (parentItem != null)
             {
-                obj[ItemArchiveData.LOCAL_X] = transform.localPosition.x.ToString("F5");
-                obj[ItemArchiveData.LOCAL_Y] = transform.localPosition.y.ToString("F5");
+                Vector3 local = moveAnim == AnimType.Fall ? fallTo : transform.localPosition;
+                obj[ItemArchiveData.LOCAL_X] = local.x.ToString("F5");
+                obj[ItemArchiveData.LOCAL_Y] = local.y.ToString("F5");
             }
         }
 
@@ -459,11 +460,12 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// Falls (or moves) from one world point to another, then rests there.
+        /// Falls (or moves) from one world point to another, then rests there: the point is kept
+        /// on the part the item falls to, which may move meanwhile.
         /// </summary>
         public void FreeFall(Vector3 from, Vector3 to)
         {
-            fallTo = to;
+            fallTo = transform.parent.InverseTransformPoint(to);
             fallSpeed = 0;
             SetPosition(from.x, from.y);
             moveAnim = AnimType.Fall;
@@ -1139,9 +1141,10 @@ namespace Game.Component
             if (moveAnim == AnimType.Fall)
             {
                 fallSpeed += GRAVITY * Time.deltaTime;
-                Vector3 next = Vector3.MoveTowards(transform.position, new Vector3(fallTo.x, fallTo.y, transform.position.z), fallSpeed * Time.deltaTime);
+                Vector3 to = transform.parent.TransformPoint(fallTo);
+                Vector3 next = Vector3.MoveTowards(transform.position, new Vector3(to.x, to.y, transform.position.z), fallSpeed * Time.deltaTime);
                 SetPosition(next.x, next.y);
-                if (Mathf.Abs(next.x - fallTo.x) < 0.0001f && Mathf.Abs(next.y - fallTo.y) < 0.0001f)
+                if (Mathf.Abs(next.x - to.x) < 0.0001f && Mathf.Abs(next.y - to.y) < 0.0001f)
                 {
                     moveAnim = AnimType.Stand;
                     SetArchiveDataPosition(transform.position);
