@@ -55,7 +55,7 @@ namespace UnityEngine
             GameObject source = original is Component c ? c.gameObject : original as GameObject;
             if (source == null)
             {
-                return original;
+                return original is Texture2D texture ? texture.Copy() as T : original;
             }
             GameObject copy = source.Clone(parent);
             copy.name = source.name + "(Clone)";

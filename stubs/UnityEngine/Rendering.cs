@@ -86,6 +86,14 @@ namespace UnityEngine
             return (Color32[])pixels.Clone();
         }
 
+        internal Texture2D Copy()
+        {
+            Texture2D copy = new Texture2D(width, height);
+            copy.name = name + "(Clone)";
+            copy.pixels = GetPixels32();
+            return copy;
+        }
+
         /// <summary>Raw bytes, four a pixel (RGBA32) or three (RGB24).</summary>
         public void LoadRawTextureData(byte[] data)
         {
@@ -133,6 +141,16 @@ namespace UnityEngine
         public Texture2D texture { get; internal set; }
         public Rect textureRect { get; internal set; }
         public Vector2 size { get; internal set; } = Vector2.one;
+        public float pixelsPerUnit { get { return textureRect.width / size.x; } }
+
+        public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot, float pixelsPerUnit)
+        {
+            Sprite s = new Sprite();
+            s.texture = texture;
+            s.textureRect = rect;
+            s.size = new Vector2(rect.width / pixelsPerUnit, rect.height / pixelsPerUnit);
+            return s;
+        }
 
         /// <summary>A blank sprite of the given name, as missing art loads.</summary>
         public static Sprite Blank(string name)

@@ -1,3 +1,4 @@
+using System.Globalization;
 using System.Text.RegularExpressions;
 using Game.Core;
 using Game.Main.View;
@@ -35,6 +36,9 @@ public class HolderAndCreatorTests
     [Fact]
     public void LampsLightTheNightAndComeBackLit()
     {
+        // A device whose numbers take a decimal comma reads the lamps' config the same way.
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
         using (GameRun run = new GameRun())
         {
             run.OpenScene(4);
@@ -49,6 +53,7 @@ public class HolderAndCreatorTests
             Assert.Contains("sprite light_mask color=(0,0,0,0.7)", show);
             Assert.Contains("lampb_1_26/Model/Light", show);
         }
+        CultureInfo.CurrentCulture = culture;
     }
 
     [Fact]

@@ -26,12 +26,15 @@ public class SingleItemTests
         using (GameRun run = new GameRun())
         {
             run.OpenScene(4);
+            BaseItem second = Singleton<Scene>.Instance.CreateItem("paintboard_1", new UnityEngine.Vector3(6, 1.5f, 0));
             run.Run("press -4 -3.5", "move -5 -3", "move -6 -3.5", "move -6.2 -3.3", "release -6.2 -3.3", "wait 5");
             string brushed = Regex.Match(run.Run("show"), "paintboard_1_sprite .*painted=([0-9]+)").Groups[1].Value;
             Assert.NotEqual("", brushed);
             run.Run("press -6 -3.2", "move -5.8 -3.2", "release -5.8 -3.2");
             string painted = Regex.Match(run.Run("show"), "painted=([0-9]+) Map_4/Layer0/paintboard").Groups[1].Value;
             Assert.True(int.Parse(painted) > int.Parse(brushed));
+            // A second board of the same art keeps its own pixels.
+            Assert.DoesNotContain("painted=", Line(run.Run("show"), second.name + "/Model"));
             run.Restart();
             run.OpenScene(4);
             Assert.Contains("painted=" + painted + " Map_4/Layer0/paintboard", run.Run("show"));
@@ -129,6 +132,18 @@ public class SingleItemTests
             string dragged = Regex.Match(run.Run("press -5 -5", "move -4 -5", "move -3 -5", "move -2 -4.8", "show"), "skeleton_1_25/Model/Body/LeftHand/UpperArm/Sprite at [^\n]*").Value;
             Assert.NotEqual(Regex.Match(rest, "angle=.*").Value, Regex.Match(dragged, "angle=.*").Value);
         }
+        // A step to the right swings the arms as far as the same step to the left, mirrored.
+        float[] swung = new float[2];
+        for (int i = 0; i < 2; i++)
+        {
+            using (GameRun run = new GameRun())
+            {
+                run.OpenScene(4);
+                string show = run.Run("press -5 -5", "move -5 -4.99", "move " + (i == 0 ? "-4.7" : "-5.3") + " -4.99", "wait 3", "show");
+                swung[i] = Angle(show, "skeleton_1_25/Model/Body/" + (i == 0 ? "Left" : "Right") + "Hand/UpperArm/Sprite");
+            }
+        }
+        Assert.Equal(swung[0], swung[1]);
     }
 
     [Fact]

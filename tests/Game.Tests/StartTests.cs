@@ -29,6 +29,14 @@ public class StartTests
         using (GameRun run = new GameRun())
         {
             run.Run("wait 300");
+            // While the views hold a bundle, each loader of it still gets the asset it names.
+            ResourceLoader button = new ResourceLoader("assets/sprite/ui/common", "ui_button");
+            ResourceLoader panel = new ResourceLoader("assets/sprite/ui/common", "ui_panel");
+            button.Load();
+            run.Run("wait 2");
+            panel.Load();
+            run.Run("wait 2");
+            Assert.Equal("ui_panel", panel.resource.name);
             AssetBundleManager abManager = Singleton<AssetBundleManager>.Instance;
             int complete = 0;
             for (int i = 0; i < 14; i++)

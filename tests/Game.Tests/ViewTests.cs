@@ -146,7 +146,8 @@ public class ViewTests
             Assert.Contains("text \"Разблокировать все\" UIRoot/MainView/btn_unlock/txt", run.Run("wait 300", "show"));
             string map = run.Run("click UIRoot/MainView/btn_play", "wait 150", "show");
             Assert.Contains("text \"на телестудии новостей\" UIRoot/MapView/btn_scene_3/txt", map);
-            // Russian names four scenes: the last two still get their buttons.
+            // Russian names five scenes, the street last; the sixth still gets its button.
+            Assert.Contains("text \"на улице\" UIRoot/MapView/btn_scene_5/txt", map);
             Assert.Contains("text \"\" UIRoot/MapView/btn_scene_6/txt", map);
         }
         // A language the engine doesn't know starts in English.

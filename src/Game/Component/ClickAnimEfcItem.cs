@@ -1,3 +1,4 @@
+using System.Globalization;
 using BasicScript.Component;
 using Game.Const;
 using Game.Main.Model;
@@ -22,7 +23,7 @@ namespace Game.Component
         {
             base.Init(data);
             // A parse failure leaves waitTime at 0, so there is no cooldown.
-            float.TryParse(itemData.scriptParams, out waitTime);
+            float.TryParse(itemData.scriptParams, NumberStyles.Float, CultureInfo.InvariantCulture, out waitTime);
             anim = model.GetComponent<FrameAnimation>();
         }
 

@@ -1,3 +1,4 @@
+using System.Globalization;
 using Game.Main.Model;
 using Game.XH;
 using UnityEngine;
@@ -28,7 +29,7 @@ namespace Game.Component {
             base.Init(data);
 
             float shakeAngle = 0;
-            if (float.TryParse(itemData.scriptParams, out shakeAngle)) {
+            if (float.TryParse(itemData.scriptParams, NumberStyles.Float, CultureInfo.InvariantCulture, out shakeAngle)) {
                 SHAKE_ANGLE = shakeAngle;
             }
 

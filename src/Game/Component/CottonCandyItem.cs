@@ -154,7 +154,7 @@ namespace Game.Component
 
 		private float progress;
 
-		private List<BaseItem> collItemList;
+		private List<BaseItem> collItemList = new List<BaseItem>();
 
 		private Transform cottonCandy;
 

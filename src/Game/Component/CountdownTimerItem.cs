@@ -92,7 +92,7 @@ namespace Game.Component
 
 		private int state;
 
-		private int[] angles;
+		private int[] angles = new int[1];
 
 		private bool isPlayAnim;
 

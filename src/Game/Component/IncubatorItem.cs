@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using BasicScript.Component;
 using Game.Core;
 using Game.Main.Model;
@@ -109,7 +110,7 @@ namespace Game.Component
 				lightAphaAnimTimer = 0f;
 				// A missing or unparsable script parameter leaves the timer at zero, which falls
 				// back to 60 seconds.
-				float.TryParse(item.itemData.scriptParams, out incubateTimer);
+				float.TryParse(item.itemData.scriptParams, NumberStyles.Float, CultureInfo.InvariantCulture, out incubateTimer);
 				if (incubateTimer == 0f)
 				{
 					incubateTimer = 60f;

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using BasicScript.Component;
 using Game.Core;
 using Game.Main.Model;
@@ -51,8 +52,8 @@ namespace Game.Component
 			anim = model.Find("Anim").GetComponent<FrameAnimation>();
 			// Script parameters read "showY,hideY,id|id|...". A missing field throws here.
 			string[] array = itemData.scriptParams.Split(',');
-			showY = float.Parse(array[0]);
-			hideY = float.Parse(array[1]);
+			showY = float.Parse(array[0], CultureInfo.InvariantCulture);
+			hideY = float.Parse(array[1], CultureInfo.InvariantCulture);
 			platformIds = array[2].Split('|');
 		}
 

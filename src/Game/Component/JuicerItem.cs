@@ -88,9 +88,7 @@ namespace Game.Component
             // layer mask used for cups.
             RaycastHit2D[] hits = Physics2D.BoxCastAll(waterOutlet.transform.position, waterOutlet.size, 0f, Vector2.zero, 15f, 512);
 
-            // With exactly one hit nothing is returned; only two or more overlapping colliders are
-            // examined.
-            if (hits.Length > 1)
+            if (hits.Length > 0)
             {
                 #region 排序
                 // Bubble sort by ascending z, so the collider with the smallest z is checked

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Game.Core;
 using Game.Main.Model;
@@ -95,7 +96,7 @@ namespace Game.Component
                 InitAnimState();
                 lightTrans.gameObject.SetActive(true);
                 // scriptParams must parse as a float when the lamp turns on, or Parse throws.
-                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
             }
         }
 
@@ -111,7 +112,7 @@ namespace Game.Component
                 {
                     InitAnimState();
                     lightTrans.gameObject.SetActive(true);
-                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
                 }
                 else
                 {

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Game.Core;
 using Game.Main.Model;
@@ -84,7 +85,7 @@ namespace Game.Component
             {
                 UpdateLightState();
                 // scriptParams must parse as a float whenever a nonzero state is shown.
-                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
             }
         }
 
@@ -98,7 +99,7 @@ namespace Game.Component
                 if (hadEletric)
                 {
                     UpdateLightState();
-                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
                 }
                 else
                 {

@@ -1,3 +1,4 @@
+using System.Globalization;
 using UnityEngine;
 using Game.Core;
 using Game.Main.Model;
@@ -100,7 +101,7 @@ namespace Game.Component
             {
                 lightTrans.gameObject.SetActive(true);
                 // scriptParams must parse as a float when the light turns on.
-                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
             }
         }
 
@@ -115,7 +116,7 @@ namespace Game.Component
                 if (hadEletric)
                 {
                     lightTrans.gameObject.SetActive(true);
-                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams)));
+                    GlobalEventSystem.Fire(new BaseEvent("game.open_close_lamp", archiveData.index, true, float.Parse(itemData.scriptParams, CultureInfo.InvariantCulture)));
                 }
                 else
                 {

@@ -1,5 +1,6 @@
 using UnityEngine;
 using System.Collections.Generic;
+using System.Globalization;
 using Game.Manager;
 using Game.Const;
 using Game.Utils;
@@ -29,7 +30,7 @@ namespace Game.Component
 			{
 				// scriptParams must hold a number whenever a PackPoint child exists, or
 				// float.Parse throws during Init.
-				range = float.Parse (itemData.scriptParams);
+				range = float.Parse (itemData.scriptParams, CultureInfo.InvariantCulture);
 			}
 
 			if (itemData.createIds == null)

@@ -66,7 +66,12 @@ namespace Game.Component
             }
             
             Sprite sprite = model.GetComponent<SpriteRenderer>().sprite;
-            texture = sprite.texture;
+            // Each board paints its own copy of the texture, so boards that share the art don't
+            // show each other's painting.
+            texture = Instantiate(sprite.texture);
+            this.sprite = Sprite.Create(texture, sprite.textureRect, new Vector2(0.5f, 0.5f), sprite.pixelsPerUnit);
+            this.sprite.name = sprite.name;
+            model.GetComponent<SpriteRenderer>().sprite = this.sprite;
 
             texWidth = texture.width;
             texHeight = texture.height;

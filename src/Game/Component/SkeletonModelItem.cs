@@ -142,7 +142,7 @@ namespace Game.Component
                 }
                 else if(difX < -0.2f) //Right
                 {
-                    AddPower(2, -difX + 0.2f);
+                    AddPower(2, -difX - 0.2f);
                 }
                 else
                 {

@@ -79,6 +79,7 @@ namespace Game.Component
                 XHTransform.SetObjectActive(place, false);
                 BoxCollider2D bc = normal.GetComponent<BoxCollider2D>();
                 coll.size = bc.size;
+                coll.offset = normal.localPosition;
                 SetPlatformEnabled(true);
             }
             else
@@ -87,8 +88,6 @@ namespace Game.Component
                 XHTransform.SetObjectActive(place, true);
                 BoxCollider2D bc = place.GetComponent<BoxCollider2D>();
                 coll.size = bc.size;
-                // Place sets the offset too, but Normal restores only the size and keeps the Place
-                // offset.
                 coll.offset = place.localPosition;
 
                 SetPlatformEnabled(false);

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Game.Component;
 using Game.Core;
 using Game.Main.Model;
@@ -42,8 +43,8 @@ namespace Game.Component
                 // float.Parse.
                 if (arr.Length == 2)
                 {
-                    MIN_ANGLE = float.Parse(arr[0]);
-                    MAX_ANGLE = float.Parse(arr[1]);
+                    MIN_ANGLE = float.Parse(arr[0], CultureInfo.InvariantCulture);
+                    MAX_ANGLE = float.Parse(arr[1], CultureInfo.InvariantCulture);
                     SHAKE_ANGLE = MAX_ANGLE - MIN_ANGLE;
                 }
             }

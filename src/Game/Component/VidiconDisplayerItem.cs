@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using UnityEngine.UI;
 using BasicScript.Component;
@@ -86,8 +87,8 @@ namespace Game.Component
             else
             {
                 needCheckRange = true;
-                rangeMinX = float.Parse(itemData.parmsVal[0]);
-                rangeMaxX = float.Parse(itemData.parmsVal[1]);
+                rangeMinX = float.Parse(itemData.parmsVal[0], CultureInfo.InvariantCulture);
+                rangeMaxX = float.Parse(itemData.parmsVal[1], CultureInfo.InvariantCulture);
             }
 
             //scriptParams: 需要的摄像机“|”分割+逗号加图片宽度(半宽)
@@ -109,7 +110,7 @@ namespace Game.Component
                         }
                     }
 
-                    planeHalfWidth = float.Parse(strs[1]);
+                    planeHalfWidth = float.Parse(strs[1], CultureInfo.InvariantCulture);
                 }
                 else
                 {

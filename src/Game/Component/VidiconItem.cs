@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 using UnityEngine;
 using Game.Core;
 using Game.Main.Model;
@@ -42,19 +43,19 @@ namespace Game.Component
             myCamera = model.Find("Camera").GetComponent<Camera>();
             UpdateCameraZ();
 
-            int width = 0;
-            int height = 0;
+            int width = Screen.width;
+            int height = Screen.height;
 
             //scriptParams: 移动范围（x）,图片宽高和（逗号形式切割）
             if (!string.IsNullOrEmpty(itemData.scriptParams))
             {
                 canMove = true;
                 string[] strs = itemData.scriptParams.Split(',');
-                minX = float.Parse(strs[0]);
-                maxX = float.Parse(strs[1]);
+                minX = float.Parse(strs[0], CultureInfo.InvariantCulture);
+                maxX = float.Parse(strs[1], CultureInfo.InvariantCulture);
                 width = int.Parse(strs[2]);
                 height = int.Parse(strs[3]);
-                planeHalfWidth = float.Parse(strs[4]);
+                planeHalfWidth = float.Parse(strs[4], CultureInfo.InvariantCulture);
                 // floatParam1 holds the archived x position (saved under "62"), clamped back into
                 // the allowed range.
                 SetPositionX(Mathf.Clamp(data.floatParam1, minX, maxX));

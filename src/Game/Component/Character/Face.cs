@@ -390,17 +390,21 @@ namespace Game.Component.Character
             {
                 mouthSprites[0] = new FaceSpriteData(Singleton<AssetBundleManager>.Instance.GetFaceSprite(data.sprite), data.spriteX, data.spriteY);
             }
-            // The result of this lookup is read without a null check, unlike the brow and eye
-            // extras.
             if (mouthSprites[1] == null)
             {
                 data = Singleton<SceneModel>.Instance.GetBodyData(prefix + "mouthOpen");
-                mouthSprites[1] = new FaceSpriteData(Singleton<AssetBundleManager>.Instance.GetFaceSprite(data.sprite), data.spriteX, data.spriteY);
+                if (data != null)
+                {
+                    mouthSprites[1] = new FaceSpriteData(Singleton<AssetBundleManager>.Instance.GetFaceSprite(data.sprite), data.spriteX, data.spriteY);
+                }
             }
             if (mouthSprites[2] == null)
             {
                 data = Singleton<SceneModel>.Instance.GetBodyData(prefix + "mouthIll");
-                mouthSprites[2] = new FaceSpriteData(Singleton<AssetBundleManager>.Instance.GetFaceSprite(data.sprite), data.spriteX, data.spriteY);
+                if (data != null)
+                {
+                    mouthSprites[2] = new FaceSpriteData(Singleton<AssetBundleManager>.Instance.GetFaceSprite(data.sprite), data.spriteX, data.spriteY);
+                }
             }
             ResetMouth();
         }

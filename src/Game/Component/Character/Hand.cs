@@ -378,6 +378,13 @@ namespace Game.Component.Character
 						return;
 					}
 				}
+				// A lying pose is taken from Default.
+				if (val == State.LieLeft || val == State.LieRight)
+				{
+					ChangeState(State.Default);
+					ChangeState(val);
+					return;
+				}
 
 				state = val;
 				if (val == State.Default)

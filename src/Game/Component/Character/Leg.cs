@@ -128,8 +128,11 @@ namespace Game.Component.Character
                 upperLegSprite.sprite = null;
                 XHTransform.SetLocalXY(upperLegSprite.transform, 0, 0);
 
-                lowerLegSprite.sprite = null;
-                XHTransform.SetLocalXY(lowerLegSprite.transform, 0, 0);
+                if (type != CharacterItem.Type.Child)
+                {
+                    lowerLegSprite.sprite = null;
+                    XHTransform.SetLocalXY(lowerLegSprite.transform, 0, 0);
+                }
                 return;
             }
 
@@ -147,8 +150,11 @@ namespace Game.Component.Character
                 upperLegSprite.sprite = null;
                 XHTransform.SetLocalXY(upperLegSprite.transform, 0, 0);
 
-                lowerLegSprite.sprite = null;
-                XHTransform.SetLocalXY(lowerLegSprite.transform, 0, 0);
+                if (type != CharacterItem.Type.Child)
+                {
+                    lowerLegSprite.sprite = null;
+                    XHTransform.SetLocalXY(lowerLegSprite.transform, 0, 0);
+                }
                 Debug.LogError("配置不存在");
                 return;
             }
@@ -425,6 +431,7 @@ namespace Game.Component.Character
                     if (lowerLeg != null)
                     {
                         lowerLeg.localEulerAngles = new Vector3(0, 0, -LIE_LEFT_LOWER_ANGLE);
+                        lowerLeg.localScale = new Vector3(1f, 1f, 1f);
                     }
                 }
                 else
@@ -433,9 +440,6 @@ namespace Game.Component.Character
                     if (lowerLeg != null)
                     {
                         lowerLeg.localEulerAngles = new Vector3(0, 0, LIE_LEFT_LOWER_ANGLE);
-                        // This flip is set only here and in LieRight; Default and the sit poses
-                        // reset scale to 1, so moving between lying states without passing through
-                        // them can leave a flip in place.
                         lowerLeg.localScale = new Vector3(-1f, 1f, 1f);
                     }
                 }
@@ -457,6 +461,7 @@ namespace Game.Component.Character
                     if (lowerLeg != null)
                     {
                         lowerLeg.localEulerAngles = new Vector3(0, 0, -LIE_LEFT_LOWER_ANGLE);
+                        lowerLeg.localScale = new Vector3(1f, 1f, 1f);
                     }
                 }
             }

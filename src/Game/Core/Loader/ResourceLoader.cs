@@ -139,9 +139,9 @@ namespace Game.Core.Loader
                 {
                     abData.assetBundle = abData.www.assetBundle;
                 }
-                // The entry caches one asset. While it lives, later loaders of this path reuse
-                // that cached asset.
-                if (abData.resource == null)
+                // The entry caches one asset. While it lives, later loaders of this path that name
+                // the same asset reuse it.
+                if (abData.resource == null || !abData.resource.name.Equals(resourceName, System.StringComparison.OrdinalIgnoreCase))
                 {
                     AssetBundleRequest request = abData.assetBundle.LoadAssetAsync(resourceName);
                     yield return request;
