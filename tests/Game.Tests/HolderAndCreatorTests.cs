@@ -39,21 +39,27 @@ public class HolderAndCreatorTests
         // A device whose numbers take a decimal comma reads the lamps' config the same way.
         CultureInfo culture = CultureInfo.CurrentCulture;
         CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-        using (GameRun run = new GameRun())
+        try
         {
-            run.OpenScene(4);
-            Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("tap 0 3.5", "wait 250", "show"));
-            // Each lamp adds its light (its scriptParams) to the night.
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 10 -3.5", "show"));
-            Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap -6 1.5", "show"));
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap -6 1.5", "tap -6 1.5", "tap -6 1.5", "show"));
-            run.Restart();
-            run.OpenScene(4);
-            string show = run.Run("show");
-            Assert.Contains("sprite light_mask color=(0,0,0,0.7)", show);
-            Assert.Contains("lampb_1_26/Model/Light", show);
+            using (GameRun run = new GameRun())
+            {
+                run.OpenScene(4);
+                Assert.Contains("sprite light_mask color=(0,0,0,1)", run.Run("tap 0 3.5", "wait 250", "show"));
+                // Each lamp adds its light (its scriptParams) to the night.
+                Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap 10 -3.5", "show"));
+                Assert.Contains("sprite light_mask color=(0,0,0,0.5)", run.Run("tap -6 1.5", "show"));
+                Assert.Contains("sprite light_mask color=(0,0,0,0.7)", run.Run("tap -6 1.5", "tap -6 1.5", "tap -6 1.5", "show"));
+                run.Restart();
+                run.OpenScene(4);
+                string show = run.Run("show");
+                Assert.Contains("sprite light_mask color=(0,0,0,0.7)", show);
+                Assert.Contains("lampb_1_26/Model/Light", show);
+            }
         }
-        CultureInfo.CurrentCulture = culture;
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
     }
 
     [Fact]
