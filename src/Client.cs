@@ -195,7 +195,7 @@ public class Client : MonoBehaviour
     /// <summary>
     /// Queued loaders are started by Update, in order, as the cap allows.
     /// </summary>
-    public void AddResourceLoaderLoader(ResourceLoader loader)
+    public void AddResourceLoader(ResourceLoader loader)
     {
         loaders.Add(loader);
     }

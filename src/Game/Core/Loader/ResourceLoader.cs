@@ -37,7 +37,7 @@ namespace Game.Core.Loader
             {
                 if (resource == null)
                 {
-                    Client.Instance.AddResourceLoaderLoader(this);
+                    Client.Instance.AddResourceLoader(this);
                 }
                 else
                 {
@@ -110,16 +110,16 @@ namespace Game.Core.Loader
                     Trace.LogWarning(string.Format("依赖资源加载失败：{0}",url), null);
                 }
             }
-            string path_1 = BasicScript.ClientConfig.GetPath(path);
-            if (!abManager.loadedResources.ContainsKey(path_1))
+            string bundlePath = BasicScript.ClientConfig.GetPath(path);
+            if (!abManager.loadedResources.ContainsKey(bundlePath))
             {
-                abManager.loadedResources.Add(path_1, new AssetBundleData(AssetBundle.LoadFromFileAsync(path_1), 1));
-                abData = abManager.loadedResources[path_1];
+                abManager.loadedResources.Add(bundlePath, new AssetBundleData(AssetBundle.LoadFromFileAsync(bundlePath), 1));
+                abData = abManager.loadedResources[bundlePath];
                 yield return abData.www;
             }
             else
             {
-                abData = abManager.loadedResources[path_1];
+                abData = abManager.loadedResources[bundlePath];
                 abData.quoteNum++;
                 while (!abData.www.isDone)
                 {
@@ -155,13 +155,13 @@ namespace Game.Core.Loader
                 if (abData.quoteNum <= 0)
                 {
                     abData.Dispose();
-                    abManager.loadedResources.Remove(path_1);
+                    abManager.loadedResources.Remove(bundlePath);
                 }
             }
             else
             {
                 isError = true;
-                Trace.Log(string.Format("资源加载失败：{0}",path_1), null);
+                Trace.Log(string.Format("资源加载失败：{0}",bundlePath), null);
                 Fire(new BaseEvent(LoadEvent.LOAD_ERROR));
             }
             // On non-PC, waits one frame and frees the cap slot at the very end. On PC, frees the

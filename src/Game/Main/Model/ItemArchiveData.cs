@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Globalization;
+using Game.Const;
 using SimpleJSON;
 using UnityEngine;
 
@@ -96,30 +97,30 @@ namespace Game.Main.Model
             {
                 createIndexs.Add(created.AsUInt);
             }
-            mapX = ParseFloat(obj["64"]);
-            mapY = ParseFloat(obj["65"]);
+            mapX = ParseFloat(obj[EncodeConst.ID_64]);
+            mapY = ParseFloat(obj[EncodeConst.ID_65]);
             localX = ParseFloat(obj[LOCAL_X]);
             localY = ParseFloat(obj[LOCAL_Y]);
-            resetPlace = obj["66"].AsInt == 1;
-            placeX = obj["67"].AsFloat;
-            placeY = obj["68"].AsFloat;
+            resetPlace = obj[EncodeConst.ID_66].AsInt == 1;
+            placeX = obj[EncodeConst.ID_67].AsFloat;
+            placeY = obj[EncodeConst.ID_68].AsFloat;
             state = obj["33"].AsInt;
-            headId = obj["13"].AsInt;
-            hairId = obj["14"].AsInt;
-            bodyId = obj["15"].AsInt;
-            topsId = obj["16"].AsInt;
-            topsIconId = obj["17"].AsInt;
-            pantsId = obj["18"].AsInt;
-            shoesId = obj["19"].AsInt;
-            browId = obj["20"].AsInt;
-            eyeId = obj["21"].AsInt;
-            noseId = obj["22"].AsInt;
-            mouthId = obj["23"].AsInt;
-            hairColor = ReadColor(obj, "24");
-            bodyColor = ReadColor(obj, "27");
-            color = ReadColor(obj, "30");
-            featureId = obj["55"].AsInt;
-            intParam1 = obj["59"].AsInt;
+            headId = obj[EncodeConst.ID_13].AsInt;
+            hairId = obj[EncodeConst.ID_14].AsInt;
+            bodyId = obj[EncodeConst.ID_15].AsInt;
+            topsId = obj[EncodeConst.ID_16].AsInt;
+            topsIconId = obj[EncodeConst.ID_17].AsInt;
+            pantsId = obj[EncodeConst.ID_18].AsInt;
+            shoesId = obj[EncodeConst.ID_19].AsInt;
+            browId = obj[EncodeConst.ID_20].AsInt;
+            eyeId = obj[EncodeConst.ID_21].AsInt;
+            noseId = obj[EncodeConst.ID_22].AsInt;
+            mouthId = obj[EncodeConst.ID_23].AsInt;
+            hairColor = ReadColor(obj, EncodeConst.ID_24);
+            bodyColor = ReadColor(obj, EncodeConst.ID_27);
+            color = ReadColor(obj, EncodeConst.ID_30);
+            featureId = obj[EncodeConst.ID_55].AsInt;
+            intParam1 = obj[EncodeConst.ID_59].AsInt;
             pixels = obj["61"].Value;
             floatParam1 = obj["62"].AsFloat;
             stringParam = obj["73"].Value;
