@@ -1787,7 +1787,7 @@ namespace Game.Component
 				{
 					float offsetY = lastMovePos.y - transform.position.y;
 					if (offsetY > 0)
-						this.animator.AddPower((int)CharacterAnimator.AnimName.Idle, offsetY);
+						this.animator.AddPower(0, offsetY);
 				}
 			}
 			lastMovePos = transform.position;

@@ -231,7 +231,7 @@ namespace Game.Component
 
 			// Values below 10 show a leading "0" digit; 0 shows as "00". The sprite names are the
 			// digit strings "0".."9".
-			if (num < MIN_NUM)
+			if (num < 10)
 			{
 				numValues [0] = "0";
 				numValues [1] = num.ToString();

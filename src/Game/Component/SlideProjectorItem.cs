@@ -338,7 +338,7 @@ namespace Game.Component
             }
             else if(val > MAX_X)
             {
-                return INIT_X + (val - MAX_X);
+                return MIN_X + (val - MAX_X);
             }
 
             return val;

@@ -33,8 +33,7 @@ namespace Game.Component.Character
 		/// </summary>
 		private const float MOVE_SPEED = 180; //角度移动速度
 		/// <summary>
-		/// Multiplier from power to degrees, also used directly as the resting upper angle of the
-		/// outer arm when lying.
+		/// Multiplier from power to degrees.
 		/// </summary>
 		private const float POWER_FACTOR = 20;
 		//下落角度时候的系数
@@ -342,13 +341,13 @@ namespace Game.Component.Character
 				{
 					if (dir == Dir.Left)
 					{
-						SetUpperAngle(FOLLOW_ITEM_MOVE_SPEED);
+						SetUpperAngle(90);
 						lowerArm.localEulerAngles = new Vector3(0, 0, 100);
 						lowerArm.localScale = new Vector3(-1, 1, 1);
 					}
 					else
 					{
-						SetUpperAngle(POWER_FACTOR);
+						SetUpperAngle(20);
 						lowerArm.localEulerAngles = new Vector3(0, 0, 0);
 					}
 				}
@@ -356,12 +355,12 @@ namespace Game.Component.Character
 				{
 					if (dir == Dir.Left)
 					{
-						SetUpperAngle(POWER_FACTOR);
+						SetUpperAngle(20);
 						lowerArm.localEulerAngles = new Vector3(0, 0, 0);
 					}
 					else
 					{
-						SetUpperAngle(FOLLOW_ITEM_MOVE_SPEED);
+						SetUpperAngle(90);
 						lowerArm.localEulerAngles = new Vector3(0, 0, 100);
 						lowerArm.localScale = new Vector3(1, 1, 1);
 					}
