@@ -95,8 +95,8 @@ namespace Game.Component
         /// <summary>
         /// The rest angle and the current angle (degrees) of the tilt.
         /// </summary>
-        public float ba;
-        public float az;
+        public float restAngle;
+        public float tiltAngle;
         public RotateAnimType rotateAnimType;
         public AudioPlayer audioPlayer;
 
@@ -145,8 +145,8 @@ namespace Game.Component
             depthSystem.depthType = (DepthType)data.depthType;
             attachType = (AttachType)data.attachType;
             SetPosition(data.mapX, data.mapY);
-            ba = data.angle;
-            az = data.angle;
+            restAngle = data.angle;
+            tiltAngle = data.angle;
             SetLocalRotation(new Vector3(0, 0, data.angle));
             FlipHorizontal(!data.flip);
         }
@@ -276,7 +276,7 @@ namespace Game.Component
             }
             isDrag = false;
             // Let go, the item stands upright again until a place tilts it.
-            ba = 0;
+            restAngle = 0;
             rotateAnimType = RotateAnimType.Back;
             if (dragSoundStarted)
             {
@@ -618,10 +618,10 @@ namespace Game.Component
             // A place that turns the item (a held item's holdAngle) gives it its rest angle; one
             // that only keeps its turn in the world leaves it to turn with the part.
             float given = Mathf.DeltaAngle(0, item.transform.localEulerAngles.z);
-            if (Mathf.Abs(Mathf.DeltaAngle(item.transform.eulerAngles.z, item.az)) > 0.01f)
+            if (Mathf.Abs(Mathf.DeltaAngle(item.transform.eulerAngles.z, item.tiltAngle)) > 0.01f)
             {
-                item.ba = given;
-                item.az = given;
+                item.restAngle = given;
+                item.tiltAngle = given;
             }
             item.rotateAnimType = RotateAnimType.Back;
             if (updatePosition)
@@ -676,7 +676,7 @@ namespace Game.Component
             }
             item.parentItem = null;
             item.attachType = AttachType.None;
-            item.ba = 0;
+            item.restAngle = 0;
             item.rotateAnimType = RotateAnimType.Back;
             if (item.transform.IsChildOf(transform))
             {
@@ -842,8 +842,8 @@ namespace Game.Component
 
         public void ResetAngle()
         {
-            ba = 0;
-            az = 0;
+            restAngle = 0;
+            tiltAngle = 0;
             rotateAnimType = RotateAnimType.Static;
             SetLocalRotation(Vector3.zero);
         }
@@ -944,11 +944,11 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// The angle the item turns to where it is: its rest angle ba.
+        /// The angle the item turns to where it is: its restAngle.
         /// </summary>
         protected virtual int CalculateAngle()
         {
-            return (int)ba;
+            return (int)restAngle;
         }
 
         #endregion
@@ -1168,13 +1168,13 @@ namespace Game.Component
             if (rotateAnimType != RotateAnimType.Static)
             {
                 float target = CalculateAngle();
-                az = Mathf.LerpAngle(az, target, Time.deltaTime * 10f);
-                if (Mathf.Abs(Mathf.DeltaAngle(az, target)) < 0.5f)
+                tiltAngle = Mathf.LerpAngle(tiltAngle, target, Time.deltaTime * 10f);
+                if (Mathf.Abs(Mathf.DeltaAngle(tiltAngle, target)) < 0.5f)
                 {
-                    az = target;
+                    tiltAngle = target;
                     rotateAnimType = RotateAnimType.Static;
                 }
-                SetLocalRotation(new Vector3(0, 0, az));
+                SetLocalRotation(new Vector3(0, 0, tiltAngle));
             }
         }
     }

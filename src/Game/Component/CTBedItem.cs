@@ -49,12 +49,12 @@ namespace Game.Component
 
 		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, BaseItem.AttachType attachType = BaseItem.AttachType.Center, bool updatePosition = true)
 		{
-			bool flag = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (flag && this.childItems.Count > 0 && this.state == CTBedItem.State.Running)
+			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+			if (attached && this.childItems.Count > 0 && this.state == CTBedItem.State.Running)
 			{
 				this.IsCTRunning(true);
 			}
-			return flag;
+			return attached;
 		}
 
 		public override void ReleaseAttachItem(BaseItem item)

@@ -444,8 +444,8 @@ namespace Game.Component
 			ItemData warpPantsItemData = SceneModel.Instance.GetItemDataByPantsId(body.pantsId);
 			if (warpPantsItemData != null)
 			{
-				BaseItem warpTops = Scene.Instance.CreateItem(warpPantsItemData.id, transform.position + new Vector3(0, sitY), 0);
-				warpTops.DropDown(transform.position + new Vector3(0, -0.4f), true);
+				BaseItem warpPants = Scene.Instance.CreateItem(warpPantsItemData.id, transform.position + new Vector3(0, sitY), 0);
+				warpPants.DropDown(transform.position + new Vector3(0, -0.4f), true);
 			}
 			// Some pants cover the feet, so shoes are dropped first.
 			if (GameConst.NULL_SHOES_PANTS.Contains(id))
@@ -514,8 +514,8 @@ namespace Game.Component
 			ItemData warpShoesItemData = SceneModel.Instance.GetItemDataByShoesId(leftLeg.shoesId);
 			if (warpShoesItemData != null)
 			{
-				BaseItem warpTops = Scene.Instance.CreateItem(warpShoesItemData.id, transform.position, 0);
-				warpTops.DropDown(transform.position + new Vector3(0, -0.5f), true);
+				BaseItem warpShoes = Scene.Instance.CreateItem(warpShoesItemData.id, transform.position, 0);
+				warpShoes.DropDown(transform.position + new Vector3(0, -0.5f), true);
 			}
 			InitShoes(id);
 			AudioManager.Instance.PlaySound("sound_explode", 0);

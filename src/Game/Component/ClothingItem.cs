@@ -287,9 +287,9 @@ namespace Game.Component {
                 for (int i = 0; i < itemCompColls.Count; i++) {
                     // Empty clothing dropped on a character (scriptType 1) is put on: tops via the
                     // body trigger, pants via a leg trigger.
-                    var trigger = itemCompColls[i].trigger.type;
+                    var compType = itemCompColls[i].trigger.type;
                     if (itemData.type == 4) {
-                        if (trigger == Component.ItemComponentTrigger.Type.Body
+                        if (compType == Component.ItemComponentTrigger.Type.Body
                             && itemCompColls[i].trigger.owner.itemData.scriptType == 1
                             && ((CharacterItem) itemCompColls[i].trigger.owner).ChangeTops(this)
                         ) {
@@ -300,8 +300,8 @@ namespace Game.Component {
                         }
                     }
                     else {
-                        if (trigger == Component.ItemComponentTrigger.Type.LeftLeg ||
-                            trigger == Component.ItemComponentTrigger.Type.RightLeg) {
+                        if (compType == Component.ItemComponentTrigger.Type.LeftLeg ||
+                            compType == Component.ItemComponentTrigger.Type.RightLeg) {
                             if (itemCompColls[i].trigger.owner.itemData.scriptType == 1
                                 && ((CharacterItem) itemCompColls[i].trigger.owner).ChangePants(itemData.pantsId)
                             ) {

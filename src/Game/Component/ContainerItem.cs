@@ -100,16 +100,16 @@ namespace Game.Component
 
 		protected virtual void SetOpenColl()
 		{
-			BoxCollider2D component = this.open.GetComponent<BoxCollider2D>();
-			this.coll.offset = component.offset;
-			this.coll.size = component.size;
+			BoxCollider2D target = this.open.GetComponent<BoxCollider2D>();
+			this.coll.offset = target.offset;
+			this.coll.size = target.size;
 		}
 
 		protected virtual void SetCloseColl()
 		{
-			BoxCollider2D component = this.close.GetComponent<BoxCollider2D>();
-			this.coll.offset = component.offset;
-			this.coll.size = component.size;
+			BoxCollider2D target = this.close.GetComponent<BoxCollider2D>();
+			this.coll.offset = target.offset;
+			this.coll.size = target.size;
 		}
 
 		/// <summary>
@@ -118,12 +118,12 @@ namespace Game.Component
 		/// </summary>
 		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, BaseItem.AttachType attachType = BaseItem.AttachType.Center, bool updatePosition = true)
 		{
-			bool flag = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (flag && this.state == ContainerItem.State.Close)
+			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+			if (attached && this.state == ContainerItem.State.Close)
 			{
 				item.SetAllCollidersEnabled(false);
 			}
-			return flag;
+			return attached;
 		}
 
 		public void PlayOCSound(bool isOpen)

@@ -17,16 +17,13 @@ namespace Game.Component
 		public override void Init(ItemArchiveData data)
 		{
 			base.Init(data);
-			string[] array = this.itemData.scriptParams.Split(new char[]
-			{
-				','
-			});
+			string[] parts = this.itemData.scriptParams.Split(',');
 			// Any other number of fields leaves the type as Null, and ChangeItemState then logs an
 			// error.
-			if (array.Length == 2)
+			if (parts.Length == 2)
 			{
-				this.itemType = (ControlItemState.ItemType)int.Parse(array[0]);
-				this.itemId = array[1];
+				this.itemType = (ControlItemState.ItemType)int.Parse(parts[0]);
+				this.itemId = parts[1];
 			}
 			this.btnDown = this.model.Find("BtnDown");
 		}

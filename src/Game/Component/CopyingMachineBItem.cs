@@ -28,9 +28,9 @@ namespace Game.Component
 		public void CheckState()
 		{
 			// Off is shown once the number of created items reaches createAmount.
-			bool flag = this.archiveData.createIndexs.Count >= this.itemData.createAmount;
-			XHTransform.SetObjectActive(this.model.Find("Off"), flag);
-			XHTransform.SetObjectActive(this.model.Find("On"), !flag);
+			bool isFull = this.archiveData.createIndexs.Count >= this.itemData.createAmount;
+			XHTransform.SetObjectActive(this.model.Find("Off"), isFull);
+			XHTransform.SetObjectActive(this.model.Find("On"), !isFull);
 		}
 
 		public override void QuicklyTouch(TouchEventData touchEventData)

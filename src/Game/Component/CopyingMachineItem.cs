@@ -52,10 +52,10 @@ namespace Game.Component
 				return;
 			}
 			// A zero-direction raycast returns the colliders under the touch point.
-			RaycastHit2D[] array = Physics2D.RaycastAll(touchEventData.curPos, Vector2.zero, 15f, 32768);
-			for (int i = 0; i < array.Length; i++)
+			RaycastHit2D[] hits = Physics2D.RaycastAll(touchEventData.curPos, Vector2.zero, 15f, 32768);
+			for (int i = 0; i < hits.Length; i++)
 			{
-				if (array[i].collider != null && array[i].collider.transform == this.btnConfrim)
+				if (hits[i].collider != null && hits[i].collider.transform == this.btnConfrim)
 				{
 					for (int j = this.childItems.Count - 1; j >= 0; j--)
 					{

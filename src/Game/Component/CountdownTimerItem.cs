@@ -23,14 +23,11 @@ namespace Game.Component
 			}
 			else
 			{
-				string[] array = this.itemData.scriptParams.Split(new char[]
+				string[] parts = this.itemData.scriptParams.Split(',');
+				this.angles = new int[parts.Length];
+				for (int i = 0; i < parts.Length; i++)
 				{
-					','
-				});
-				this.angles = new int[array.Length];
-				for (int i = 0; i < array.Length; i++)
-				{
-					this.angles[i] = int.Parse(array[i]);
+					this.angles[i] = int.Parse(parts[i]);
 				}
 			}
 			this.SetState(data.state);
@@ -48,7 +45,7 @@ namespace Game.Component
 				if (this.timer >= 1f)
 				{
 					this.originalVal = 0f;
-					this.ba = 0f;
+					this.restAngle = 0f;
 					this.isPlayAnim = false;
 				}
 			}

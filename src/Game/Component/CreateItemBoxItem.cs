@@ -29,17 +29,17 @@ namespace Game.Component
 			// creation limit.
 			if (this.childItems.Count <= 0 && this.itemData.createIds != null && this.archiveData.createIndexs.Count < this.itemData.createAmount)
 			{
-				Transform transform = this.model.Find("CreatePoint");
-				Vector3 vector;
-				if (transform != null)
+				Transform createPoint = this.model.Find("CreatePoint");
+				Vector3 position;
+				if (createPoint != null)
 				{
-					vector = transform.position;
+					position = createPoint.position;
 				}
 				else
 				{
-					vector = base.transform.position;
+					position = transform.position;
 				}
-				BaseItem baseItem = Singleton<Scene>.Instance.CreateItem(this.itemData.createIds[UnityEngine.Random.Range(0, this.itemData.createIds.Length)], vector);
+				BaseItem baseItem = Singleton<Scene>.Instance.CreateItem(this.itemData.createIds[UnityEngine.Random.Range(0, this.itemData.createIds.Length)], position);
 				if (baseItem != null)
 				{
 					// placeAttachType is offset by 1 to map it onto the AttachType values.

@@ -19,8 +19,7 @@ namespace Game.Component
 			base.OnItemTriggerEnter(collData);
 			if (collData.item != null && collData.item.itemData.scriptType == 139)
 			{
-				POSItem positem = (POSItem)collData.item;
-				positem.SwipingCard();
+				((POSItem)collData.item).SwipingCard();
 			}
 		}
 	}

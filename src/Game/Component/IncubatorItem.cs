@@ -103,8 +103,8 @@ namespace Game.Component
 
 		public override bool AttachItem(BaseItem item, DepthType depthType, AttachType attachType, bool updatePosition)
 		{
-			bool num = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (item != null && num && item.itemData.scriptType == 235)
+			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+			if (item != null && attached && item.itemData.scriptType == 235)
 			{
 				incubateTimer = 0f;
 				lightAphaAnimTimer = 0f;
@@ -119,7 +119,7 @@ namespace Game.Component
 				targetItem = (PetEggItem)item;
 				incubatorLight.gameObject.SetActive(true);
 			}
-			return num;
+			return attached;
 		}
 
 		public override void ReleaseAttachItem(BaseItem item)
@@ -133,35 +133,35 @@ namespace Game.Component
 
 		public void SetNumber(int num, Transform numTrans)
 		{
-			string[] array = new string[2];
+			string[] numStr = new string[2];
 			if (num < 10)
 			{
-				array[0] = "0";
-				array[1] = num.ToString();
+				numStr[0] = "0";
+				numStr[1] = num.ToString();
 			}
 			else
 			{
 				string text = num.ToString();
 				// Only the first two digits are shown, so values of 100 or more are truncated.
-				array[0] = text.Substring(0, 1);
-				array[1] = text.Substring(1, 1);
+				numStr[0] = text.Substring(0, 1);
+				numStr[1] = text.Substring(1, 1);
 			}
-			SpriteRenderer[] value = new SpriteRenderer[2];
+			SpriteRenderer[] nums;
 			if (numDic.ContainsKey(numTrans))
 			{
-				value = numDic[numTrans];
+				nums = numDic[numTrans];
 			}
 			else
 			{
-				value = new SpriteRenderer[2];
-				value[0] = numTrans.Find("0").GetComponent<SpriteRenderer>();
-				value[1] = numTrans.Find("1").GetComponent<SpriteRenderer>();
-				numDic.Add(numTrans, value);
+				nums = new SpriteRenderer[2];
+				nums[0] = numTrans.Find("0").GetComponent<SpriteRenderer>();
+				nums[1] = numTrans.Find("1").GetComponent<SpriteRenderer>();
+				numDic.Add(numTrans, nums);
 			}
-			for (int i = 0; i < array.Length; i++)
+			for (int i = 0; i < numStr.Length; i++)
 			{
-				string spriteName = array[i];
-				value[i].sprite = spriteAssets.GetSprite(spriteName);
+				string spriteName = numStr[i];
+				nums[i].sprite = spriteAssets.GetSprite(spriteName);
 			}
 		}
 

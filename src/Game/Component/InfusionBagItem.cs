@@ -22,10 +22,10 @@ namespace Game.Component
 			Rect textureRect = waterSprite.sprite.textureRect;
 			// Passes the sprite's vertical range within its atlas texture as fractions, so the
 			// shader fills only this sprite's area.
-			float value = textureRect.yMin / height;
-			float value2 = textureRect.yMax / height - value;
-			waterSprite.material.SetFloat("_StartY", value);
-			waterSprite.material.SetFloat("_TotalY", value2);
+			float startY = textureRect.yMin / height;
+			float totalY = textureRect.yMax / height - startY;
+			waterSprite.material.SetFloat("_StartY", startY);
+			waterSprite.material.SetFloat("_TotalY", totalY);
 			waterSprite.color = itemData.bodyColor;
 			SetFillAmount(1f);
 		}

@@ -20,8 +20,8 @@ namespace Game.Component
 		public override void Init(ItemArchiveData data)
 		{
 			base.Init(data);
-			Transform transform = model.Find("Pipe");
-			InitComponentTrigger(transform.gameObject, ItemComponentTrigger.Type.InfusionBagBox);
+			Transform pipe = model.Find("Pipe");
+			InitComponentTrigger(pipe.gameObject, ItemComponentTrigger.Type.InfusionBagBox);
 		}
 
 		protected void InitComponentTrigger(GameObject obj, ItemComponentTrigger.Type type)
@@ -33,15 +33,15 @@ namespace Game.Component
 
 		public override bool AttachItem(BaseItem item, DepthType depthType, AttachType attachType, bool updatePosition)
 		{
-			bool num = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (num && item.itemData.scriptType == 160)
+			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+			if (attached && item.itemData.scriptType == 160)
 			{
 				// An attached bag has its colliders turned off, and they are turned back on when
 				// it is released.
 				item.SetAllCollidersEnabled(false);
 				bagItem = (InfusionBagItem)item;
 			}
-			return num;
+			return attached;
 		}
 
 		public override void ReleaseAttachItem(BaseItem item)

@@ -51,10 +51,10 @@ namespace Game.Component
 			btnDown.SetObjectActive(false);
 			anim = model.Find("Anim").GetComponent<FrameAnimation>();
 			// Script parameters read "showY,hideY,id|id|...". A missing field throws here.
-			string[] array = itemData.scriptParams.Split(',');
-			showY = float.Parse(array[0], CultureInfo.InvariantCulture);
-			hideY = float.Parse(array[1], CultureInfo.InvariantCulture);
-			platformIds = array[2].Split('|');
+			string[] parts = itemData.scriptParams.Split(',');
+			showY = float.Parse(parts[0], CultureInfo.InvariantCulture);
+			hideY = float.Parse(parts[1], CultureInfo.InvariantCulture);
+			platformIds = parts[2].Split('|');
 		}
 
 		public override void ResetState()

@@ -50,10 +50,10 @@ namespace Game.Component
 			{
 				// The BaseItem is expected on the collider's parent, not on the collider's own
 				// object.
-				BaseItem component = collision.transform.parent.GetComponent<BaseItem>();
-				if (component != null && OnEnterCollision != null)
+				BaseItem item = collision.transform.parent.GetComponent<BaseItem>();
+				if (item != null && OnEnterCollision != null)
 				{
-					OnEnterCollision(component, this);
+					OnEnterCollision(item, this);
 				}
 			}
 		}
@@ -62,10 +62,10 @@ namespace Game.Component
 		{
 			if (collision.gameObject.layer == 9 && (type == Type.LeftLeg || type == Type.RightLeg))
 			{
-				BaseItem component = collision.transform.parent.GetComponent<BaseItem>();
-				if (component != null && OnExitCollision != null)
+				BaseItem item = collision.transform.parent.GetComponent<BaseItem>();
+				if (item != null && OnExitCollision != null)
 				{
-					OnExitCollision(component, this);
+					OnExitCollision(item, this);
 				}
 			}
 		}

@@ -35,17 +35,17 @@ namespace Game.Component
 		private void UpdateState()
 		{
 			int count = itemData.createAmount - archiveData.createIndexs.Count;
-			bool flag = false;
+			bool shown = false;
 			for (int i = 0; i < stateNum; i++)
 			{
 				Transform child = stateTrans.GetChild(i);
-				int num = i * step;
-				child.name = num.ToString();
+				int threshold = i * step;
+				child.name = threshold.ToString();
 				// The first child whose threshold is at least the remaining count is shown, and
 				// all others are hidden.
-				if (!flag && count <= num)
+				if (!shown && count <= threshold)
 				{
-					flag = true;
+					shown = true;
 					child.SetObjectActive(true);
 				}
 				else

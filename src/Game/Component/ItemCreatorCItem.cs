@@ -62,13 +62,13 @@ namespace Game.Component
 				}
 				else
 				{
-					bool num = base.AttachItem(item, depthType, attachType, updatePosition);
-					if (num)
+					bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+					if (attached)
 					{
 						AddCreateItem(item);
 						createId = item.itemData.id;
 					}
-					return num;
+					return attached;
 				}
 			}
 			return base.AttachItem(item, depthType, attachType, updatePosition);

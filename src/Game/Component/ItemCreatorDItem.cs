@@ -30,8 +30,8 @@ namespace Game.Component
 		{
 			if (state == State.State1 && itemData.createIds != null)
 			{
-				Transform transform = model.Find("CreatePoint");
-				BaseItem baseItem = Singleton<Game.Main.View.Scene>.Instance.CreateItem(itemData.createIds[Random.Range(0, itemData.createIds.Length)], transform.position, 0);
+				Transform createPoint = model.Find("CreatePoint");
+				BaseItem baseItem = Singleton<Game.Main.View.Scene>.Instance.CreateItem(itemData.createIds[Random.Range(0, itemData.createIds.Length)], createPoint.position, 0);
 				if (baseItem != null)
 				{
 					AttachItem(baseItem, (DepthType)itemData.placeSortType, (AttachType)(itemData.placeAttachType + 1), false);

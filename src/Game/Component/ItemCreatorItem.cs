@@ -23,19 +23,19 @@ namespace Game.Component
 			base.QuicklyTouch(touchEventData);
 			if (itemData.createIds != null && archiveData.createIndexs.Count < itemData.createAmount)
 			{
-				Transform transform = model.Find("CreatePoint");
-				BaseItem baseItem = Singleton<Game.Main.View.Scene>.Instance.CreateItem(itemData.createIds[Random.Range(0, itemData.createIds.Length)], transform.position, 0);
+				Transform createPoint = model.Find("CreatePoint");
+				BaseItem baseItem = Singleton<Game.Main.View.Scene>.Instance.CreateItem(itemData.createIds[Random.Range(0, itemData.createIds.Length)], createPoint.position, 0);
 				if (baseItem != null)
 				{
 					AddCreateItem(baseItem);
-					Transform transform2 = model.Find("DropPoint");
-					if (transform2 != null)
+					Transform dropPoint = model.Find("DropPoint");
+					if (dropPoint != null)
 					{
-						baseItem.DropDown(transform2.position, true);
+						baseItem.DropDown(dropPoint.position, true);
 					}
 					else
 					{
-						baseItem.DropDown(base.transform.position + new Vector3(0f, -0.2f, 0f), true);
+						baseItem.DropDown(transform.position + new Vector3(0f, -0.2f, 0f), true);
 					}
 				}
 				if (itemData.quicklyClickSound != null)

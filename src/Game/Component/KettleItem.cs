@@ -32,22 +32,23 @@ namespace Game.Component
         {
             base.LateUpdate();
 
-            // Eases az toward ba; the difference is wrapped, so 359 vs 1 counts as 2 degrees, and
-            // it snaps once under 0.4 degrees.
-            if (rotateAnimType == RotateAnimType.Static && az != ba)
+            // Eases tiltAngle toward restAngle; the difference is wrapped, so 359 vs 1 counts as 2
+            // degrees, and it snaps once under 0.4 degrees.
+            if (rotateAnimType == RotateAnimType.Static && tiltAngle != restAngle)
             {
-                tempDif = Mathf.Abs(az - ba);
-                // Example: az 350, ba 0 gives tempDif 350, wrapped to 10, so it keeps lerping.
+                tempDif = Mathf.Abs(tiltAngle - restAngle);
+                // Example: tiltAngle 350, restAngle 0 gives tempDif 350, wrapped to 10, so it keeps
+                // lerping.
                 if ((tempDif > 180 ? Mathf.Abs(tempDif - 360) : tempDif) < 0.4f)
                 {
-                    az = ba;
+                    tiltAngle = restAngle;
                     rotateAnimType = RotateAnimType.Static;
                 }
                 else
                 {
-                    az = Mathf.LerpAngle(az, ba, Time.deltaTime * 10f);
+                    tiltAngle = Mathf.LerpAngle(tiltAngle, restAngle, Time.deltaTime * 10f);
                 }
-                SetLocalRotation(new Vector3(0, 0, az));
+                SetLocalRotation(new Vector3(0, 0, tiltAngle));
             }
 
             if (isDrag)
@@ -101,7 +102,7 @@ namespace Game.Component
                 // When the list empties, the tilt target returns to upright and the sound stops.
                 if (targetItems.Count <= 0)
                 {
-                    ba = 0;
+                    restAngle = 0;
                     RemoveAudioPlayer();
                 }
             }
@@ -135,13 +136,13 @@ namespace Game.Component
                 }
                 if (selectIndex != -1)
                 {
-                    // Setting ba also drives the tilt animation in LateUpdate: 45 while pouring, 0
-                    // when no cup qualifies.
-                    ba = 45;
+                    // Setting restAngle also drives the tilt animation in LateUpdate: 45 while pouring,
+                    // 0 when no cup qualifies.
+                    restAngle = 45;
                     return targetItems[selectIndex];
                 }
             }
-            ba = 0;
+            restAngle = 0;
             return null;
         }
     }

@@ -112,8 +112,7 @@ namespace Game.Component
         private void UpdateLightState()
         {
             XHTransform.SetObjectActive(lightTrans, true);
-            var num = lightTrans.childCount;
-            for (int i = 0; i < num; i++)
+            for (int i = 0; i < lightTrans.childCount; i++)
             {
                 // Exactly one child is active; a state beyond childCount leaves all children off.
                 if (i == lightState - 1)

@@ -95,9 +95,9 @@ namespace Game.Component
         {
             base.TouchUp (touchEventData);
 
-            // ba is inherited and not shown here; zero selects the upright pose on release,
+            // restAngle is inherited and not shown here; zero selects the upright pose on release,
             // anything else the fallen one.
-            if(ba == 0)
+            if(restAngle == 0)
             {
                 SetState(State.Idle);
             }

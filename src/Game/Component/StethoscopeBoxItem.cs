@@ -64,8 +64,8 @@ namespace Game.Component
 
         public override bool AttachItem(BaseItem item, DepthType depthType, AttachType attachType, bool updatePosition)
         {
-            bool b = base.AttachItem(item, depthType, attachType, updatePosition);
-            if (b)
+            bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
+            if (attached)
             {
                 // Items attached while folded are hidden at once, so they don't show outside the
                 // closed box.
@@ -80,7 +80,7 @@ namespace Game.Component
                     stethoscope = (StethoscopeItem)item;
                 }
             }
-            return b;
+            return attached;
         }
 
         private void SetState(State val)
@@ -92,14 +92,14 @@ namespace Game.Component
             state = val;
             // If either Fold or Unfold child is missing, the state is still recorded but visuals
             // and collider are left as they were.
-            Transform trans1 = model.Find("Fold");
-            Transform trans2 = model.Find("Unfold");
-            if (trans1 == null || trans2 == null)
+            Transform fold = model.Find("Fold");
+            Transform unfold = model.Find("Unfold");
+            if (fold == null || unfold == null)
             {
                 return;
             }
-            trans1.gameObject.SetActive(state == State.Fold);
-            trans2.gameObject.SetActive(state == State.Unfold);
+            fold.gameObject.SetActive(state == State.Fold);
+            unfold.gameObject.SetActive(state == State.Unfold);
             if (state == State.Fold)
             {
                 SetChildsVisible(false);
@@ -111,14 +111,14 @@ namespace Game.Component
                     stethoscope.SetVisible(false);
                 }
                 // The item collider is copied from the child representing the current shape.
-                coll.offset = trans1.localPosition;
-                coll.size = trans1.GetComponent<BoxCollider2D>().size;
+                coll.offset = fold.localPosition;
+                coll.size = fold.GetComponent<BoxCollider2D>().size;
             }
             else if (state == State.Unfold)
             {
                 SetChildsVisible(true);
-                coll.offset = trans2.localPosition;
-                coll.size = trans2.GetComponent<BoxCollider2D>().size;
+                coll.offset = unfold.localPosition;
+                coll.size = unfold.GetComponent<BoxCollider2D>().size;
                 for (int i = 0; i < childItems.Count; i++)
                 {
                     // Script type 95 is a rope; its joint is reset after unfolding so it

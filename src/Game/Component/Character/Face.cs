@@ -124,13 +124,13 @@ namespace Game.Component.Character
                     // and by 0.19 s it is about 0.62 or 1.18.
                     if (eatTimer % 2 == 0)
                     {
-                        float sale = 1 - animTimer / 0.1f * 0.2f;
-                        mouth.SetLocalScaleXY(sale, sale);
+                        float scale = 1 - animTimer / 0.1f * 0.2f;
+                        mouth.SetLocalScaleXY(scale, scale);
                     }
                     else
                     {
-                        float sale = animTimer / 0.1f * 0.2f + 0.8f;
-                        mouth.SetLocalScaleXY(sale, sale);
+                        float scale = animTimer / 0.1f * 0.2f + 0.8f;
+                        mouth.SetLocalScaleXY(scale, scale);
                     }
                 }
             }
