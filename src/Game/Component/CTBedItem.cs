@@ -32,7 +32,7 @@ namespace Game.Component
 					this.isPlayAnim = false;
 					// The scanner starts only after the slide-in finishes, and only if the bed is
 					// occupied.
-					if (this.state == CTBedItem.State.Running)
+					if (this.state == State.Running)
 					{
 						if (this.childItems.Count > 0)
 						{
@@ -47,10 +47,10 @@ namespace Game.Component
 			}
 		}
 
-		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, BaseItem.AttachType attachType = BaseItem.AttachType.Center, bool updatePosition = true)
+		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, AttachType attachType = AttachType.Center, bool updatePosition = true)
 		{
 			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (attached && this.childItems.Count > 0 && this.state == CTBedItem.State.Running)
+			if (attached && this.childItems.Count > 0 && this.state == State.Running)
 			{
 				this.IsCTRunning(true);
 			}
@@ -74,11 +74,11 @@ namespace Game.Component
 				Singleton<AudioManager>.Instance.PlaySound("sound_error", 0);
 				return;
 			}
-			if (this.state == CTBedItem.State.Static)
+			if (this.state == State.Static)
 			{
 				this.curVal = this.RIGHT_X;
 				this.targetVal = this.LEFT_X;
-				this.SetState(CTBedItem.State.Running);
+				this.SetState(State.Running);
 			}
 			else
 			{
@@ -86,14 +86,14 @@ namespace Game.Component
 				this.targetVal = this.RIGHT_X;
 				// Sliding out stops the scanner at once, not at the end of the animation.
 				this.IsCTRunning(false);
-				this.SetState(CTBedItem.State.Static);
+				this.SetState(State.Static);
 			}
 			Singleton<AudioManager>.Instance.PlaySound("sound_ct_bed_1", 0);
 			this.isPlayAnim = true;
 			this.timer = 0f;
 		}
 
-		private void SetState(CTBedItem.State val)
+		private void SetState(State val)
 		{
 			if (this.state == val)
 			{
@@ -124,7 +124,7 @@ namespace Game.Component
 
 		private float RIGHT_X;
 
-		private CTBedItem.State state;
+		private State state;
 
 		public bool isPlayAnim;
 

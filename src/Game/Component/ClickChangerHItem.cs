@@ -23,8 +23,8 @@ namespace Game.Component
         public override void QuicklyTouch(TouchEventData touchEventData)
         {
             base.QuicklyTouch(touchEventData);
-            // index is raised before the call; SetIndex then wraps it to 0 at childCount.
-            SetIndex(index += 1);
+            // SetIndex wraps the next index to 0 at childCount.
+            SetIndex(index + 1);
             Singleton<AudioManager>.Instance.PlaySound("sound_btn_1");
         }
 

@@ -167,7 +167,7 @@ namespace Game.Component
         {
             base.PackData(obj);
             // Only Open is saved under key "33"; a missing key stands for Close.
-            if ((int)state != 0)
+            if (state != State.Close)
             {
                 obj["33"] = (int)state;
             }

@@ -17,7 +17,7 @@ namespace Game.Component
 		public override void Init(ItemArchiveData data)
 		{
 			base.Init(data);
-			this.state = (ContainerItem.State)data.state;
+			this.state = (State)data.state;
 			if (this.frontMask != null)
 			{
 				this.frameAnim = this.frontMask.GetComponent<FrameAnimation>();
@@ -34,7 +34,7 @@ namespace Game.Component
 
 		protected override void LateUpdate()
 		{
-			if (this.anim == ContainerItem.Anim.Static)
+			if (this.anim == Anim.Static)
 			{
 				return;
 			}
@@ -42,15 +42,15 @@ namespace Game.Component
 			// children change at the end of the animation.
 			if (!this.frameAnim.isPlaying)
 			{
-				if (this.anim == ContainerItem.Anim.Open)
+				if (this.anim == Anim.Open)
 				{
-					this.anim = ContainerItem.Anim.Static;
-					this.SetState(ContainerItem.State.Open);
+					this.anim = Anim.Static;
+					this.SetState(State.Open);
 				}
-				else if (this.anim == ContainerItem.Anim.Close)
+				else if (this.anim == Anim.Close)
 				{
-					this.anim = ContainerItem.Anim.Static;
-					this.SetState(ContainerItem.State.Close);
+					this.anim = Anim.Static;
+					this.SetState(State.Close);
 				}
 			}
 		}
@@ -59,10 +59,10 @@ namespace Game.Component
 		/// Open and Close each set the collider shape, the front mask or animation frame, and
 		/// whether children and the platform collider can be touched.
 		/// </summary>
-		protected virtual void SetState(ContainerItem.State val)
+		protected virtual void SetState(State val)
 		{
 			this.state = val;
-			if (this.state == ContainerItem.State.Open)
+			if (this.state == State.Open)
 			{
 				this.SetOpenColl();
 				if (null == this.frameAnim)
@@ -116,10 +116,10 @@ namespace Game.Component
 		/// Items attached while closed get their colliders switched off so they cannot be picked
 		/// out of a shut container.
 		/// </summary>
-		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, BaseItem.AttachType attachType = BaseItem.AttachType.Center, bool updatePosition = true)
+		public override bool AttachItem(BaseItem item, DepthType depthType = DepthType.Child, AttachType attachType = AttachType.Center, bool updatePosition = true)
 		{
 			bool attached = base.AttachItem(item, depthType, attachType, updatePosition);
-			if (attached && this.state == ContainerItem.State.Close)
+			if (attached && this.state == State.Close)
 			{
 				item.SetAllCollidersEnabled(false);
 			}
@@ -155,20 +155,20 @@ namespace Game.Component
 		{
 			base.QuicklyTouch(touchEventData);
 			// Taps during an open or close animation are ignored.
-			if (this.anim != ContainerItem.Anim.Static)
+			if (this.anim != Anim.Static)
 			{
 				return;
 			}
-			if (this.state == ContainerItem.State.Close)
+			if (this.state == State.Close)
 			{
 				if (null != this.frameAnim)
 				{
-					this.anim = ContainerItem.Anim.Open;
+					this.anim = Anim.Open;
 					this.frameAnim.Play(false);
 				}
 				else
 				{
-					this.SetState(ContainerItem.State.Open);
+					this.SetState(State.Open);
 				}
 				this.PlayOCSound(true);
 			}
@@ -176,12 +176,12 @@ namespace Game.Component
 			{
 				if (null != this.frameAnim)
 				{
-					this.anim = ContainerItem.Anim.Close;
+					this.anim = Anim.Close;
 					this.frameAnim.PlayReversed();
 				}
 				else
 				{
-					this.SetState(ContainerItem.State.Close);
+					this.SetState(State.Close);
 				}
 				this.PlayOCSound(false);
 			}
@@ -191,7 +191,7 @@ namespace Game.Component
 		{
 			base.PackData(obj);
 			// Close is the default state, so it is left out of the save and only Open is written.
-			if (this.state != ContainerItem.State.Close)
+			if (this.state != State.Close)
 			{
 				obj["33"] = (int)this.state;
 			}
@@ -203,9 +203,9 @@ namespace Game.Component
 
 		protected FrameAnimation frameAnim;
 
-		protected ContainerItem.State state = ContainerItem.State.Close;
+		protected State state = State.Close;
 
-		protected ContainerItem.Anim anim;
+		protected Anim anim;
 
 		public enum State
 		{

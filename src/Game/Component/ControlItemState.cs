@@ -22,7 +22,7 @@ namespace Game.Component
 			// error.
 			if (parts.Length == 2)
 			{
-				this.itemType = (ControlItemState.ItemType)int.Parse(parts[0]);
+				this.itemType = (ItemType)int.Parse(parts[0]);
 				this.itemId = parts[1];
 			}
 			this.btnDown = this.model.Find("BtnDown");
@@ -43,7 +43,7 @@ namespace Game.Component
 
 		private bool ChangeItemState()
 		{
-			if (this.itemType == ControlItemState.ItemType.Null || string.IsNullOrEmpty(this.itemId))
+			if (this.itemType == ItemType.Null || string.IsNullOrEmpty(this.itemId))
 			{
 				Debug.LogError("配置错误");
 				return false;
@@ -53,7 +53,7 @@ namespace Game.Component
 				// The target is looked up once and cached after the first successful lookup.
 				this.targetItem = Singleton<Scene>.Instance.GetItemById(this.itemId);
 			}
-			if (this.targetItem != null && this.itemType == ControlItemState.ItemType.CLICK_SHOW)
+			if (this.targetItem != null && this.itemType == ItemType.CLICK_SHOW)
 			{
 				// This cast assumes the item with this id is a ClickShowItem.
 				ClickShowItem clickShowItem = (ClickShowItem)this.targetItem;
@@ -68,7 +68,7 @@ namespace Game.Component
 			XHTransform.SetObjectActive(this.btnDown, false);
 		}
 
-		private ControlItemState.ItemType itemType;
+		private ItemType itemType;
 
 		private string itemId;
 

@@ -27,13 +27,13 @@ namespace Game.Component
 			}
 			this.btnOn = this.model.Find("BtnOn");
 			this.spriteAssets = this.model.GetComponent<SpriteAssets>();
-			this.SetState((CountdownTimerBItem.State)data.state);
+			this.SetState((State)data.state);
 		}
 
 		protected override void LateUpdate()
 		{
 			base.LateUpdate();
-			if (this.state == CountdownTimerBItem.State.Open)
+			if (this.state == State.Open)
 			{
 				this.timer += Time.deltaTime;
 				if (this.timer >= 1f)
@@ -101,18 +101,18 @@ namespace Game.Component
 		public override void QuicklyTouch(TouchEventData touchEventData)
 		{
 			base.QuicklyTouch(touchEventData);
-			if (this.state == CountdownTimerBItem.State.Open)
+			if (this.state == State.Open)
 			{
-				this.SetState(CountdownTimerBItem.State.Close);
+				this.SetState(State.Close);
 			}
 			else
 			{
-				this.SetState(CountdownTimerBItem.State.Open);
+				this.SetState(State.Open);
 			}
 			Singleton<AudioManager>.Instance.PlaySound("sound_btn_1", 0);
 		}
 
-		private void SetState(CountdownTimerBItem.State val)
+		private void SetState(State val)
 		{
 			// Setting the same state again does nothing, so a reload does not restart the timer.
 			if (this.state == val)
@@ -120,7 +120,7 @@ namespace Game.Component
 				return;
 			}
 			this.state = val;
-			if (this.state == CountdownTimerBItem.State.Open)
+			if (this.state == State.Open)
 			{
 				this.timer = 0f;
 				this.countDownTimer = 7200f;
@@ -140,7 +140,7 @@ namespace Game.Component
 			obj["33"] = (int)this.state;
 		}
 
-		private CountdownTimerBItem.State state;
+		private State state;
 
 		private Transform timerTrans;
 

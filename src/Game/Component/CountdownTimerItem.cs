@@ -65,7 +65,7 @@ namespace Game.Component
 				{
 					this.state = 0;
 				}
-				this.targetVal = (float)this.angles[this.state];
+				this.targetVal = this.angles[this.state];
 				Singleton<AudioManager>.Instance.PlaySound("sound_btn_1", 0);
 			}
 		}
@@ -78,7 +78,7 @@ namespace Game.Component
 			{
 				this.state = 0;
 			}
-			XHTransform.SetLocalRotationZ(this.model, (float)this.angles[this.state]);
+			XHTransform.SetLocalRotationZ(this.model, this.angles[this.state]);
 		}
 
 		public override void PackData(JSONObject obj)

@@ -43,7 +43,7 @@ namespace Game.Component
 				if (baseItem != null)
 				{
 					// placeAttachType is offset by 1 to map it onto the AttachType values.
-					this.AttachItem(baseItem, (DepthType)this.itemData.placeSortType, (BaseItem.AttachType)(this.itemData.placeAttachType + 1), true);
+					this.AttachItem(baseItem, (DepthType)this.itemData.placeSortType, (AttachType)(this.itemData.placeAttachType + 1), true);
 					baseItem.ResetAngle();
 					if (needSort)
 					{

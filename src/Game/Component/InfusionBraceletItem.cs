@@ -47,7 +47,7 @@ namespace Game.Component
 			canAttach = val;
 			// Turning attachment off while the bracelet is on a character sends it back to its
 			// place point.
-			if (!canAttach && parentItem != null && typeof(CharacterItem).IsAssignableFrom(parentItem.GetType()))
+			if (!canAttach && parentItem is CharacterItem)
 			{
 				PutBackPlaceItem();
 			}
@@ -64,7 +64,7 @@ namespace Game.Component
 		public override void OnAttachItemComplete(bool updatePosition)
 		{
 			base.OnAttachItemComplete(updatePosition);
-			if (parentItem != null && typeof(CharacterItem).IsAssignableFrom(parentItem.GetType()))
+			if (parentItem is CharacterItem)
 			{
 				attachToCharacter = true;
 				SetECGRunning(true);
@@ -106,7 +106,7 @@ namespace Game.Component
 		public override void TouchUp(TouchEventData touchEventData)
 		{
 			base.TouchUp(touchEventData);
-			if (parentItem != null && typeof(CharacterItem).IsAssignableFrom(parentItem.GetType()))
+			if (parentItem is CharacterItem)
 			{
 				// Stays on a character after release; otherwise it goes back to its place.
 				needBack = false;

@@ -15,7 +15,7 @@ namespace Game.Component
 		public override void OnOtherItemTriggerEnter(BaseItem item)
 		{
 			base.OnOtherItemTriggerEnter(item);
-			if (item != null && !typeof(CharacterItem).IsAssignableFrom(item.GetType()))
+			if (item != null && !(item is CharacterItem))
 			{
 				Singleton<Game.Manager.AudioManager>.Instance.PlaySound("sound_di", 0);
 			}

@@ -54,17 +54,17 @@ namespace Game.Component
         {
             if (trigger.type == ItemComponentTrigger.Type.Head)
             {
-                if (this.AttachItem(item, DepthType.Front, BaseItem.AttachType.PutHead, false))
+                if (this.AttachItem(item, DepthType.Front, AttachType.PutHead, false))
                     return head;
             }
             else if (trigger.type == ItemComponentTrigger.Type.Face)
             {
-                if (this.AttachItem(item, DepthType.Front, BaseItem.AttachType.PutFace, false))
+                if (this.AttachItem(item, DepthType.Front, AttachType.PutFace, false))
                     return face;
             }
             else if (trigger.type == ItemComponentTrigger.Type.Body)
             {
-                if (this.AttachItem(item, DepthType.Front, BaseItem.AttachType.PutBody, false))
+                if (this.AttachItem(item, DepthType.Front, AttachType.PutBody, false))
                     return body;
             }
 

@@ -71,7 +71,7 @@ namespace Game.Component
 
             // Only cups that can still accept liquid and are not already listed are added; the
             // loop sound starts with the first one.
-            if (collData.item != null && typeof(CupItem).IsAssignableFrom(collData.item.GetType()) && (collData.item as CupItem).CanAdd() && !targetItems.Contains(collData.item as CupItem))
+            if (collData.item is CupItem && (collData.item as CupItem).CanAdd() && !targetItems.Contains(collData.item as CupItem))
             {
                 targetItems.Add(collData.item as CupItem);
                 if (targetItems.Count == 1)
@@ -96,7 +96,7 @@ namespace Game.Component
 
         void RemoveTarget(BaseItem item)
         {
-            if (item != null && typeof(CupItem).IsAssignableFrom(item.GetType()))
+            if (item is CupItem)
             {
                 targetItems.Remove(item as CupItem);
                 // When the list empties, the tilt target returns to upright and the sound stops.

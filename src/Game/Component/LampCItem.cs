@@ -130,7 +130,7 @@ namespace Game.Component
         {
             base.PackData(obj);
             // Saved under "33" and restored as data.state in Init.
-            obj["33"] = (int)lightState;
+            obj["33"] = lightState;
         }
     }
 }

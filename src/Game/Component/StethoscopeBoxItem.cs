@@ -40,7 +40,7 @@ namespace Game.Component
         private void CheckState()
         {
             // The box stays open while it is attached to a character, and folds elsewhere.
-            if (parentItem != null && typeof(CharacterItem).IsAssignableFrom(parentItem.GetType()))
+            if (parentItem is CharacterItem)
             {
                 SetState(State.Unfold);
             }

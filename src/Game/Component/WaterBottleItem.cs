@@ -39,7 +39,7 @@ namespace Game.Component
                     ParticleSystem.MinMaxGradient particleSystemGradient = new ParticleSystem.MinMaxGradient();
                     // Each particle gets a random colour between 80% of the item colour and the
                     // full colour, for example r 200 gives 160 to 200.
-                    particleSystemGradient.colorMin = new Color32((byte)(itemData.color.r * 0.8f), (byte)(itemData.color.g * 0.8f), (byte)(itemData.color.b * 0.8f), (byte)255);
+                    particleSystemGradient.colorMin = new Color32((byte)(itemData.color.r * 0.8f), (byte)(itemData.color.g * 0.8f), (byte)(itemData.color.b * 0.8f), 255);
                     particleSystemGradient.colorMax = itemData.color;
                     particleSystemGradient.mode = ParticleSystemGradientMode.RandomColor;
                     for (int i = 0; i < particleSystems.Length; i++)

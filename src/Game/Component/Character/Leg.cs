@@ -233,7 +233,6 @@ namespace Game.Component.Character
             if (isHideShoes == val) return;
             isHideShoes = val;
             XHTransform.SetObjectActive(shoes.Find("Sprite"), !isHideShoes);
-            XHTransform.SetObjectActive(shoes.Find("Sprite"), !isHideShoes);
         }
 
         /// <summary>
