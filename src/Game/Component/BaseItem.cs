@@ -984,7 +984,7 @@ namespace Game.Component
             RemoveAudioPlayer();
         }
 
-        protected virtual void PlayDragEffect(float z = -0.0004f, int sortType = 0)
+        protected virtual void PlayDragEffect(float z = -ZAxisConst.ITEM_INSIDE_EFC, int sortType = 0)
         {
             if (dragEfc == null)
             {

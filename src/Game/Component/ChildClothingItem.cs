@@ -85,12 +85,12 @@ namespace Game.Component
                 // Tiny local Z offsets set draw order among arms, back of the tops and legs
                 // without changing the visible position.
                 body.Find("LeftHand/UpperArm").SetLocalZ(0.00002f);
-                body.Find("LeftHand/UpperArm/LowerArm").SetLocalZ(-0.00001f);
+                body.Find("LeftHand/UpperArm/LowerArm").SetLocalZ(-ZAxisConst.ITEM_INSIDE_GAP);
                 body.Find("RightHand/UpperArm").SetLocalZ(0.00002f);
-                body.Find("RightHand/UpperArm/LowerArm").SetLocalZ(-0.00001f);
+                body.Find("RightHand/UpperArm/LowerArm").SetLocalZ(-ZAxisConst.ITEM_INSIDE_GAP);
                 body.Find("Tops/Back").SetLocalZ(0.00002f);
-                body.Find("LeftLeg").SetLocalZ(0.00001f);
-                body.Find("RightLeg").SetLocalZ(0.00001f);
+                body.Find("LeftLeg").SetLocalZ(ZAxisConst.ITEM_INSIDE_GAP);
+                body.Find("RightLeg").SetLocalZ(ZAxisConst.ITEM_INSIDE_GAP);
                 // Tops and pants are both looked up with the key "child_" plus topsId, so one id
                 // drives the whole outfit.
                 TopsData topsData = Singleton<SceneModel>.Instance.GetTopsData("child_" + itemData.topsId);
@@ -199,14 +199,14 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// While dragged unfolded, layer-12 hand triggers are ignored so the garment is not grabbed
-        /// by a hand; other hits go to the base.
+        /// While dragged unfolded, the hands' component triggers are ignored so the garment is not
+        /// grabbed by a hand; other hits go to the base.
         /// </summary>
         protected override void OnTriggerEnter2D(Collider2D collision)
         {
             if (isDrag)
             {
-                if (state == State.Unfold && collision.gameObject.layer == 12)
+                if (state == State.Unfold && collision.gameObject.layer == (int)SceneLayerOrder.COMPONENT_TRIGGER)
                 {
                     ItemComponentTrigger trigger = collision.gameObject.GetComponent<ItemComponentTrigger>();
                     if (trigger != null)
@@ -225,8 +225,8 @@ namespace Game.Component
         }
 
         /// <summary>
-        /// Dropped on the Body trigger of a script type 1 owner, the garment is handed to that
-        /// character and removed from the scene if accepted.
+        /// Dropped on the Body trigger of a character, the garment is handed to that character and
+        /// removed from the scene if accepted.
         /// </summary>
         protected override void CheckColls()
         {
@@ -235,7 +235,7 @@ namespace Game.Component
                 for (int i = 0; i < itemCompColls.Count; i++)
                 {
                     ItemComponentTrigger.Type compType = itemCompColls[i].trigger.type;
-                    if (compType == ItemComponentTrigger.Type.Body && itemCompColls[i].trigger.owner.itemData.scriptType == 1)
+                    if (compType == ItemComponentTrigger.Type.Body && itemCompColls[i].trigger.owner.itemData.scriptType == ScriptType.CHARACTER)
                     {
                         CharacterItem otherItem = (CharacterItem)itemCompColls[i].trigger.owner;
                         if (otherItem.ChangeTops(this))
@@ -282,7 +282,7 @@ namespace Game.Component
         public override void PackData(JSONObject obj)
         {
             base.PackData(obj);
-            obj["17"] = topsIconId;
+            obj[EncodeConst.ID_17] = topsIconId;
         }
     }
 }

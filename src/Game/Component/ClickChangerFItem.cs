@@ -1,5 +1,6 @@
 using UnityEngine;
 using Game.XH;
+using Game.Const;
 using Game.Main.Model;
 using BasicScript.Component;
 using Game.Manager;
@@ -119,7 +120,7 @@ namespace Game.Component
 
         protected override void StopDragSound() { }
 
-        protected override void PlayDragEffect(float z = -0.0004f, int sortType = 0) { }
+        protected override void PlayDragEffect(float z = -ZAxisConst.ITEM_INSIDE_EFC, int sortType = 0) { }
 
         protected override void StopDragEffect() { }
 

@@ -1,3 +1,4 @@
+using Game.Const;
 using Game.Main.Model;
 using UnityEngine;
 
@@ -30,7 +31,7 @@ namespace Game.Component {
         /// These overrides are empty so dragging does not start or stop the effect; only the base
         /// calls made here control it.
         /// </summary>
-        protected override void PlayDragEffect(float z = -0.0004f, int sortType = 0) {
+        protected override void PlayDragEffect(float z = -ZAxisConst.ITEM_INSIDE_EFC, int sortType = 0) {
         }
 
         protected override void StopDragEffect() {

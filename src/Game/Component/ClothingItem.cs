@@ -1,4 +1,5 @@
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.XH;
 using UnityEngine;
@@ -34,7 +35,7 @@ namespace Game.Component {
             spriteAssets = model.GetComponent<BasicScript.Component.SpriteAssets>();
 
             // Type 4 shows the tops fold sprite; every other type uses pantsId.
-            if (itemData.type == 4) {
+            if (itemData.type == SceneModel.TOPS_TYPE) {
                 SetFoldSprite(itemData.topsId);
             }
             else {
@@ -54,7 +55,7 @@ namespace Game.Component {
                 icon.gameObject.SetActive(true);
                 body.gameObject.SetActive(false);
 
-                if (itemData.type == 4) {
+                if (itemData.type == SceneModel.TOPS_TYPE) {
                     // The collider is set by hand to match each folded or unfolded sprite.
                     coll.offset = new Vector2(0, 0.21f);
                     coll.size = new Vector2(0.57f, 0.426f);
@@ -73,7 +74,7 @@ namespace Game.Component {
                 InitBody();
                 body.gameObject.SetActive(true);
 
-                if (itemData.type == 4) {
+                if (itemData.type == SceneModel.TOPS_TYPE) {
                     coll.offset = new Vector2(0, 0.38f);
                     coll.size = new Vector2(0.5f, 0.6f);
                 }
@@ -102,14 +103,14 @@ namespace Game.Component {
                     }
                 }
 
-                if (itemData.type == 4) {
+                if (itemData.type == SceneModel.TOPS_TYPE) {
                     // Small z offsets keep the sleeves and layers in the right draw order.
                     body.Find("LeftHand/UpperArm").localPosition = new Vector3(0, 0, 0.00002f);
-                    XHTransform.SetLocalZ(body.Find("LeftHand/UpperArm/LowerArm"), -0.00001f);
+                    XHTransform.SetLocalZ(body.Find("LeftHand/UpperArm/LowerArm"), -ZAxisConst.ITEM_INSIDE_GAP);
                     body.Find("RightHand/UpperArm").localPosition = new Vector3(0, 0, 0.00002f);
-                    XHTransform.SetLocalZ(body.Find("RightHand/UpperArm/LowerArm"), -0.00001f);
-                    XHTransform.SetLocalZ(body.Find("Tops/Icon"), -0.00001f);
-                    XHTransform.SetLocalZ(body.Find("Tops/Back"), 0.00001f);
+                    XHTransform.SetLocalZ(body.Find("RightHand/UpperArm/LowerArm"), -ZAxisConst.ITEM_INSIDE_GAP);
+                    XHTransform.SetLocalZ(body.Find("Tops/Icon"), -ZAxisConst.ITEM_INSIDE_GAP);
+                    XHTransform.SetLocalZ(body.Find("Tops/Back"), ZAxisConst.ITEM_INSIDE_GAP);
 
                     // The icon set in Init stays; this call returns early for it.
                     SetIcon(topsIconId);
@@ -138,11 +139,11 @@ namespace Game.Component {
                         }
                     }
                 }
-                else if (itemData.type == 5) {
-                    body.Find("LeftLeg/UpperLeg").localPosition = new Vector3(0, 0, 0.00001f);
-                    XHTransform.SetLocalZ(body.Find("LeftLeg/UpperLeg/LowerLeg"), 0.00001f);
-                    body.Find("RightLeg/UpperLeg").localPosition = new Vector3(0, 0, 0.00001f);
-                    XHTransform.SetLocalZ(body.Find("RightLeg/UpperLeg/LowerLeg"), 0.00001f);
+                else if (itemData.type == SceneModel.PANTS_TYPE) {
+                    body.Find("LeftLeg/UpperLeg").localPosition = new Vector3(0, 0, ZAxisConst.ITEM_INSIDE_GAP);
+                    XHTransform.SetLocalZ(body.Find("LeftLeg/UpperLeg/LowerLeg"), ZAxisConst.ITEM_INSIDE_GAP);
+                    body.Find("RightLeg/UpperLeg").localPosition = new Vector3(0, 0, ZAxisConst.ITEM_INSIDE_GAP);
+                    XHTransform.SetLocalZ(body.Find("RightLeg/UpperLeg/LowerLeg"), ZAxisConst.ITEM_INSIDE_GAP);
                     XHTransform.SetLocalZ(body.Find("Pants/Back"), 0.00003f);
 
                     PantsData pd = Singleton<SceneModel>.Instance.GetPantsData(itemData.pantsId.ToString());
@@ -267,9 +268,9 @@ namespace Game.Component {
         }
 
         protected override void OnTriggerEnter2D(Collider2D collision) {
-            // Unfolded clothes being dragged ignore the hand triggers on layer 12, so only body or
+            // Unfolded clothes being dragged ignore the hands' component triggers, so only body or
             // leg triggers count.
-            if (isDrag && state == State.Unfold && collision.gameObject.layer == 12) {
+            if (isDrag && state == State.Unfold && collision.gameObject.layer == (int)SceneLayerOrder.COMPONENT_TRIGGER) {
                 ItemComponentTrigger trigger = collision.gameObject.GetComponent<ItemComponentTrigger>();
                 if (trigger != null) {
                     if (trigger.type == ItemComponentTrigger.Type.LeftHand ||
@@ -285,12 +286,12 @@ namespace Game.Component {
         protected override void CheckColls() {
             if (childItems.Count < 1) {
                 for (int i = 0; i < itemCompColls.Count; i++) {
-                    // Empty clothing dropped on a character (scriptType 1) is put on: tops via the
-                    // body trigger, pants via a leg trigger.
+                    // Empty clothing dropped on a character is put on: tops via the body trigger,
+                    // pants via a leg trigger.
                     var compType = itemCompColls[i].trigger.type;
-                    if (itemData.type == 4) {
+                    if (itemData.type == SceneModel.TOPS_TYPE) {
                         if (compType == Component.ItemComponentTrigger.Type.Body
-                            && itemCompColls[i].trigger.owner.itemData.scriptType == 1
+                            && itemCompColls[i].trigger.owner.itemData.scriptType == ScriptType.CHARACTER
                             && ((CharacterItem) itemCompColls[i].trigger.owner).ChangeTops(this)
                         ) {
                             // Once the tops are taken CheckState re-evaluates the item, such as
@@ -302,7 +303,7 @@ namespace Game.Component {
                     else {
                         if (compType == Component.ItemComponentTrigger.Type.LeftLeg ||
                             compType == Component.ItemComponentTrigger.Type.RightLeg) {
-                            if (itemCompColls[i].trigger.owner.itemData.scriptType == 1
+                            if (itemCompColls[i].trigger.owner.itemData.scriptType == ScriptType.CHARACTER
                                 && ((CharacterItem) itemCompColls[i].trigger.owner).ChangePants(itemData.pantsId)
                             ) {
                                 // Pants are passed by id, so the item asks for its own removal
@@ -339,7 +340,7 @@ namespace Game.Component {
 
         public override void PackData(SimpleJSON.JSONObject obj) {
             base.PackData(obj);
-            obj["17"] = topsIconId;
+            obj[EncodeConst.ID_17] = topsIconId;
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Game.Component
 						// machine's base.
 						baseItem.DropDown(new Vector3(baseItem.transform.position.x, base.transform.position.y - 1E-05f), true);
 						Singleton<AudioManager>.Instance.PlaySound("sound_take_photo", 0);
-						Singleton<EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_explode_1", baseItem.transform.position + new Vector3(0f, 0.5f, -0.0004f), 2f);
+						Singleton<EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_explode_1", baseItem.transform.position + new Vector3(0f, 0.5f, -ZAxisConst.ITEM_INSIDE_EFC), 2f);
 					}
 					// Only one copy is made per tap, even if several children qualify.
 					return;

@@ -1,3 +1,4 @@
+using Game.Const;
 using Game.Main.Model;
 using Game.XH;
 using Game.Core;
@@ -17,7 +18,7 @@ namespace Game.Component
 			base.Init(data);
 		}
 
-		protected override void PlayDragEffect(float z = -0.0004f, int sortType = 0)
+		protected override void PlayDragEffect(float z = -ZAxisConst.ITEM_INSIDE_EFC, int sortType = 0)
 		{
 		}
 
@@ -27,7 +28,7 @@ namespace Game.Component
 
 		public void PlayCottonCandyEfc()
 		{
-			base.PlayDragEffect(-0.0004f, 0);
+			base.PlayDragEffect(-ZAxisConst.ITEM_INSIDE_EFC, 0);
 			base.PlayDragSound();
 		}
 

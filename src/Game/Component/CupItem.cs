@@ -1,3 +1,4 @@
+using Game.Const;
 using Game.Main.Model;
 using Game.XH;
 using SimpleJSON;
@@ -78,9 +79,9 @@ namespace Game.Component
             base.PackData(obj);
             Color32 color = mixColor;
             obj["62"] = fillAmount;
-            obj["30"] = color.r;
-            obj["31"] = color.g;
-            obj["32"] = color.b;
+            obj[EncodeConst.ID_30] = color.r;
+            obj[EncodeConst.ID_31] = color.g;
+            obj[EncodeConst.ID_32] = color.b;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace Game.Component
 
 		protected void InitComponentTrigger(GameObject obj, ItemComponentTrigger.Type type)
 		{
-			obj.layer = 12;
+			obj.layer = (int)SceneLayerOrder.COMPONENT_TRIGGER;
 			ItemComponentTrigger itemComponentTrigger = obj.AddComponent<ItemComponentTrigger>();
 			itemComponentTrigger.Init(this, type, null, null, null);
 		}
@@ -70,8 +70,8 @@ namespace Game.Component
 			if (AttachItem(item, DepthType.Front, AttachType.PlacePoint, true))
 			{
 				Singleton<AudioManager>.Instance.PlaySound("sound_explode", 0);
-				Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_explode_1", item.transform.position + new Vector3(0f, 0.4f, -0.0004f), 2f);
-				Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", item.transform.position + new Vector3(0f, 0.4f, -0.0004f), 3f);
+				Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_explode_1", item.transform.position + new Vector3(0f, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 2f);
+				Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", item.transform.position + new Vector3(0f, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 3f);
 				return true;
 			}
 			return false;

@@ -3,7 +3,7 @@ namespace Game.Component
 {
 	/// <summary>
 	/// A child trigger that links a collider area to its owner item; only leg triggers react to
-	/// layer 9 colliders.
+	/// items' colliders.
 	/// </summary>
 	public class ItemComponentTrigger : MonoBehaviour
 	{
@@ -46,7 +46,7 @@ namespace Game.Component
 
 		private void OnTriggerEnter2D(Collider2D collision)
 		{
-			if (collision.gameObject.layer == 9 && (type == Type.LeftLeg || type == Type.RightLeg))
+			if (collision.gameObject.layer == BaseItem.ITEM_LAYER && (type == Type.LeftLeg || type == Type.RightLeg))
 			{
 				// The BaseItem is expected on the collider's parent, not on the collider's own
 				// object.
@@ -60,7 +60,7 @@ namespace Game.Component
 
 		private void OnTriggerExit2D(Collider2D collision)
 		{
-			if (collision.gameObject.layer == 9 && (type == Type.LeftLeg || type == Type.RightLeg))
+			if (collision.gameObject.layer == BaseItem.ITEM_LAYER && (type == Type.LeftLeg || type == Type.RightLeg))
 			{
 				BaseItem item = collision.transform.parent.GetComponent<BaseItem>();
 				if (item != null && OnExitCollision != null)

@@ -53,9 +53,9 @@ namespace Game.Component
 					{
 						return parentItem.AttachItem(item, depthType, attachType, true);
 					}
-					if (archiveData.layer == 0)
+					if (archiveData.layer == (int)SceneLayerOrder.ITEM)
 					{
-						Singleton<Game.Main.View.Scene>.Instance.AttachItemToLayer(item, 0);
+						Singleton<Game.Main.View.Scene>.Instance.AttachItemToLayer(item, (int)SceneLayerOrder.ITEM);
 						return true;
 					}
 					UnityEngine.Debug.LogError("物件层级不对");

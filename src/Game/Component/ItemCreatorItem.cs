@@ -50,8 +50,8 @@ namespace Game.Component
 				}
 				if (!string.IsNullOrEmpty(itemData.effect) && baseItem != null)
 				{
-					Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + itemData.effect, baseItem.transform.position + new Vector3(0f, 0.4f, -0.0004f), 1f);
-					Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", baseItem.transform.position + new Vector3(0f, 0.4f, -0.0004f), 3f);
+					Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + itemData.effect, baseItem.transform.position + new Vector3(0f, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 1f);
+					Singleton<Game.Manager.EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", baseItem.transform.position + new Vector3(0f, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 3f);
 				}
 			}
 			else

@@ -39,9 +39,9 @@ namespace Game.Component
 
         private void InitComponentTrigger(GameObject obj, ItemComponentTrigger.Type type, ItemComponentTrigger.EnterCollision onEnter, ItemComponentTrigger.ExitCollision onExit, ItemComponentTrigger.AttachItem onAttachItem)
         {
-            // Layer 12 is the physics layer the attach triggers are placed on; changing it changes
-            // which colliders can reach these triggers.
-            obj.layer = 12;
+            // The physics layer the attach triggers are placed on; changing it changes which
+            // colliders can reach these triggers.
+            obj.layer = (int)SceneLayerOrder.COMPONENT_TRIGGER;
             ItemComponentTrigger trigger = obj.AddComponent<ItemComponentTrigger>();
             trigger.Init(this, type, onEnter, onExit, onAttachItem);
         }

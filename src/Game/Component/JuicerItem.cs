@@ -84,9 +84,9 @@ namespace Game.Component
 
         CupItem GetTargetItem()
         {
-            // Zero direction and distance make this an overlap test at the outlet box; 512 is the
-            // layer mask used for cups.
-            RaycastHit2D[] hits = Physics2D.BoxCastAll(waterOutlet.transform.position, waterOutlet.size, 0f, Vector2.zero, 15f, 512);
+            // Zero direction and distance make this an overlap test at the outlet box, against
+            // items' colliders.
+            RaycastHit2D[] hits = Physics2D.BoxCastAll(waterOutlet.transform.position, waterOutlet.size, 0f, Vector2.zero, 15f, 1 << ITEM_LAYER);
 
             if (hits.Length > 0)
             {

@@ -1,4 +1,5 @@
 using BasicScript.Component;
+using Game.Const;
 using Game.Main.Model;
 using Game.Utils;
 using Game.XH;
@@ -170,7 +171,7 @@ namespace Game.Component
 				RandomPointerParam (out waitTimer1, out addVal1, addVal1);
 				RandomPointerParam (out waitTimer2, out addVal2, addVal2);
 
-				PlayDragEffect (-0.0004f, 0);
+				PlayDragEffect (-ZAxisConst.ITEM_INSIDE_EFC, 0);
 			}
 			else if (state == State.Close)
 			{

@@ -78,8 +78,8 @@ namespace Game.Component
 							packingBox.DropDown (item.item.transform.position, true);
 
 							Singleton<AudioManager>.Instance.PlaySound ("sound_explode", 0);
-							Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_explode_1", packingBox.transform.position + new Vector3 (0, 0.4f, -0.0004f), 1);	
-							Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_blink_1", packingBox.transform.position + new Vector3 (0, 0.4f, -0.0004f), 3);
+							Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_explode_1", packingBox.transform.position + new Vector3 (0, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 1);	
+							Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_blink_1", packingBox.transform.position + new Vector3 (0, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 3);
 							continue;
 						}
 					}

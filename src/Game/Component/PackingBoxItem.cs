@@ -57,13 +57,13 @@ namespace Game.Component
 			Singleton<AudioManager>.Instance.PlaySound ("sound_explode", 0);
 			if (!string.IsNullOrEmpty (itemData.effect))
 			{
-				Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + itemData.effect, transform.position + new Vector3 (0, 0.4f, -0.0004f), 1);	
+				Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + itemData.effect, transform.position + new Vector3 (0, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 1);	
 			}
 			else
 			{
-				Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_explode_1", transform.position + new Vector3 (0, 0.4f, -0.0004f), 1);	
+				Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_explode_1", transform.position + new Vector3 (0, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 1);	
 			}
-			Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_blink_1", transform.position + new Vector3 (0, 0.4f, -0.0004f), 3);
+			Singleton<EffectManager>.Instance.ShowEffect (PathConst.EFFECT + "efc_blink_1", transform.position + new Vector3 (0, 0.4f, -ZAxisConst.ITEM_INSIDE_EFC), 3);
 		}
 
 		public override bool AttachItem (BaseItem item, DepthType depthType, AttachType attachType, bool updatePosition)

@@ -486,9 +486,9 @@ namespace Game.Component
             base.PackData(obj);
             obj["61"] = Compressor.CompressToString(pixels);
 
-            obj["30"] = paintColor.r;
-            obj["31"] = paintColor.g;
-            obj["32"] = paintColor.b;
+            obj[EncodeConst.ID_30] = paintColor.r;
+            obj[EncodeConst.ID_31] = paintColor.g;
+            obj[EncodeConst.ID_32] = paintColor.b;
         }
     }
 }

@@ -45,9 +45,9 @@ namespace Game.Component
         {
             if (targetBoard == null)
             {
-                // Casts only against layer 9 and expects each collider to sit one level below its
-                // BaseItem.
-                RaycastHit2D[] rayHits = Physics2D.RaycastAll(touchEventData.curPos, Vector2.zero, 15, 1 << 9);
+                // Casts only against items' colliders and expects each collider to sit one level below
+                // its BaseItem.
+                RaycastHit2D[] rayHits = Physics2D.RaycastAll(touchEventData.curPos, Vector2.zero, 15, 1 << ITEM_LAYER);
                 for (int i = 0; i < rayHits.Length; i++)
                 {
                     if (rayHits[i].collider != null)

@@ -1,4 +1,5 @@
 using UnityEngine;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using Game.Core;
@@ -46,7 +47,7 @@ namespace Game.Component
 
             Transform mask = transform.Find("Mask");
             // Slight negative z keeps the mask drawn in front of the door model.
-            XHTransform.SetLocalZ(mask, -0.00001f);
+            XHTransform.SetLocalZ(mask, -ZAxisConst.ITEM_INSIDE_GAP);
         }
 
         /// <summary>

@@ -88,9 +88,9 @@ namespace Game.Component
             rightLight = lightTrans.Find("LightRight").GetComponent<FrameAnimation>();
 
             Transform backMask1 = model.Find("BackMask1");
-            XHTransform.SetLocalZ(backMask1, -0.00001f);
+            XHTransform.SetLocalZ(backMask1, -ZAxisConst.ITEM_INSIDE_GAP);
             Transform backMask2 = model.Find("BackMask2");
-            XHTransform.SetLocalZ(backMask2, 0.00001f);
+            XHTransform.SetLocalZ(backMask2, ZAxisConst.ITEM_INSIDE_GAP);
 
             line1 = model.Find("Line1");
             line2 = model.Find("Line2");
@@ -348,8 +348,8 @@ namespace Game.Component
                 AddCreateItem(item);
                 
                 Singleton<AudioManager>.Instance.PlaySound("sound_explode");
-                Singleton<EffectManager>.Instance.ShowEffect(Const.PathConst.EFFECT + "efc_explode_1", item.transform.position + new Vector3(0f, 0.8f, -0.0004f), 1f);
-                Singleton<EffectManager>.Instance.ShowEffect(Const.PathConst.EFFECT + "efc_blink_1", item.transform.position + new Vector3(0f, 0.6f, -0.0004f), 3f);
+                Singleton<EffectManager>.Instance.ShowEffect(Const.PathConst.EFFECT + "efc_explode_1", item.transform.position + new Vector3(0f, 0.8f, -ZAxisConst.ITEM_INSIDE_EFC), 1f);
+                Singleton<EffectManager>.Instance.ShowEffect(Const.PathConst.EFFECT + "efc_blink_1", item.transform.position + new Vector3(0f, 0.6f, -ZAxisConst.ITEM_INSIDE_EFC), 3f);
             }
         }
 

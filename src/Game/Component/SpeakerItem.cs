@@ -1,4 +1,5 @@
 using UnityEngine;
+using Game.Const;
 using Game.Main.Model;
 using Game.Core;
 using Game.Manager;
@@ -51,7 +52,7 @@ namespace Game.Component
             }
             else
             {
-                PlayDragEffect(-0.0004f, 0);
+                PlayDragEffect(-ZAxisConst.ITEM_INSIDE_EFC, 0);
                 Singleton<AudioManager>.Instance.PlayAudio(itemData.dragSound[musicIndex - 1], true, GetAudioPlayer());
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Game.Component;
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using UnityEngine;
@@ -89,15 +90,14 @@ namespace Game.Component
                 {
                     mounds = new List<MoundItem>();
                     // Box of 7.22 by 1.86 centred one unit above the sprinkler; with a zero
-                    // direction only overlaps at the start count. 512 is the layer mask, so only
-                    // colliders on that layer are hit.
+                    // direction only overlaps at the start count. Only items' colliders are hit.
                     RaycastHit2D[] hits = Physics2D.BoxCastAll(
                         transform.position + new Vector3(0, 1), 
                         new Vector2(7.22f, 1.86f), 
                         0, 
                         Vector2.zero, 
                         15,
-                        512);
+                        1 << ITEM_LAYER);
                     if (hits.Length > 0)
                     {
                         for (int i = 0; i < hits.Length; i++)
@@ -119,7 +119,7 @@ namespace Game.Component
                     }
                 }
                 // Water effect plays while open and stops on the next tap.
-                PlayDragEffect(0 - 0.0004f);
+                PlayDragEffect(-ZAxisConst.ITEM_INSIDE_EFC);
             }
             else
             {

@@ -42,9 +42,9 @@ namespace Game.Component
         protected override void OnItemCompTriggerEnter(ColliderData collData)
         {
             base.OnItemCompTriggerEnter(collData);
-            // Script type 1 body triggers and script type 220 items are both valid targets;
+            // Characters' body triggers and script type 220 items are both valid targets;
             // entering a new one drops the previous target first so only one sound runs.
-            if (collData.trigger.type == ItemComponentTrigger.Type.Body && collData.trigger.owner.itemData.scriptType == 1)
+            if (collData.trigger.type == ItemComponentTrigger.Type.Body && collData.trigger.owner.itemData.scriptType == ScriptType.CHARACTER)
             {
                 ResetTargetItem();
                 targetItem = collData.trigger.owner;
@@ -59,7 +59,7 @@ namespace Game.Component
             base.OnItemCompTriggerExit(collData);
             // Exit clears only when leaving the current target, so leaving an older overlap keeps
             // the sound.
-            if (targetItem != null && collData.trigger.type == ItemComponentTrigger.Type.Body && collData.trigger.owner.itemData.scriptType == 1 && collData.trigger.owner == targetItem)
+            if (targetItem != null && collData.trigger.type == ItemComponentTrigger.Type.Body && collData.trigger.owner.itemData.scriptType == ScriptType.CHARACTER && collData.trigger.owner == targetItem)
             {
                 ResetTargetItem();
             }

@@ -37,7 +37,7 @@ namespace Game.Component
                 if (state == State.Open)
                 {
                     Singleton<AudioManager>.Instance.PlaySound("sound_blink", 0);
-                    Singleton<EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", model.Find("DragEfc").position + new Vector3(0, 0.2f, -0.0004f), 3f);
+                    Singleton<EffectManager>.Instance.ShowEffect(PathConst.EFFECT + "efc_blink_1", model.Find("DragEfc").position + new Vector3(0, 0.2f, -ZAxisConst.ITEM_INSIDE_EFC), 3f);
 
                     StopDragEffect();
 

@@ -1,5 +1,6 @@
 using UnityEngine;
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.Main.View;
 using Game.XH;
@@ -25,7 +26,7 @@ namespace Game.Component
             XHTransform.SetObjectActive(model.Find("DragEfc"), false);
         }
 
-        protected override void PlayDragEffect(float z = -0.0004f, int sortType = 0)
+        protected override void PlayDragEffect(float z = -ZAxisConst.ITEM_INSIDE_EFC, int sortType = 0)
         {
             base.PlayDragEffect(z, sortType);
             if (dragEfc != null)

@@ -1,5 +1,6 @@
 using Game.Core;
 using Game.Main;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using UnityEngine;
@@ -48,24 +49,24 @@ namespace Game.Component.Character
             : base(trans)
         {
             this.type = type;
-            XHTransform.SetLocalZ(spriteTrans, bodyZ * 0.00001f);
+            XHTransform.SetLocalZ(spriteTrans, bodyZ * ZAxisConst.ITEM_INSIDE_GAP);
             tops = trans.Find("Tops");
-            XHTransform.SetLocalZ(tops, topsZ * 0.00001f);
+            XHTransform.SetLocalZ(tops, topsZ * ZAxisConst.ITEM_INSIDE_GAP);
             topsSprite = tops.Find("Sprite").GetComponent<SpriteRenderer>();
             topsBack = tops.Find("Back");
-            XHTransform.SetLocalZ(topsBack, topsBackZ * 0.00001f);
+            XHTransform.SetLocalZ(topsBack, topsBackZ * ZAxisConst.ITEM_INSIDE_GAP);
             topsBackSprite = topsBack.Find("Sprite").GetComponent<SpriteRenderer>();
             // Only non-Child characters have the Icon and Pants children; for a Child, pants,
             // pantsBack and topsIcon remain null.
             if (type != CharacterItem.Type.Child)
             {
                 topsIcon = tops.Find("Icon");
-                XHTransform.SetLocalZ(topsIcon, topsIconZ * 0.00001f);
+                XHTransform.SetLocalZ(topsIcon, topsIconZ * ZAxisConst.ITEM_INSIDE_GAP);
                 pants = trans.Find("Pants");
-                XHTransform.SetLocalZ(pants, pantsZ * 0.00001f);
+                XHTransform.SetLocalZ(pants, pantsZ * ZAxisConst.ITEM_INSIDE_GAP);
                 pantsSprite = pants.Find("Sprite").GetComponent<SpriteRenderer>();
                 pantsBack = pants.Find("Back");
-                XHTransform.SetLocalZ(pantsBack, pantsBackZ * 0.00001f);
+                XHTransform.SetLocalZ(pantsBack, pantsBackZ * ZAxisConst.ITEM_INSIDE_GAP);
                 pantsBackSprite = pantsBack.Find("Sprite").GetComponent<SpriteRenderer>();
             }
         }

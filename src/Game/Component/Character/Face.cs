@@ -1,5 +1,6 @@
 using Game.Core;
 using Game.Main;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using UnityEngine;
@@ -59,18 +60,18 @@ namespace Game.Component.Character
             this.type = type;
             // The face and its parts sit 0.00001 in front of their parents; feature stays level
             // with the face.
-            XHTransform.SetLocalZ(trans, -0.00001f);
+            XHTransform.SetLocalZ(trans, -ZAxisConst.ITEM_INSIDE_GAP);
             brow = trans.Find("Brow");
-            XHTransform.SetLocalZ(brow, -0.00001f);
+            XHTransform.SetLocalZ(brow, -ZAxisConst.ITEM_INSIDE_GAP);
             browSprite = brow.Find("Sprite").GetComponent<SpriteRenderer>();
             eye = trans.Find("Eye");
-            XHTransform.SetLocalZ(eye, -0.00001f);
+            XHTransform.SetLocalZ(eye, -ZAxisConst.ITEM_INSIDE_GAP);
             eyeSprite = eye.Find("Sprite").GetComponent<SpriteRenderer>();
             nose = trans.Find("Nose");
-            XHTransform.SetLocalZ(nose, -0.00001f);
+            XHTransform.SetLocalZ(nose, -ZAxisConst.ITEM_INSIDE_GAP);
             noseSprite = nose.Find("Sprite").GetComponent<SpriteRenderer>();
             mouth = trans.Find("Mouth");
-            XHTransform.SetLocalZ(mouth, -0.00001f);
+            XHTransform.SetLocalZ(mouth, -ZAxisConst.ITEM_INSIDE_GAP);
             mouthSprite = mouth.Find("Sprite").GetComponent<SpriteRenderer>();
             feature = trans.Find("Feature");
             XHTransform.SetLocalZ(feature, 0);

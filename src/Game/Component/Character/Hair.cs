@@ -1,6 +1,7 @@
 using UnityEngine;
 using System;
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using Game.XH;
@@ -42,11 +43,11 @@ namespace Game.Component.Character
 			this.type = type;
 			if (dir == Dir.Front)
 			{
-				trans.SetLocalZ(FRONT_Z * 0.00001f);
+				trans.SetLocalZ(FRONT_Z * ZAxisConst.ITEM_INSIDE_GAP);
 			}
 			else
 			{
-				trans.SetLocalZ(BACK_Z * 0.00001f);
+				trans.SetLocalZ(BACK_Z * ZAxisConst.ITEM_INSIDE_GAP);
 			}
 			originalScale = trans.localScale;
 			originalAngle = trans.localEulerAngles.z;

@@ -1,6 +1,7 @@
 using System;
 using UnityEngine;
 using Game.Manager;
+using Game.Const;
 using Game.Main.Model;
 using Game.XH;
 
@@ -110,7 +111,7 @@ namespace Game.Component.Character
 			upperArm.localEulerAngles = new Vector3(0, 0, upperAngle);
 			// Each nested level is pushed slightly nearer the camera, and clothing more than the
 			// limb, so sleeves cover the arm.
-			upperArm.SetLocalZ(-0.00001f);
+			upperArm.SetLocalZ(-ZAxisConst.ITEM_INSIDE_GAP);
 			upperArmSprite = upperArm.Find("Sprite").GetComponent<SpriteRenderer>();
 			upperArmClothing = trans.Find("UpperArm/Clothing");
 			if (upperArmClothing != null)
@@ -120,7 +121,7 @@ namespace Game.Component.Character
 			}
 			
 			lowerArm = trans.Find("UpperArm/LowerArm");
-			lowerArm.SetLocalZ(-0.00001f);
+			lowerArm.SetLocalZ(-ZAxisConst.ITEM_INSIDE_GAP);
 			lowerArmSprite = lowerArm.Find("Sprite").GetComponent<SpriteRenderer>();
 			lowerArmClothing = trans.Find("UpperArm/LowerArm/Clothing");
 			if (lowerArmClothing != null)

@@ -1,5 +1,6 @@
 using System;
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using Game.XH;
@@ -19,7 +20,7 @@ namespace Game.Component.Character
 
 		public Head(Transform trans, int z , CharacterItem.Type type)  : base(trans)
 		{
-			trans.SetLocalZ(z * 0.00001f);
+			trans.SetLocalZ(z * ZAxisConst.ITEM_INSIDE_GAP);
 			this.type = type;
 			// Child heads attach items to an AttachPoint child; adult heads use the head transform
 			// itself.

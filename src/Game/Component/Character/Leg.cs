@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using Game.Core;
+using Game.Const;
 using Game.Main.Model;
 using Game.Manager;
 using Game.XH;
@@ -78,7 +79,7 @@ namespace Game.Component.Character
             upperLegClothing = trans.Find("UpperLeg/Clothing");
             if (upperLegClothing != null)
             {
-                XHTransform.SetLocalZ(upperLegClothing, -0.00001f);
+                XHTransform.SetLocalZ(upperLegClothing, -ZAxisConst.ITEM_INSIDE_GAP);
                 upperLegClothingSprite = upperLegClothing.Find("Sprite").GetComponent<SpriteRenderer>();
             }
 
@@ -104,7 +105,7 @@ namespace Game.Component.Character
             shoes = trans.Find("UpperLeg/LowerLeg/Shoe");
             if (shoes != null)
             {
-                XHTransform.SetLocalZ(shoes, -0.00001f);
+                XHTransform.SetLocalZ(shoes, -ZAxisConst.ITEM_INSIDE_GAP);
                 shoesSprite = shoes.Find("Sprite").GetComponent<SpriteRenderer>();
             }
         }
