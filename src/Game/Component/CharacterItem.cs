@@ -1692,7 +1692,7 @@ namespace Game.Component
 			LateUpdateBlink();
 			LateUpdateCure();
 			// Runs every frame; face and limbs are assumed present here.
-			face.LatedUpdate();
+			face.LateUpdate();
 			leftHand.LateUpdate();
 			rightHand.LateUpdate();
 			leftLeg.LateUpdate();

@@ -48,8 +48,8 @@ namespace Game.Component
             // Twinkling is skipped while hidden by night state, saving per-star work.
             if (isVisible)
             {
-                UpdateStartState(star1s);
-                UpdateStartState(star2s);
+                UpdateStarState(star1s);
+                UpdateStarState(star2s);
             }
         }
 
@@ -57,7 +57,7 @@ namespace Game.Component
         /// Each star alternates: wait, then fade over two seconds (animTime runs 1 to 0 at half
         /// speed), then flip appear and wait 2 to 10 seconds.
         /// </summary>
-        public void UpdateStartState(List<StarData> list)
+        public void UpdateStarState(List<StarData> list)
         {
             for (int i = 0; i < list.Count; i++)
             {

@@ -82,7 +82,7 @@ namespace Game.Component.Character
         /// Must be called every frame for the timed expressions to end; Default and Sleep never end
         /// by themselves.
         /// </summary>
-        public void LatedUpdate()
+        public void LateUpdate()
         {
             if (state == State.Default)
             {
