@@ -10,8 +10,7 @@ public static class C2185234J6192333 {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // The int overload excludes its upper bound, so the value is 0..99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -20,12 +19,10 @@ public static class C2185234J6192333 {
         // Exactly one side logs. With openIfElse false, a random value is logged instead of the
         // constant.
         if(openIfElse) {
-            string Value = "764925";
-            Debug.Log(Value);
+            Debug.Log("764925");
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openForLoop) {
@@ -34,8 +31,7 @@ public static class C2185234J6192333 {
             // Iterates forLoopCycleCount times and is skipped entirely when the count is zero or
             // below.
             while(cnt < forLoopCycleCount) {
-                int Value = 696214;
-                Debug.Log(Value);
+                Debug.Log(696214);
                 cnt++;
             }
 
@@ -46,8 +42,7 @@ public static class C2185234J6192333 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "841965";
-                Debug.Log(Value);
+                Debug.Log("841965");
                 cnt++;
             }
 
@@ -55,19 +50,16 @@ public static class C2185234J6192333 {
         }
 
         if(openIfElse) {
-            int Value = 152464;
-            Debug.Log(Value);
+            Debug.Log(152464);
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "342023";
-                Debug.Log(Value);
+                Debug.Log("342023");
                 cnt++;
             }
 
@@ -76,28 +68,24 @@ public static class C2185234J6192333 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "287467";
-            Debug.Log(Value);
+            Debug.Log("287467");
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "538525";
-                Debug.Log(Value);
+                Debug.Log("538525");
                 cnt++;
             }
 
@@ -108,8 +96,7 @@ public static class C2185234J6192333 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 

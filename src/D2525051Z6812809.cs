@@ -17,16 +17,14 @@ public static class D2525051Z6812809
 			for (int i = 0; i < D2525051Z6812809.forLoopCycleCount; i++)
 			{
 				// The exclusive upper bound gives values from 0 to 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (D2525051Z6812809.openForLoop)
 		{
 			for (int j = 0; j < D2525051Z6812809.forLoopCycleCount; j++)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (D2525051Z6812809.openWhile)
@@ -34,8 +32,7 @@ public static class D2525051Z6812809
 			int k = 0;
 			while (k < D2525051Z6812809.whileLoopCycleCount)
 			{
-				string value = "859995";
-				Debug.Log(value);
+				Debug.Log("859995");
 				k++;
 			}
 		}
@@ -43,65 +40,56 @@ public static class D2525051Z6812809
 		{
 			for (int l = 0; l < D2525051Z6812809.forLoopCycleCount; l++)
 			{
-				string value2 = "698438";
-				Debug.Log(value2);
+				Debug.Log("698438");
 			}
 		}
 		if (D2525051Z6812809.openForLoop)
 		{
 			for (int m = 0; m < D2525051Z6812809.forLoopCycleCount; m++)
 			{
-				string value3 = "366610";
-				Debug.Log(value3);
+				Debug.Log("366610");
 			}
 		}
 		// Both arms log a random value, so openIfElse has no visible effect here. In the final
 		// branch, false switches to fixed text.
 		if (D2525051Z6812809.openIfElse)
 		{
-			int num3 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			int num4 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (D2525051Z6812809.openWhile)
 		{
 			int n = 0;
 			while (n < D2525051Z6812809.whileLoopCycleCount)
 			{
-				string value4 = "613763";
-				Debug.Log(value4);
+				Debug.Log("613763");
 				n++;
 			}
 		}
 		if (D2525051Z6812809.openForLoop)
 		{
-			for (int num5 = 0; num5 < D2525051Z6812809.forLoopCycleCount; num5++)
+			for (int i = 0; i < D2525051Z6812809.forLoopCycleCount; i++)
 			{
-				string value5 = "707571";
-				Debug.Log(value5);
+				Debug.Log("707571");
 			}
 		}
 		if (D2525051Z6812809.openForLoop)
 		{
-			for (int num6 = 0; num6 < D2525051Z6812809.forLoopCycleCount; num6++)
+			for (int i = 0; i < D2525051Z6812809.forLoopCycleCount; i++)
 			{
-				int num7 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num7);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (D2525051Z6812809.openIfElse)
 		{
-			int num8 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value6 = "512848";
-			Debug.Log(value6);
+			Debug.Log("512848");
 		}
 		return null;
 	}

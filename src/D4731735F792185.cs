@@ -10,74 +10,64 @@ public static class D4731735F792185 {
     /// </summary>
     public static object E5878497C4617054SXBPEPLIPW() {
         if (openIfElse) {
-            string notUsedString26 = "988996";
-            Debug.Log(notUsedString26);
+            Debug.Log("988996");
         } else {
             Debug.Log(160537);
         }
         // Both branches draw one random value, so the switch does not change how many draws are
         // taken from Unity's generator here.
         if (openIfElse) {
-            int randomInt27 = Random.Range(0, 100);
-            Debug.Log(randomInt27);
+            Debug.Log(Random.Range(0, 100));
         } else {
-            int randomInt35 = Random.Range(0, 100);
-            Debug.Log(randomInt35);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openIfElse) {
-            string notUsedString34 = "421637";
-            Debug.Log(notUsedString34);
+            Debug.Log("421637");
         } else {
-            int randomInt35 = Random.Range(0, 100);
-            Debug.Log(randomInt35);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 // The int bound 100 is exclusive, giving 0 to 99 per logged value.
-                int randomInt12 = Random.Range(0, 100);
-                Debug.Log(randomInt12);
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "50240";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("50240");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter5 = 0;
-            while (whileCounter5 < whileLoopCycleCount) {
-                int randomInt6 = Random.Range(0, 100);
-                Debug.Log(randomInt6);
-                whileCounter5++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(451058);
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                int randomInt20 = Random.Range(0, 100);
-                Debug.Log(randomInt20);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex17 = 0; rawBodyIndex17 < forLoopCycleCount; rawBodyIndex17++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(420311);
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
-                string notUsedString21 = "887625";
-                Debug.Log(notUsedString21);
-                whileCounter16++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("887625");
+                i++;
             }
         }
         return null;

@@ -17,8 +17,7 @@ public static class D5319273F3697357
 		{
 			for (int i = 0; i < D5319273F3697357.forLoopCycleCount; i++)
 			{
-				string value = "671527";
-				Debug.Log(value);
+				Debug.Log("671527");
 			}
 		}
 		if (D5319273F3697357.openWhile)
@@ -26,8 +25,7 @@ public static class D5319273F3697357
 			int j = 0;
 			while (j < D5319273F3697357.whileLoopCycleCount)
 			{
-				string value2 = "567135";
-				Debug.Log(value2);
+				Debug.Log("567135");
 				j++;
 			}
 		}
@@ -36,8 +34,7 @@ public static class D5319273F3697357
 			int k = 0;
 			while (k < D5319273F3697357.whileLoopCycleCount)
 			{
-				string value3 = "521462";
-				Debug.Log(value3);
+				Debug.Log("521462");
 				k++;
 			}
 		}
@@ -47,16 +44,14 @@ public static class D5319273F3697357
 		}
 		else
 		{
-			string value4 = "595350";
-			Debug.Log(value4);
+			Debug.Log("595350");
 		}
 		if (D5319273F3697357.openForLoop)
 		{
 			for (int l = 0; l < D5319273F3697357.forLoopCycleCount; l++)
 			{
 				// Random.Range on ints excludes the upper bound, so the values range from 0 to 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (D5319273F3697357.openWhile)
@@ -73,8 +68,7 @@ public static class D5319273F3697357
 			int n = 0;
 			while (n < D5319273F3697357.whileLoopCycleCount)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				n++;
 			}
 		}
@@ -84,28 +78,24 @@ public static class D5319273F3697357
 		}
 		else
 		{
-			string value5 = "770838";
-			Debug.Log(value5);
+			Debug.Log("770838");
 		}
 		if (D5319273F3697357.openForLoop)
 		{
-			for (int num3 = 0; num3 < D5319273F3697357.forLoopCycleCount; num3++)
+			for (int i = 0; i < D5319273F3697357.forLoopCycleCount; i++)
 			{
-				string value6 = "563669";
-				Debug.Log(value6);
+				Debug.Log("563669");
 			}
 		}
 		// Both arms draw a random value from 0 to 99, so this branch behaves the same whichever
 		// way the switch is set.
 		if (D5319273F3697357.openIfElse)
 		{
-			int num4 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			int num5 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		return null;
 	}

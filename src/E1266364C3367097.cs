@@ -10,8 +10,7 @@ public static class E1266364C3367097 {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // The int overload excludes its upper bound, giving 0 to 99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -20,19 +19,16 @@ public static class E1266364C3367097 {
         // Both sides log a random value, so the switch has no effect on what kind of value is
         // printed.
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 691735;
-                Debug.Log(Value);
+                Debug.Log(691735);
                 cnt++;
             }
 
@@ -44,8 +40,7 @@ public static class E1266364C3367097 {
             // The count is read on every pass, so changing forLoopCycleCount from another thread
             // mid-loop changes how many passes run.
             while(cnt < forLoopCycleCount) {
-                int Value = 516783;
-                Debug.Log(Value);
+                Debug.Log(516783);
                 cnt++;
             }
 
@@ -53,20 +48,17 @@ public static class E1266364C3367097 {
         }
 
         if(openIfElse) {
-            string Value = "574147";
-            Debug.Log(Value);
+            Debug.Log("574147");
         }
         else {
-            string Value = "797153";
-            Debug.Log(Value);
+            Debug.Log("797153");
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -77,8 +69,7 @@ public static class E1266364C3367097 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -86,28 +77,23 @@ public static class E1266364C3367097 {
         }
 
         if(openIfElse) {
-            int Value = 338385;
-            Debug.Log(Value);
+            Debug.Log(338385);
         }
         else {
-            int Value = 350024;
-            Debug.Log(Value);
+            Debug.Log(350024);
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Value = 592309;
-            Debug.Log(Value);
+            Debug.Log(592309);
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "2731";
-                Debug.Log(Value);
+                Debug.Log("2731");
                 cnt++;
             }
 

@@ -8,22 +8,18 @@ public static class E4916276B5774510 {
     public static long U7088039P424389AASBTIJZFXKOV() {
         if(openIfElse) {
             // Range(0, 100) never returns 100, so the value is 0..99.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Value = 606232;
-            Debug.Log(Value);
+            Debug.Log(606232);
         }
 
         // Only one of the two constants is ever logged per call, picked by openIfElse.
         if(openIfElse) {
-            int Value = 155932;
-            Debug.Log(Value);
+            Debug.Log(155932);
         }
         else {
-            int Value = 24310;
-            Debug.Log(Value);
+            Debug.Log(24310);
         }
 
         if(openForLoop) {
@@ -31,8 +27,7 @@ public static class E4916276B5774510 {
             int cnt = 0;
             // Iterates forLoopCycleCount times. A count of zero or below skips the loop.
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -43,8 +38,7 @@ public static class E4916276B5774510 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "212166";
-                Debug.Log(Value);
+                Debug.Log("212166");
                 cnt++;
             }
 
@@ -55,8 +49,7 @@ public static class E4916276B5774510 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "702858";
-                Debug.Log(Value);
+                Debug.Log("702858");
                 cnt++;
             }
 
@@ -67,8 +60,7 @@ public static class E4916276B5774510 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 123016;
-                Debug.Log(Value);
+                Debug.Log(123016);
                 cnt++;
             }
 
@@ -79,8 +71,7 @@ public static class E4916276B5774510 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -88,19 +79,16 @@ public static class E4916276B5774510 {
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Value = 786740;
-            Debug.Log(Value);
+            Debug.Log(786740);
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 331904;
-                Debug.Log(Value);
+                Debug.Log(331904);
                 cnt++;
             }
 
@@ -109,8 +97,7 @@ public static class E4916276B5774510 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 

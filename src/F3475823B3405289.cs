@@ -11,73 +11,64 @@ public static class F3475823B3405289 {
     public static Vector3 T3400437S1933299SNUGUH() {
         // The random branch runs only when openIfElse is false.
         if (openIfElse) {
-            string notUsedString0 = "96908";
-            Debug.Log(notUsedString0);
+            Debug.Log("96908");
         } else {
-            int randomInt1 = Random.Range(0, 100);
-            Debug.Log(randomInt1);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString5 = "900919";
-                Debug.Log(notUsedString5);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("900919");
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString5 = "115041";
-                Debug.Log(notUsedString5);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("115041");
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(432761);
-                whileCounter30++;
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // Random.Range(0, 100) yields ints 0 to 99 and advances Unity's shared generator
                 // once per pass.
-                int randomInt23 = Random.Range(0, 100);
-                Debug.Log(randomInt23);
-                whileCounter22++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                string notUsedString21 = "977753";
-                Debug.Log(notUsedString21);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("977753");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
-                string notUsedString17 = "300289";
-                Debug.Log(notUsedString17);
-                whileCounter16++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("300289");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(708326);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                int randomInt12 = Random.Range(0, 100);
-                Debug.Log(randomInt12);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openIfElse) {
             Debug.Log(375584);
         } else {
-            string notUsedString0 = "745932";
-            Debug.Log(notUsedString0);
+            Debug.Log("745932");
         }
         return default;
     }

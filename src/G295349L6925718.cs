@@ -24,8 +24,7 @@ public static class G295349L6925718
 		if (G295349L6925718.openIfElse)
 		{
 			// Range(0, 100) excludes 100, so this value lies in 0 to 99.
-			int num = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
@@ -33,40 +32,34 @@ public static class G295349L6925718
 		}
 		if (G295349L6925718.openIfElse)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value = "599928";
-			Debug.Log(value);
+			Debug.Log("599928");
 		}
 		if (G295349L6925718.openWhile)
 		{
 			int j = 0;
 			while (j < G295349L6925718.whileLoopCycleCount)
 			{
-				string value2 = "15395";
-				Debug.Log(value2);
+				Debug.Log("15395");
 				j++;
 			}
 		}
 		if (G295349L6925718.openIfElse)
 		{
-			string value3 = "971810";
-			Debug.Log(value3);
+			Debug.Log("971810");
 		}
 		else
 		{
-			int num3 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (G295349L6925718.openForLoop)
 		{
 			for (int k = 0; k < G295349L6925718.forLoopCycleCount; k++)
 			{
-				int num4 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (G295349L6925718.openForLoop)
@@ -81,8 +74,7 @@ public static class G295349L6925718
 			int m = 0;
 			while (m < G295349L6925718.whileLoopCycleCount)
 			{
-				int num5 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num5);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				m++;
 			}
 		}
@@ -94,8 +86,7 @@ public static class G295349L6925718
 		}
 		else
 		{
-			int num6 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (G295349L6925718.openIfElse)
 		{
@@ -103,8 +94,7 @@ public static class G295349L6925718
 		}
 		else
 		{
-			string value4 = "204453";
-			Debug.Log(value4);
+			Debug.Log("204453");
 		}
 		return 0L;
 	}

@@ -12,74 +12,62 @@ public static class H3365765N7389756 {
         // The switches are public static fields shared by all callers, so setting one to false
         // changes every later call of this method.
         if (openIfElse) {
-            string notUsedString1 = "182895";
-            Debug.Log(notUsedString1);
+            Debug.Log("182895");
         } else {
-            string notUsedString3 = "337088";
-            Debug.Log(notUsedString3);
+            Debug.Log("337088");
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 // The random bound 100 is exclusive, so logged values run from 0 to 99.
-                int randomInt11 = Random.Range(0, 100);
-                Debug.Log(randomInt11);
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(919272);
-                whileCounter30++;
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex18 = 0; rawBodyIndex18 < forLoopCycleCount; rawBodyIndex18++) {
-                string notUsedString19 = "704587";
-                Debug.Log(notUsedString19);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("704587");
             }
         }
         if (openIfElse) {
             Debug.Log(524514);
         } else {
-            string notUsedString4 = "69772";
-            Debug.Log(notUsedString4);
+            Debug.Log("69772");
         }
         // Both branches draw a random value, so this step consumes one draw from Unity's shared
         // generator whichever way the switch is set.
         if (openIfElse) {
-            int randomInt5 = Random.Range(0, 100);
-            Debug.Log(randomInt5);
+            Debug.Log(Random.Range(0, 100));
         } else {
-            int randomInt11 = Random.Range(0, 100);
-            Debug.Log(randomInt11);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
-                string notUsedString24 = "674108";
-                Debug.Log(notUsedString24);
-                whileCounter25++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("674108");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
-                string notUsedString12 = "300846";
-                Debug.Log(notUsedString12);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("300846");
             }
         }
         if (openIfElse) {
-            string notUsedString1 = "34219";
-            Debug.Log(notUsedString1);
+            Debug.Log("34219");
         } else {
-            string notUsedString12 = "332973";
-            Debug.Log(notUsedString12);
+            Debug.Log("332973");
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                int randomInt29 = Random.Range(0, 100);
-                Debug.Log(randomInt29);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         return default;

@@ -12,16 +12,15 @@ public static class H3592732F3877859 {
         // Loop counts are read from public static fields on every test, so changing them affects
         // all later calls. A value of zero or less means no iterations.
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(484527);
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "660036";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("660036");
+                i++;
             }
         }
         if (openIfElse) {
@@ -30,52 +29,46 @@ public static class H3592732F3877859 {
             Debug.Log(366378);
         }
         if (openIfElse) {
-            string notUsedString8 = "945522";
-            Debug.Log(notUsedString8);
+            Debug.Log("945522");
         } else {
             // Reached only when openIfElse is false, and logs an int from 0 to 99 because the
             // upper bound is exclusive.
-            int randomInt9 = Random.Range(0, 100);
-            Debug.Log(randomInt9);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(628294);
-                whileCounter25++;
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString2 = "14627";
-                Debug.Log(notUsedString2);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("14627");
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "303150";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("303150");
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString8 = "792806";
-            Debug.Log(notUsedString8);
+            Debug.Log("792806");
         } else {
             Debug.Log(441285);
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(341940);
             }
         }
         if (openWhile) {
-            int whileCounter14 = 0;
-            while (whileCounter14 < whileLoopCycleCount) {
-                string notUsedString2 = "144023";
-                Debug.Log(notUsedString2);
-                whileCounter14++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("144023");
+                i++;
             }
         }
         return default;

@@ -13,8 +13,7 @@ public static class H8150196H9347205 {
             // is logged.
             while(cnt < forLoopCycleCount) {
                 // The int overload of Range excludes its upper bound, so this logs 0 to 99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -25,8 +24,7 @@ public static class H8150196H9347205 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -35,29 +33,24 @@ public static class H8150196H9347205 {
 
         // Exactly one branch logs. With openIfElse false, the else branch logs instead.
         if(openIfElse) {
-            string Value = "726230";
-            Debug.Log(Value);
+            Debug.Log("726230");
         }
         else {
-            int Value = 556732;
-            Debug.Log(Value);
+            Debug.Log(556732);
         }
 
         if(openIfElse) {
-            int Value = 485232;
-            Debug.Log(Value);
+            Debug.Log(485232);
         }
         else {
-            int Value = 70038;
-            Debug.Log(Value);
+            Debug.Log(70038);
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 31266;
-                Debug.Log(Value);
+                Debug.Log(31266);
                 cnt++;
             }
 
@@ -67,8 +60,7 @@ public static class H8150196H9347205 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 694165;
-                Debug.Log(Value);
+                Debug.Log(694165);
                 cnt++;
             }
 
@@ -77,8 +69,7 @@ public static class H8150196H9347205 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 851629;
-                Debug.Log(Value);
+                Debug.Log(851629);
                 cnt++;
             }
 
@@ -87,8 +78,7 @@ public static class H8150196H9347205 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -97,8 +87,7 @@ public static class H8150196H9347205 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -108,8 +97,7 @@ public static class H8150196H9347205 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "498474";
-                Debug.Log(Value);
+                Debug.Log("498474");
                 cnt++;
             }
 

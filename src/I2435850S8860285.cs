@@ -12,75 +12,66 @@ public static class I2435850S8860285 {
         // Each while-loop declares its own counter starting at zero, so the blocks never share
         // progress. A whileLoopCycleCount of zero or less logs nothing here.
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "260434";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("260434");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString5 = "438425";
-                Debug.Log(notUsedString5);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("438425");
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 // Random.Range(0, 100) on ints yields 0 to 99, so about 1000 random values are
                 // logged at the default count.
-                int randomInt6 = Random.Range(0, 100);
-                Debug.Log(randomInt6);
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString5 = "143072";
-                Debug.Log(notUsedString5);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("143072");
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(742340);
-                whileCounter30++;
+                i++;
             }
         }
         // When openIfElse is true only the fixed text is logged. The random branch runs only when
         // the switch is false.
         if (openIfElse) {
-            string notUsedString9 = "22183";
-            Debug.Log(notUsedString9);
+            Debug.Log("22183");
         } else {
-            int randomInt15 = Random.Range(0, 100);
-            Debug.Log(randomInt15);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(982514);
-                whileCounter25++;
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString24 = "944551";
-                Debug.Log(notUsedString24);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("944551");
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString25 = "244651";
-            Debug.Log(notUsedString25);
+            Debug.Log("244651");
         } else {
             Debug.Log(771692);
         }
         if (openIfElse) {
             Debug.Log(306337);
         } else {
-            string notUsedString15 = "18439";
-            Debug.Log(notUsedString15);
+            Debug.Log("18439");
         }
         return default;
     }

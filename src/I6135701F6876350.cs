@@ -15,53 +15,45 @@ public static class I6135701F6876350
 	{
 		if (I6135701F6876350.openIfElse)
 		{
-			string value = "491743";
-			Debug.Log(value);
+			Debug.Log("491743");
 		}
 		else
 		{
 			// Range(0, 100) on ints never yields 100, so this logs 0 to 99.
-			int num = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (I6135701F6876350.openWhile)
 		{
 			int i = 0;
 			while (i < I6135701F6876350.whileLoopCycleCount)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				i++;
 			}
 		}
 		if (I6135701F6876350.openIfElse)
 		{
-			string value2 = "146052";
-			Debug.Log(value2);
+			Debug.Log("146052");
 		}
 		else
 		{
-			int num3 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		// This branch puts the random value on the true side, unlike the other branches here.
 		// Flipping openIfElse therefore swaps which lines carry fixed text.
 		if (I6135701F6876350.openIfElse)
 		{
-			int num4 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value3 = "847292";
-			Debug.Log(value3);
+			Debug.Log("847292");
 		}
 		if (I6135701F6876350.openForLoop)
 		{
 			for (int j = 0; j < I6135701F6876350.forLoopCycleCount; j++)
 			{
-				string value4 = "176351";
-				Debug.Log(value4);
+				Debug.Log("176351");
 			}
 		}
 		if (I6135701F6876350.openWhile)
@@ -75,28 +67,24 @@ public static class I6135701F6876350
 		}
 		if (I6135701F6876350.openIfElse)
 		{
-			string value5 = "353038";
-			Debug.Log(value5);
+			Debug.Log("353038");
 		}
 		else
 		{
-			int num5 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (I6135701F6876350.openForLoop)
 		{
 			for (int l = 0; l < I6135701F6876350.forLoopCycleCount; l++)
 			{
-				string value6 = "201002";
-				Debug.Log(value6);
+				Debug.Log("201002");
 			}
 		}
 		if (I6135701F6876350.openForLoop)
 		{
 			for (int m = 0; m < I6135701F6876350.forLoopCycleCount; m++)
 			{
-				int num6 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num6);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (I6135701F6876350.openForLoop)

@@ -11,8 +11,7 @@ public static class I6474501Z7192815 {
             // This stops after whileLoopCycleCount passes. A negative count behaves like zero, and
             // nothing is logged.
             while(cnt < whileLoopCycleCount) {
-                string Value = "14556";
-                Debug.Log(Value);
+                Debug.Log("14556");
                 cnt++;
             }
 
@@ -23,8 +22,7 @@ public static class I6474501Z7192815 {
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
                 // The upper bound is exclusive, so the logged value lies in 0..99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -34,37 +32,30 @@ public static class I6474501Z7192815 {
         // Only one side runs. Turning openIfElse off swaps which value is logged but does not stop
         // the logging.
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "803227";
-            Debug.Log(Value);
+            Debug.Log("803227");
         }
 
         if(openIfElse) {
-            int Value = 500634;
-            Debug.Log(Value);
+            Debug.Log(500634);
         }
         else {
-            int Value = 221113;
-            Debug.Log(Value);
+            Debug.Log(221113);
         }
 
         if(openIfElse) {
-            int Value = 223346;
-            Debug.Log(Value);
+            Debug.Log(223346);
         }
         else {
-            string Value = "560453";
-            Debug.Log(Value);
+            Debug.Log("560453");
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -73,8 +64,7 @@ public static class I6474501Z7192815 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "943936";
-                Debug.Log(Value);
+                Debug.Log("943936");
                 cnt++;
             }
 
@@ -84,8 +74,7 @@ public static class I6474501Z7192815 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -95,20 +84,17 @@ public static class I6474501Z7192815 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 713023;
-                Debug.Log(Value);
+                Debug.Log(713023);
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Value = 62870;
-            Debug.Log(Value);
+            Debug.Log(62870);
         }
 
         return null;

@@ -12,65 +12,60 @@ public static class J515843C3879060 {
         // All seven for-loops read forLoopCycleCount, so it controls 7000 of the 10000 lines. Zero
         // or less removes them.
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 // Random.Range with ints returns 0 to 99.
-                int randomInt12 = Random.Range(0, 100);
-                Debug.Log(randomInt12);
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(360216);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(52473);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(131602);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                string notUsedString14 = "507517";
-                Debug.Log(notUsedString14);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("507517");
             }
         }
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(102409);
-                whileCounter22++;
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(948862);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
-                string notUsedString12 = "119021";
-                Debug.Log(notUsedString12);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("119021");
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                string notUsedString20 = "426165";
-                Debug.Log(notUsedString20);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("426165");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
-                string notUsedString17 = "839103";
-                Debug.Log(notUsedString17);
-                whileCounter16++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("839103");
+                i++;
             }
         }
         return default;

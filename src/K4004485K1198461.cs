@@ -16,8 +16,7 @@ public static class K4004485K1198461
 		{
 			for (int i = 0; i < K4004485K1198461.forLoopCycleCount; i++)
 			{
-				string value = "186957";
-				Debug.Log(value);
+				Debug.Log("186957");
 			}
 		}
 		if (K4004485K1198461.openWhile)
@@ -26,8 +25,7 @@ public static class K4004485K1198461
 			while (j < K4004485K1198461.whileLoopCycleCount)
 			{
 				// Range(0, 100) yields 0 to 99, never 100.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				j++;
 			}
 		}
@@ -36,8 +34,7 @@ public static class K4004485K1198461
 			int k = 0;
 			while (k < K4004485K1198461.whileLoopCycleCount)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				k++;
 			}
 		}
@@ -46,8 +43,7 @@ public static class K4004485K1198461
 			int l = 0;
 			while (l < K4004485K1198461.whileLoopCycleCount)
 			{
-				string value2 = "487329";
-				Debug.Log(value2);
+				Debug.Log("487329");
 				l++;
 			}
 		}
@@ -66,8 +62,7 @@ public static class K4004485K1198461
 		}
 		else
 		{
-			string value3 = "66913";
-			Debug.Log(value3);
+			Debug.Log("66913");
 		}
 		if (K4004485K1198461.openIfElse)
 		{
@@ -75,8 +70,7 @@ public static class K4004485K1198461
 		}
 		else
 		{
-			string value4 = "121562";
-			Debug.Log(value4);
+			Debug.Log("121562");
 		}
 		// Both arms log a fixed integer, so openIfElse only changes which number is written, never
 		// how many.
@@ -93,17 +87,15 @@ public static class K4004485K1198461
 			int n = 0;
 			while (n < K4004485K1198461.whileLoopCycleCount)
 			{
-				string value5 = "526553";
-				Debug.Log(value5);
+				Debug.Log("526553");
 				n++;
 			}
 		}
 		if (K4004485K1198461.openForLoop)
 		{
-			for (int num3 = 0; num3 < K4004485K1198461.forLoopCycleCount; num3++)
+			for (int i = 0; i < K4004485K1198461.forLoopCycleCount; i++)
 			{
-				int num4 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		return default(Vector3);

@@ -8,20 +8,17 @@ public static class K4534734P2659666 {
     public static string B9478476R5973546BEMPHEQX() {
         if(openIfElse) {
             // Range(0, 100) excludes 100, so the value is 0..99.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "805984";
-            Debug.Log(Value);
+            Debug.Log("805984");
         }
 
         if(openWhile) {
             int cnt = 0;
             // Runs whileLoopCycleCount times. With zero or a negative count, nothing is logged.
             while(cnt < whileLoopCycleCount) {
-                int Value = 263523;
-                Debug.Log(Value);
+                Debug.Log(263523);
                 cnt++;
             }
 
@@ -31,8 +28,7 @@ public static class K4534734P2659666 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -41,47 +37,39 @@ public static class K4534734P2659666 {
 
         // Both branches log a random value, so the switch makes no visible difference here.
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "580352";
-            Debug.Log(Value);
+            Debug.Log("580352");
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 943977;
-                Debug.Log(Value);
+                Debug.Log(943977);
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            string Value = "230348";
-            Debug.Log(Value);
+            Debug.Log("230348");
         }
         else {
-            int Value = 125927;
-            Debug.Log(Value);
+            Debug.Log(125927);
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "859679";
-                Debug.Log(Value);
+                Debug.Log("859679");
                 cnt++;
             }
 
@@ -90,8 +78,7 @@ public static class K4534734P2659666 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 580588;
-                Debug.Log(Value);
+                Debug.Log(580588);
                 cnt++;
             }
 
@@ -100,8 +87,7 @@ public static class K4534734P2659666 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 

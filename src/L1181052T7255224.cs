@@ -9,8 +9,7 @@ public static class L1181052T7255224 {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // The value logged lies in 0..99, because the upper bound is exclusive.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -18,37 +17,30 @@ public static class L1181052T7255224 {
 
         // Exactly one side logs per block, so each of the 7 if/else blocks always adds one line.
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "447138";
-            Debug.Log(Value);
+            Debug.Log("447138");
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "173152";
-            Debug.Log(Value);
+            Debug.Log("173152");
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "437268";
-            Debug.Log(Value);
+            Debug.Log("437268");
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -57,29 +49,24 @@ public static class L1181052T7255224 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 409236;
-                Debug.Log(Value);
+                Debug.Log(409236);
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Value = 433382;
-            Debug.Log(Value);
+            Debug.Log(433382);
         }
         else {
-            string Value = "887863";
-            Debug.Log(Value);
+            Debug.Log("887863");
         }
 
         if(openIfElse) {
-            string Value = "217369";
-            Debug.Log(Value);
+            Debug.Log("217369");
         }
         else {
-            int Value = 646857;
-            Debug.Log(Value);
+            Debug.Log(646857);
         }
 
         if(openForLoop) {
@@ -87,8 +74,7 @@ public static class L1181052T7255224 {
             int cnt = 0;
             // Repeats forLoopCycleCount times. Zero or a negative count skips it.
             while(cnt < forLoopCycleCount) {
-                int Value = 881605;
-                Debug.Log(Value);
+                Debug.Log(881605);
                 cnt++;
             }
 
@@ -96,12 +82,10 @@ public static class L1181052T7255224 {
         }
 
         if(openIfElse) {
-            string Value = "261027";
-            Debug.Log(Value);
+            Debug.Log("261027");
         }
         else {
-            string Value = "693144";
-            Debug.Log(Value);
+            Debug.Log("693144");
         }
 
         return 0;

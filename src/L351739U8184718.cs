@@ -12,44 +12,40 @@ public static class L351739U8184718 {
         // The switch fields are mutable statics shared by every call, so clearing openWhile
         // removes five of the eight loops at once.
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "54703";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("54703");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(142913);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(21739);
             }
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
-                string notUsedString8 = "605076";
-                Debug.Log(notUsedString8);
-                whileCounter25++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("605076");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter13 = 0;
-            while (whileCounter13 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // The upper bound 100 is exclusive, giving values 0 to 99.
-                int randomInt9 = Random.Range(0, 100);
-                Debug.Log(randomInt9);
-                whileCounter13++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                int randomInt6 = Random.Range(0, 100);
-                Debug.Log(randomInt6);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         // Both branches log a fixed number, so the switch only changes which constant appears.
@@ -59,26 +55,23 @@ public static class L351739U8184718 {
             Debug.Log(709667);
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                int randomInt22 = Random.Range(0, 100);
-                Debug.Log(randomInt22);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
-                int randomInt9 = Random.Range(0, 100);
-                Debug.Log(randomInt9);
-                whileCounter16++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openIfElse) {
             Debug.Log(877805);
         } else {
-            int randomInt22 = Random.Range(0, 100);
-            Debug.Log(randomInt22);
+            Debug.Log(Random.Range(0, 100));
         }
         return null;
     }

@@ -14,33 +14,29 @@ public static class L4192072Q833546
 	{
 		if (L4192072Q833546.openIfElse)
 		{
-			string value = "122054";
-			Debug.Log(value);
+			Debug.Log("122054");
 		}
 		else
 		{
 			// The upper bound is exclusive, giving values from 0 to 99.
-			int num = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		// Both arms log a fixed string, so only the text differs when openIfElse changes.
 		if (L4192072Q833546.openIfElse)
 		{
-			string value2 = "628134";
-			Debug.Log(value2);
+			Debug.Log("628134");
 		}
 		else
 		{
-			string value3 = "201013";
-			Debug.Log(value3);
+			Debug.Log("201013");
 		}
 		if (L4192072Q833546.openWhile)
 		{
-			int num2 = 0;
-			while (num2 < L4192072Q833546.whileLoopCycleCount)
+			int i = 0;
+			while (i < L4192072Q833546.whileLoopCycleCount)
 			{
 				Debug.Log(666380);
-				num2++;
+				i++;
 			}
 		}
 		if (L4192072Q833546.openIfElse)
@@ -49,17 +45,15 @@ public static class L4192072Q833546
 		}
 		else
 		{
-			int num3 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (L4192072Q833546.openWhile)
 		{
-			int num4 = 0;
-			while (num4 < L4192072Q833546.whileLoopCycleCount)
+			int i = 0;
+			while (i < L4192072Q833546.whileLoopCycleCount)
 			{
-				int num5 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num5);
-				num4++;
+				Debug.Log(UnityEngine.Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (L4192072Q833546.openForLoop)
@@ -73,34 +67,30 @@ public static class L4192072Q833546
 		{
 			for (int j = 0; j < L4192072Q833546.forLoopCycleCount; j++)
 			{
-				int num6 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num6);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (L4192072Q833546.openWhile)
 		{
-			int num7 = 0;
-			while (num7 < L4192072Q833546.whileLoopCycleCount)
+			int i = 0;
+			while (i < L4192072Q833546.whileLoopCycleCount)
 			{
-				int num8 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num8);
-				num7++;
+				Debug.Log(UnityEngine.Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (L4192072Q833546.openForLoop)
 		{
 			for (int k = 0; k < L4192072Q833546.forLoopCycleCount; k++)
 			{
-				string value4 = "942819";
-				Debug.Log(value4);
+				Debug.Log("942819");
 			}
 		}
 		if (L4192072Q833546.openForLoop)
 		{
 			for (int l = 0; l < L4192072Q833546.forLoopCycleCount; l++)
 			{
-				string value5 = "636893";
-				Debug.Log(value5);
+				Debug.Log("636893");
 			}
 		}
 		return null;

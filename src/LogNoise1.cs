@@ -6,45 +6,45 @@ public static class LogNoise1 {
     public static object Run() {
         if (openIfElse) {
             // Only the first branch of each pair runs while openIfElse stays true, its default.
-            UnityEngine.Debug.Log((object)173323);
+            UnityEngine.Debug.Log(173323);
         }
         else {
-            UnityEngine.Debug.Log((object)530985);
+            UnityEngine.Debug.Log(530985);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)988843);
+            UnityEngine.Debug.Log(988843);
         }
         else {
             // The integer overload of Random.Range excludes its upper bound, so this logs a value
             // from 0 to 99.
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
             var text = "355591";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)455499);
+            UnityEngine.Debug.Log(455499);
         }
         if (openIfElse) {
             var text = "729724";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)39929);
+            UnityEngine.Debug.Log(39929);
         }
         if (openForLoop) {
             // This runs forLoopCycleCount times. A count of zero or below skips the body, and the
             // default 1000 gives 1000 log lines.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)849393);
+                UnityEngine.Debug.Log(849393);
             }
         }
         if (openWhile) {
@@ -53,29 +53,29 @@ public static class LogNoise1 {
             // whileLoopCycleCount is zero or below.
             while (i < whileLoopCycleCount) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
         if (openIfElse) {
             var text = "482275";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)794037);
+            UnityEngine.Debug.Log(794037);
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "766201";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "407127";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         return default(object);

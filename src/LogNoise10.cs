@@ -8,7 +8,7 @@ public static class LogNoise10 {
             // The loop count is read on each pass, and a count of zero or below writes nothing.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "318446";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openWhile) {
@@ -17,42 +17,42 @@ public static class LogNoise10 {
             while (i < whileLoopCycleCount) {
                 // Range(0, 100) gives 0 to 99 for integers.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)967428);
+                UnityEngine.Debug.Log(967428);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "188124";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openIfElse) {
             var text = "282244";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var text = "105046";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)527274);
+                UnityEngine.Debug.Log(527274);
                 i++;
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)860249);
+                UnityEngine.Debug.Log(860249);
                 i++;
             }
         }
@@ -60,21 +60,21 @@ public static class LogNoise10 {
         // is not.
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
-            UnityEngine.Debug.Log((object)339182);
+            UnityEngine.Debug.Log(339182);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "478683";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)455266);
+                UnityEngine.Debug.Log(455266);
                 i++;
             }
         }

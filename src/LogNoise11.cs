@@ -5,23 +5,23 @@ public static class LogNoise11 {
     /// </summary>
     public static UnityEngine.Vector3 Run() {
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)844397);
+            UnityEngine.Debug.Log(844397);
         }
         else {
-            UnityEngine.Debug.Log((object)275279);
+            UnityEngine.Debug.Log(275279);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)57737);
+            UnityEngine.Debug.Log(57737);
         }
         else {
-            UnityEngine.Debug.Log((object)739891);
+            UnityEngine.Debug.Log(739891);
         }
         if (openForLoop) {
             // At the default count, 1000 identical lines are written here. A zero or negative
             // count writes none.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "800903";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openForLoop) {
@@ -29,52 +29,52 @@ public static class LogNoise11 {
                 // Each iteration draws a fresh value from 0 to 99, and the upper bound of 100 is
                 // excluded.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)562296);
+            UnityEngine.Debug.Log(562296);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
             var text = "466777";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)712149);
+            UnityEngine.Debug.Log(712149);
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
-            UnityEngine.Debug.Log((object)532614);
+            UnityEngine.Debug.Log(532614);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openWhile) {
             var i = 0;
             // The increment is the only thing that ends this loop.
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)873159);
+                UnityEngine.Debug.Log(873159);
                 i++;
             }
         }
         // Both branches log a random value, so the flag does not change the kind of output here.
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         return default(UnityEngine.Vector3);
     }

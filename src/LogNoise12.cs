@@ -10,73 +10,73 @@ public static class LogNoise12 {
             // or below.
             while (i < whileLoopCycleCount) {
                 var text = "937192";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openIfElse) {
             var text = "515735";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 // Each logged value is between 0 and 99, because the integer Range excludes 100.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "608198";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)233432);
+                UnityEngine.Debug.Log(233432);
             }
         }
         // Both branches log a random number, so the flag changes nothing observable here.
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)898981);
+            UnityEngine.Debug.Log(898981);
         }
         else {
             var text = "513156";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             // This writes the same text forLoopCycleCount times, which is 1000 with the defaults.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "93257";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openIfElse) {
             var text = "613413";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "793863";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         return default(System.Int64);

@@ -7,35 +7,35 @@ public static class LogNoise14 {
         if (openIfElse) {
             // Both branches draw a random value from 0 to 99, so the flag does not matter here.
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "867016";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 // Each pass logs a fresh value, 1000 in all at the default count.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)940296);
+                UnityEngine.Debug.Log(940296);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)879947);
+                UnityEngine.Debug.Log(879947);
             }
         }
         if (openWhile) {
@@ -43,36 +43,36 @@ public static class LogNoise14 {
             // Only the increment inside this loop ends it. A zero or negative count skips it.
             while (i < whileLoopCycleCount) {
                 var text = "228839";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             // This constant is logged only when openIfElse is false.
-            UnityEngine.Debug.Log((object)800216);
+            UnityEngine.Debug.Log(800216);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "63563";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "157356";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)747665);
+                UnityEngine.Debug.Log(747665);
                 i++;
             }
         }

@@ -10,76 +10,76 @@ public static class LogNoise3 {
             // or below.
             while (i < whileLoopCycleCount) {
                 var text = "288322";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openIfElse) {
             // Range(0, 100) on integers never returns 100.
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "327505";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             // Each pass logs one new random value, so the loop logs 1000 lines at the default
             // count.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "138686";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "477896";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)624982);
+                UnityEngine.Debug.Log(624982);
             }
         }
         // Only the first block runs while openIfElse stays true. The random value in the second
         // block appears only when it is false.
         if (openIfElse) {
             var text = "576784";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)620035);
+                UnityEngine.Debug.Log(620035);
             }
         }
         if (openIfElse) {
             var text = "688081";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var text = "205309";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         return default(System.Int32);
     }

@@ -9,21 +9,21 @@ public static class LogNoise5 {
             // At the default count this repeats the same constant 1000 times. A zero or negative
             // whileLoopCycleCount skips it.
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)802775);
+                UnityEngine.Debug.Log(802775);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)658095);
+                UnityEngine.Debug.Log(658095);
             }
         }
         if (openIfElse) {
             var text = "352576";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)27180);
+            UnityEngine.Debug.Log(27180);
         }
         if (openWhile) {
             var i = 0;
@@ -31,49 +31,49 @@ public static class LogNoise5 {
                 // Random.Range with two ints excludes the maximum, so each logged value is between
                 // 0 and 99.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)803102);
+                UnityEngine.Debug.Log(803102);
                 i++;
             }
         }
         // With openIfElse true, only the first line of each of these pairs is written.
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)608847);
+            UnityEngine.Debug.Log(608847);
         }
         else {
-            UnityEngine.Debug.Log((object)908024);
+            UnityEngine.Debug.Log(908024);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)95082);
+            UnityEngine.Debug.Log(95082);
         }
         else {
             var text = "108354";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)166735);
+            UnityEngine.Debug.Log(166735);
         }
         else {
-            UnityEngine.Debug.Log((object)901859);
+            UnityEngine.Debug.Log(901859);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "702694";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openIfElse) {
             var text = "142367";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
-            UnityEngine.Debug.Log((object)967647);
+            UnityEngine.Debug.Log(967647);
         }
         return default(System.String);
     }

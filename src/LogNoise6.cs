@@ -9,62 +9,62 @@ public static class LogNoise6 {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 // Each value drawn here lies between 0 and 99, because 100 is excluded.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "379467";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openWhile) {
             var i = 0;
             // The i++ inside the body is the only step toward the exit, so it must stay.
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)172674);
+                UnityEngine.Debug.Log(172674);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)871805);
+            UnityEngine.Debug.Log(871805);
         }
         else {
-            UnityEngine.Debug.Log((object)747665);
+            UnityEngine.Debug.Log(747665);
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)624091);
+                UnityEngine.Debug.Log(624091);
                 i++;
             }
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)701636);
+            UnityEngine.Debug.Log(701636);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
@@ -72,7 +72,7 @@ public static class LogNoise6 {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }

@@ -8,7 +8,7 @@ public static class LogNoise7 {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 // The integer Range excludes its upper bound, so each value is from 0 to 99.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
@@ -16,34 +16,34 @@ public static class LogNoise7 {
             // zero or below.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "836742";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openIfElse) {
             var text = "950410";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)323208);
+                UnityEngine.Debug.Log(323208);
             }
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "566230";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openWhile) {
@@ -51,7 +51,7 @@ public static class LogNoise7 {
             // This loop terminates only through the increment at the end of its body.
             while (i < whileLoopCycleCount) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
@@ -59,7 +59,7 @@ public static class LogNoise7 {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "197674";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
@@ -67,16 +67,16 @@ public static class LogNoise7 {
         // written here.
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         return default(System.Int64);

@@ -6,76 +6,76 @@ public static class LogNoise8 {
     public static object Run() {
         if (openIfElse) {
             var text = "909101";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         else {
             // This branch runs only if openIfElse is false. It logs a value from 0 to 99.
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
-            UnityEngine.Debug.Log((object)333742);
+            UnityEngine.Debug.Log(333742);
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)136889);
+            UnityEngine.Debug.Log(136889);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openForLoop) {
             // At the default count of 1000, this loop writes 1000 lines. A zero or negative count
             // skips it.
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openWhile) {
             var i = 0;
             // The increment is needed to end the loop.
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)389158);
+                UnityEngine.Debug.Log(389158);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)176034);
+                UnityEngine.Debug.Log(176034);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)397864);
+                UnityEngine.Debug.Log(397864);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)728092);
+                UnityEngine.Debug.Log(728092);
             }
         }
         // Both branches here log a random 0 to 99 value, whatever the flag says.
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         if (openIfElse) {
             var num = UnityEngine.Random.Range(0, 100);
-            UnityEngine.Debug.Log((object)num);
+            UnityEngine.Debug.Log(num);
         }
         else {
             var text = "357083";
-            UnityEngine.Debug.Log((object)text);
+            UnityEngine.Debug.Log(text);
         }
         return default(object);
     }

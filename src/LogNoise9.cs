@@ -5,16 +5,16 @@ public static class LogNoise9 {
     /// </summary>
     public static System.Int32 Run() {
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)905522);
+            UnityEngine.Debug.Log(905522);
         }
         else {
-            UnityEngine.Debug.Log((object)928049);
+            UnityEngine.Debug.Log(928049);
         }
         if (openForLoop) {
             // This logs the same constant forLoopCycleCount times, and nothing when the count is
             // zero or below.
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)328622);
+                UnityEngine.Debug.Log(328622);
             }
         }
         if (openWhile) {
@@ -22,7 +22,7 @@ public static class LogNoise9 {
             // Only i++ moves this loop toward its end, so removing it makes the loop endless.
             while (i < whileLoopCycleCount) {
                 var text = "173139";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
@@ -31,20 +31,20 @@ public static class LogNoise9 {
                 // Each value is between 0 and 99, because the maximum of the integer Range is
                 // excluded.
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
                 var text = "60462";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
             }
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var text = "613710";
-                UnityEngine.Debug.Log((object)text);
+                UnityEngine.Debug.Log(text);
                 i++;
             }
         }
@@ -52,25 +52,25 @@ public static class LogNoise9 {
             var i = 0;
             while (i < whileLoopCycleCount) {
                 var num = UnityEngine.Random.Range(0, 100);
-                UnityEngine.Debug.Log((object)num);
+                UnityEngine.Debug.Log(num);
                 i++;
             }
         }
         if (openForLoop) {
             for (var i = 0; i < forLoopCycleCount; i++) {
-                UnityEngine.Debug.Log((object)330899);
+                UnityEngine.Debug.Log(330899);
             }
         }
         if (openIfElse) {
-            UnityEngine.Debug.Log((object)497737);
+            UnityEngine.Debug.Log(497737);
         }
         else {
-            UnityEngine.Debug.Log((object)726359);
+            UnityEngine.Debug.Log(726359);
         }
         if (openWhile) {
             var i = 0;
             while (i < whileLoopCycleCount) {
-                UnityEngine.Debug.Log((object)541498);
+                UnityEngine.Debug.Log(541498);
                 i++;
             }
         }

@@ -12,77 +12,69 @@ public static class M361817D1124868 {
         // Seven of the eight loops depend on openWhile, so setting it false cuts the output to
         // 1002 lines.
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "815133";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("815133");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // Values lie in 0 to 99 because the int upper bound is exclusive. Four such loops
                 // draw 4000 values from the shared generator.
-                int randomInt23 = Random.Range(0, 100);
-                Debug.Log(randomInt23);
-                whileCounter22++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                string notUsedString21 = "673728";
-                Debug.Log(notUsedString21);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("673728");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(857598);
-                whileCounter16++;
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter13 = 0;
-            while (whileCounter13 < whileLoopCycleCount) {
-                int randomInt14 = Random.Range(0, 100);
-                Debug.Log(randomInt14);
-                whileCounter13++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         // Only the fixed text runs while openIfElse stays true.
         if (openIfElse) {
-            string notUsedString20 = "984583";
-            Debug.Log(notUsedString20);
+            Debug.Log("984583");
         } else {
             Debug.Log(346894);
         }
         if (openWhile) {
-            int whileCounter5 = 0;
-            while (whileCounter5 < whileLoopCycleCount) {
-                int randomInt6 = Random.Range(0, 100);
-                Debug.Log(randomInt6);
-                whileCounter5++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(911410);
             }
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
-                int randomInt32 = Random.Range(0, 100);
-                Debug.Log(randomInt32);
-                whileCounter25++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString31 = "479693";
-            Debug.Log(notUsedString31);
+            Debug.Log("479693");
         } else {
             Debug.Log(595722);
         }

@@ -17,8 +17,7 @@ public static class M439131J4904767
 			int i = 0;
 			while (i < M439131J4904767.whileLoopCycleCount)
 			{
-				string value = "465693";
-				Debug.Log(value);
+				Debug.Log("465693");
 				i++;
 			}
 		}
@@ -27,8 +26,7 @@ public static class M439131J4904767
 			int j = 0;
 			while (j < M439131J4904767.whileLoopCycleCount)
 			{
-				string value2 = "916184";
-				Debug.Log(value2);
+				Debug.Log("916184");
 				j++;
 			}
 		}
@@ -45,8 +43,7 @@ public static class M439131J4904767
 			while (l < M439131J4904767.whileLoopCycleCount)
 			{
 				// The exclusive upper bound keeps these values between 0 and 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				l++;
 			}
 		}
@@ -61,18 +58,15 @@ public static class M439131J4904767
 		// changes the line count.
 		if (M439131J4904767.openIfElse)
 		{
-			string value3 = "700293";
-			Debug.Log(value3);
+			Debug.Log("700293");
 		}
 		else
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (M439131J4904767.openIfElse)
 		{
-			string value4 = "137402";
-			Debug.Log(value4);
+			Debug.Log("137402");
 		}
 		else
 		{
@@ -82,14 +76,12 @@ public static class M439131J4904767
 		{
 			for (int n = 0; n < M439131J4904767.forLoopCycleCount; n++)
 			{
-				string value5 = "892786";
-				Debug.Log(value5);
+				Debug.Log("892786");
 			}
 		}
 		if (M439131J4904767.openIfElse)
 		{
-			string value6 = "67389";
-			Debug.Log(value6);
+			Debug.Log("67389");
 		}
 		else
 		{
@@ -97,10 +89,9 @@ public static class M439131J4904767
 		}
 		if (M439131J4904767.openForLoop)
 		{
-			for (int num3 = 0; num3 < M439131J4904767.forLoopCycleCount; num3++)
+			for (int i = 0; i < M439131J4904767.forLoopCycleCount; i++)
 			{
-				string value7 = "311765";
-				Debug.Log(value7);
+				Debug.Log("311765");
 			}
 		}
 		return 0L;

@@ -17,26 +17,22 @@ public static class M5676353I7819666
 			{
 				// Random.Range with int arguments excludes the upper bound, so each logged value
 				// lies in 0 to 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (M5676353I7819666.openIfElse)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value = "49442";
-			Debug.Log(value);
+			Debug.Log("49442");
 		}
 		if (M5676353I7819666.openForLoop)
 		{
 			for (int j = 0; j < M5676353I7819666.forLoopCycleCount; j++)
 			{
-				int num3 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (M5676353I7819666.openForLoop)
@@ -51,8 +47,7 @@ public static class M5676353I7819666
 			int l = 0;
 			while (l < M5676353I7819666.whileLoopCycleCount)
 			{
-				int num4 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				l++;
 			}
 		}
@@ -60,42 +55,39 @@ public static class M5676353I7819666
 		{
 			for (int m = 0; m < M5676353I7819666.forLoopCycleCount; m++)
 			{
-				int num5 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num5);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (M5676353I7819666.openForLoop)
 		{
 			for (int n = 0; n < M5676353I7819666.forLoopCycleCount; n++)
 			{
-				string value2 = "586503";
-				Debug.Log(value2);
+				Debug.Log("586503");
 			}
 		}
 		if (M5676353I7819666.openForLoop)
 		{
-			for (int num6 = 0; num6 < M5676353I7819666.forLoopCycleCount; num6++)
+			for (int i = 0; i < M5676353I7819666.forLoopCycleCount; i++)
 			{
 				Debug.Log(741184);
 			}
 		}
 		if (M5676353I7819666.openForLoop)
 		{
-			for (int num7 = 0; num7 < M5676353I7819666.forLoopCycleCount; num7++)
+			for (int i = 0; i < M5676353I7819666.forLoopCycleCount; i++)
 			{
-				string value3 = "957324";
-				Debug.Log(value3);
+				Debug.Log("957324");
 			}
 		}
 		// This while loop is gated by openForLoop and counted by forLoopCycleCount, so openWhile
 		// and whileLoopCycleCount have no effect on it.
 		if (M5676353I7819666.openForLoop)
 		{
-			int num8 = 0;
-			while (num8 < M5676353I7819666.forLoopCycleCount)
+			int i = 0;
+			while (i < M5676353I7819666.forLoopCycleCount)
 			{
 				Debug.Log(944762);
-				num8++;
+				i++;
 			}
 		}
 		// The return value is always a zero vector, whatever the switches are set to.

@@ -14,71 +14,57 @@ public static class N5718351G6402756 {
         if (openIfElse) {
             Debug.Log(352854);
         } else {
-            string notUsedString1 = "40076";
-            Debug.Log(notUsedString1);
+            Debug.Log("40076");
         }
         if (openIfElse) {
             // The int bound is exclusive, so the logged value is 0 to 99.
-            int randomInt26 = Random.Range(0, 100);
-            Debug.Log(randomInt26);
+            Debug.Log(Random.Range(0, 100));
         } else {
             Debug.Log(924095);
         }
         if (openIfElse) {
-            string notUsedString34 = "897663";
-            Debug.Log(notUsedString34);
+            Debug.Log("897663");
         } else {
-            string notUsedString37 = "5470";
-            Debug.Log(notUsedString37);
+            Debug.Log("5470");
         }
         if (openIfElse) {
             Debug.Log(45347);
         } else {
-            int randomInt35 = Random.Range(0, 100);
-            Debug.Log(randomInt35);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openForLoop) {
-            for (int rawBodyIndex18 = 0; rawBodyIndex18 < forLoopCycleCount; rawBodyIndex18++) {
-                int randomInt19 = Random.Range(0, 100);
-                Debug.Log(randomInt19);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "535834";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("535834");
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString8 = "764590";
-            Debug.Log(notUsedString8);
+            Debug.Log("764590");
         } else {
-            string notUsedString12 = "747180";
-            Debug.Log(notUsedString12);
+            Debug.Log("747180");
         }
         if (openIfElse) {
-            string notUsedString13 = "794430";
-            Debug.Log(notUsedString13);
+            Debug.Log("794430");
         } else {
-            string notUsedString28 = "87685";
-            Debug.Log(notUsedString28);
+            Debug.Log("87685");
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
-                string notUsedString24 = "684830";
-                Debug.Log(notUsedString24);
-                whileCounter25++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("684830");
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString5 = "613519";
-            Debug.Log(notUsedString5);
+            Debug.Log("613519");
         } else {
-            string notUsedString28 = "92495";
-            Debug.Log(notUsedString28);
+            Debug.Log("92495");
         }
         return default;
     }

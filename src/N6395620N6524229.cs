@@ -16,8 +16,7 @@ public static class N6395620N6524229
 		{
 			for (int i = 0; i < N6395620N6524229.forLoopCycleCount; i++)
 			{
-				string value = "781291";
-				Debug.Log(value);
+				Debug.Log("781291");
 			}
 		}
 		if (N6395620N6524229.openWhile)
@@ -26,8 +25,7 @@ public static class N6395620N6524229
 			while (j < N6395620N6524229.whileLoopCycleCount)
 			{
 				// The upper bound of 100 is exclusive, so the logged values range from 0 to 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				j++;
 			}
 		}
@@ -35,24 +33,21 @@ public static class N6395620N6524229
 		{
 			for (int k = 0; k < N6395620N6524229.forLoopCycleCount; k++)
 			{
-				string value2 = "872588";
-				Debug.Log(value2);
+				Debug.Log("872588");
 			}
 		}
 		if (N6395620N6524229.openForLoop)
 		{
 			for (int l = 0; l < N6395620N6524229.forLoopCycleCount; l++)
 			{
-				string value3 = "397588";
-				Debug.Log(value3);
+				Debug.Log("397588");
 			}
 		}
 		if (N6395620N6524229.openForLoop)
 		{
 			for (int m = 0; m < N6395620N6524229.forLoopCycleCount; m++)
 			{
-				string value4 = "333007";
-				Debug.Log(value4);
+				Debug.Log("333007");
 			}
 		}
 		if (N6395620N6524229.openWhile)
@@ -60,46 +55,44 @@ public static class N6395620N6524229
 			int n = 0;
 			while (n < N6395620N6524229.whileLoopCycleCount)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				n++;
 			}
 		}
 		if (N6395620N6524229.openWhile)
 		{
-			int num3 = 0;
-			while (num3 < N6395620N6524229.whileLoopCycleCount)
+			int i = 0;
+			while (i < N6395620N6524229.whileLoopCycleCount)
 			{
 				Debug.Log(902188);
-				num3++;
+				i++;
 			}
 		}
 		if (N6395620N6524229.openWhile)
 		{
-			int num4 = 0;
-			while (num4 < N6395620N6524229.whileLoopCycleCount)
+			int i = 0;
+			while (i < N6395620N6524229.whileLoopCycleCount)
 			{
 				Debug.Log(599640);
-				num4++;
+				i++;
 			}
 		}
 		if (N6395620N6524229.openWhile)
 		{
-			int num5 = 0;
-			while (num5 < N6395620N6524229.whileLoopCycleCount)
+			int i = 0;
+			while (i < N6395620N6524229.whileLoopCycleCount)
 			{
 				Debug.Log(939680);
-				num5++;
+				i++;
 			}
 		}
 		if (N6395620N6524229.openWhile)
 		{
-			int num6 = 0;
-			while (num6 < N6395620N6524229.whileLoopCycleCount)
+			int i = 0;
+			while (i < N6395620N6524229.whileLoopCycleCount)
 			{
-				string value5 = "526176";
-				Debug.Log(value5);
-				num6++;
+				Debug.Log("526176");
+				i++;
 			}
 		}
 		return null;

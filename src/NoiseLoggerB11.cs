@@ -14,58 +14,50 @@ public static class NoiseLoggerB11
 	{
 		if (openIfElse)
 		{
-			string text = "12759";
-			Debug.Log(text);
+			Debug.Log("12759");
 		}
 		else
 		{
 			// The int overload excludes the upper bound, so this logs 0 to 99.
-			int num = Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			string text2 = "730752";
-			Debug.Log(text2);
+			Debug.Log("730752");
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
+			int i = 0;
 			// A count of zero or less skips the loop and logs nothing.
-			while (num3 < whileLoopCycleCount)
+			while (i < whileLoopCycleCount)
 			{
-				string text3 = "414244";
-				Debug.Log(text3);
-				num3++;
+				Debug.Log("414244");
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
-				int num4 = Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num6 = Random.Range(0, 100);
-				Debug.Log(num6);
-				num5++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			int num7 = Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -75,14 +67,12 @@ public static class NoiseLoggerB11
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				string text4 = "334599";
-				Debug.Log(text4);
+				Debug.Log("334599");
 			}
 		}
 		if (openIfElse)
 		{
-			int num8 = Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -90,20 +80,17 @@ public static class NoiseLoggerB11
 		}
 		if (openIfElse)
 		{
-			int num9 = Random.Range(0, 100);
-			Debug.Log(num9);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num10 = Random.Range(0, 100);
-			Debug.Log(num10);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				string text5 = "375720";
-				Debug.Log(text5);
+				Debug.Log("375720");
 			}
 		}
 		return default(Vector3);

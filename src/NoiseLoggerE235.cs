@@ -10,8 +10,7 @@ public static class NoiseLoggerE235
 	{
 		if (openIfElse)
 		{
-			string text = "196647";
-			Debug.Log(text);
+			Debug.Log("196647");
 		}
 		else
 		{
@@ -20,8 +19,7 @@ public static class NoiseLoggerE235
 		}
 		if (openIfElse)
 		{
-			int num = Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -33,62 +31,52 @@ public static class NoiseLoggerE235
 		}
 		else
 		{
-			string text2 = "129476";
-			Debug.Log(text2);
+			Debug.Log("129476");
 		}
 		if (openIfElse)
 		{
-			string text3 = "485490";
-			Debug.Log(text3);
+			Debug.Log("485490");
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
+			int i = 0;
 			// A count of zero or less skips this loop.
-			while (num3 < whileLoopCycleCount)
+			while (i < whileLoopCycleCount)
 			{
-				int num4 = Random.Range(0, 100);
-				Debug.Log(num4);
-				num3++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
-				string text4 = "935339";
-				Debug.Log(text4);
+				Debug.Log("935339");
 			}
 		}
 		if (openIfElse)
 		{
-			int num5 = Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num6 = Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			string text5 = "92252";
-			Debug.Log(text5);
+			Debug.Log("92252");
 		}
 		else
 		{
-			int num7 = Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			string text6 = "164377";
-			Debug.Log(text6);
+			Debug.Log("164377");
 		}
 		else
 		{
@@ -96,13 +84,11 @@ public static class NoiseLoggerE235
 		}
 		if (openIfElse)
 		{
-			string text7 = "908517";
-			Debug.Log(text7);
+			Debug.Log("908517");
 		}
 		else
 		{
-			string text8 = "766394";
-			Debug.Log(text8);
+			Debug.Log("766394");
 		}
 		return null;
 	}

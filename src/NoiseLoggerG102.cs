@@ -14,8 +14,7 @@ public static class NoiseLoggerG102
 		}
 		else
 		{
-			string text = "569447";
-			Debug.Log(text);
+			Debug.Log("569447");
 		}
 		if (openWhile)
 		{
@@ -23,8 +22,7 @@ public static class NoiseLoggerG102
 			// If this count is zero or less, both while blocks are skipped.
 			while (num < whileLoopCycleCount)
 			{
-				string text2 = "47318";
-				Debug.Log(text2);
+				Debug.Log("47318");
 				num++;
 			}
 		}
@@ -34,36 +32,31 @@ public static class NoiseLoggerG102
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
 				// Random.Range with ints excludes 100, so values run from 0 to 99.
-				int num3 = Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openIfElse)
 		{
-			string text3 = "253693";
-			Debug.Log(text3);
+			Debug.Log("253693");
 		}
 		else
 		{
-			int num4 = Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text4 = "695763";
-				Debug.Log(text4);
-				num5++;
+				Debug.Log("695763");
+				i++;
 			}
 		}
 		if (openForLoop)
@@ -75,18 +68,15 @@ public static class NoiseLoggerG102
 		}
 		if (openIfElse)
 		{
-			string text5 = "428926";
-			Debug.Log(text5);
+			Debug.Log("428926");
 		}
 		else
 		{
-			string text6 = "261745";
-			Debug.Log(text6);
+			Debug.Log("261745");
 		}
 		if (openIfElse)
 		{
-			int num6 = Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -98,8 +88,7 @@ public static class NoiseLoggerG102
 		}
 		else
 		{
-			int num7 = Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(Random.Range(0, 100));
 		}
 		return 0;
 	}

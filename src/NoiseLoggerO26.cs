@@ -23,29 +23,26 @@ public static class NoiseLoggerO26
 			int j = 0;
 			while (j < whileLoopCycleCount)
 			{
-				string text = "983613";
-				Debug.Log(text);
+				Debug.Log("983613");
 				j++;
 			}
 		}
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so the switch does not change this step.
-			int num = Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
-			while (num3 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(866369);
-				num3++;
+				i++;
 			}
 		}
 		if (openForLoop)
@@ -66,32 +63,28 @@ public static class NoiseLoggerO26
 		{
 			for (int m = 0; m < forLoopCycleCount; m++)
 			{
-				int num4 = Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num6 = Random.Range(0, 100);
-				Debug.Log(num6);
-				num5++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int n = 0; n < forLoopCycleCount; n++)
 			{
-				int num7 = Random.Range(0, 100);
-				Debug.Log(num7);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openIfElse)
 		{
-			int num8 = Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{

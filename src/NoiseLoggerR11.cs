@@ -10,8 +10,7 @@ public static class NoiseLoggerR11
 	{
 		if (openIfElse)
 		{
-			string text = "513436";
-			Debug.Log(text);
+			Debug.Log("513436");
 		}
 		else
 		{
@@ -22,37 +21,33 @@ public static class NoiseLoggerR11
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
 				// The value is from 0 to 99, because the int maximum is exclusive.
-				int num = Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openForLoop)
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				int num2 = Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openIfElse)
 		{
-			string text2 = "637174";
-			Debug.Log(text2);
+			Debug.Log("637174");
 		}
 		else
 		{
-			string text3 = "818762";
-			Debug.Log(text3);
+			Debug.Log("818762");
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
+			int i = 0;
 			// This is the only while block, so whileLoopCycleCount adds exactly its value in
 			// lines.
-			while (num3 < whileLoopCycleCount)
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(93251);
-				num3++;
+				i++;
 			}
 		}
 		if (openForLoop)
@@ -68,13 +63,11 @@ public static class NoiseLoggerR11
 		}
 		else
 		{
-			int num4 = Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			int num5 = Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -84,8 +77,7 @@ public static class NoiseLoggerR11
 		{
 			for (int l = 0; l < forLoopCycleCount; l++)
 			{
-				string text4 = "994330";
-				Debug.Log(text4);
+				Debug.Log("994330");
 			}
 		}
 		if (openForLoop)

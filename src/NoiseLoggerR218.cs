@@ -16,29 +16,26 @@ public static class NoiseLoggerR218
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
 				// The value falls in 0 to 99 because the int overload excludes the maximum.
-				int num = Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num2 = 0;
+			int i = 0;
 			// Six while blocks read this count, so each unit added here adds six lines.
-			while (num2 < whileLoopCycleCount)
+			while (i < whileLoopCycleCount)
 			{
-				int num3 = Random.Range(0, 100);
-				Debug.Log(num3);
-				num2++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openWhile)
 		{
-			int num4 = 0;
-			while (num4 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num5 = Random.Range(0, 100);
-				Debug.Log(num5);
-				num4++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
@@ -50,22 +47,20 @@ public static class NoiseLoggerR218
 		}
 		if (openWhile)
 		{
-			int num6 = 0;
-			while (num6 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num7 = Random.Range(0, 100);
-				Debug.Log(num7);
-				num6++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openWhile)
 		{
-			int num8 = 0;
-			while (num8 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num9 = Random.Range(0, 100);
-				Debug.Log(num9);
-				num8++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
@@ -77,30 +72,27 @@ public static class NoiseLoggerR218
 		}
 		if (openWhile)
 		{
-			int num10 = 0;
-			while (num10 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num11 = Random.Range(0, 100);
-				Debug.Log(num11);
-				num10++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int l = 0; l < forLoopCycleCount; l++)
 			{
-				int num12 = Random.Range(0, 100);
-				Debug.Log(num12);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num13 = 0;
-			while (num13 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num14 = Random.Range(0, 100);
-				Debug.Log(num14);
-				num13++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		return null;

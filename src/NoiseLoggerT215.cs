@@ -14,8 +14,7 @@ public static class NoiseLoggerT215
 			while (i < whileLoopCycleCount)
 			{
 				// The int overload gives 0 to 99; the maximum is exclusive.
-				int num = Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(Random.Range(0, 100));
 				i++;
 			}
 		}
@@ -23,8 +22,7 @@ public static class NoiseLoggerT215
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				int num2 = Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		// This block logs exactly one line whichever branch runs.
@@ -42,43 +40,38 @@ public static class NoiseLoggerT215
 		}
 		else
 		{
-			int num3 = Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num4 = 0;
-			while (num4 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num5 = Random.Range(0, 100);
-				Debug.Log(num5);
-				num4++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				int num6 = Random.Range(0, 100);
-				Debug.Log(num6);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num7 = 0;
-			while (num7 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text = "322551";
-				Debug.Log(text);
-				num7++;
+				Debug.Log("322551");
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int l = 0; l < forLoopCycleCount; l++)
 			{
-				string text2 = "149456";
-				Debug.Log(text2);
+				Debug.Log("149456");
 			}
 		}
 		if (openIfElse)
@@ -87,18 +80,15 @@ public static class NoiseLoggerT215
 		}
 		else
 		{
-			int num8 = Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			string text3 = "109047";
-			Debug.Log(text3);
+			Debug.Log("109047");
 		}
 		else
 		{
-			int num9 = Random.Range(0, 100);
-			Debug.Log(num9);
+			Debug.Log(Random.Range(0, 100));
 		}
 		return 0L;
 	}

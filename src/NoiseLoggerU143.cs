@@ -14,36 +14,31 @@ public static class NoiseLoggerU143
 			while (i < whileLoopCycleCount)
 			{
 				// Random.Range(0, 100) yields 0 to 99.
-				int num = Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(Random.Range(0, 100));
 				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			string text = "239373";
-			Debug.Log(text);
+			Debug.Log("239373");
 		}
 		else
 		{
-			string text2 = "638042";
-			Debug.Log(text2);
+			Debug.Log("638042");
 		}
 		if (openForLoop)
 		{
 			// This is the first of five consecutive-style for blocks that share forLoopCycleCount.
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				int num2 = Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openForLoop)
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				string text3 = "182287";
-				Debug.Log(text3);
+				Debug.Log("182287");
 			}
 		}
 		if (openIfElse)
@@ -52,41 +47,36 @@ public static class NoiseLoggerU143
 		}
 		else
 		{
-			string text4 = "408562";
-			Debug.Log(text4);
+			Debug.Log("408562");
 		}
 		if (openForLoop)
 		{
 			for (int l = 0; l < forLoopCycleCount; l++)
 			{
-				string text5 = "707838";
-				Debug.Log(text5);
+				Debug.Log("707838");
 			}
 		}
 		if (openForLoop)
 		{
 			for (int m = 0; m < forLoopCycleCount; m++)
 			{
-				string text6 = "204059";
-				Debug.Log(text6);
+				Debug.Log("204059");
 			}
 		}
 		if (openForLoop)
 		{
 			for (int n = 0; n < forLoopCycleCount; n++)
 			{
-				int num3 = Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num4 = 0;
-			while (num4 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text7 = "476111";
-				Debug.Log(text7);
-				num4++;
+				Debug.Log("476111");
+				i++;
 			}
 		}
 		if (openIfElse)
@@ -95,8 +85,7 @@ public static class NoiseLoggerU143
 		}
 		else
 		{
-			int num5 = Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(Random.Range(0, 100));
 		}
 		return null;
 	}

@@ -13,47 +13,40 @@ public static class NoiseLoggerW84
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
 				// The int overload gives 0 to 99; 100 is never returned.
-				int num = Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openIfElse)
 		{
-			string text = "74291";
-			Debug.Log(text);
+			Debug.Log("74291");
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so the switch does not change the output here.
-			int num3 = Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num4 = Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text2 = "606421";
-				Debug.Log(text2);
-				num5++;
+				Debug.Log("606421");
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				string text3 = "509715";
-				Debug.Log(text3);
+				Debug.Log("509715");
 			}
 		}
 		if (openForLoop)
@@ -65,8 +58,7 @@ public static class NoiseLoggerW84
 		}
 		if (openIfElse)
 		{
-			string text4 = "343663";
-			Debug.Log(text4);
+			Debug.Log("343663");
 		}
 		else
 		{
@@ -74,12 +66,11 @@ public static class NoiseLoggerW84
 		}
 		if (openWhile)
 		{
-			int num6 = 0;
-			while (num6 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num7 = Random.Range(0, 100);
-				Debug.Log(num7);
-				num6++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openIfElse)
@@ -88,8 +79,7 @@ public static class NoiseLoggerW84
 		}
 		else
 		{
-			int num8 = Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{

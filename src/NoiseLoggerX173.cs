@@ -13,8 +13,7 @@ public static class NoiseLoggerX173
 			int num = 0;
 			while (num < whileLoopCycleCount)
 			{
-				string text = "721331";
-				Debug.Log(text);
+				Debug.Log("721331");
 				num++;
 			}
 		}
@@ -24,18 +23,16 @@ public static class NoiseLoggerX173
 			// in lines.
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
-				int num2 = Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
-			while (num3 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num4 = Random.Range(0, 100);
-				Debug.Log(num4);
-				num3++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openIfElse)
@@ -44,59 +41,52 @@ public static class NoiseLoggerX173
 		}
 		else
 		{
-			int num5 = Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				int num6 = Random.Range(0, 100);
-				Debug.Log(num6);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openWhile)
 		{
-			int num7 = 0;
-			while (num7 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(40919);
-				num7++;
+				i++;
 			}
 		}
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so the switch does not change this step's output.
-			int num8 = Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num9 = Random.Range(0, 100);
-			Debug.Log(num9);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				int num10 = Random.Range(0, 100);
-				Debug.Log(num10);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openForLoop)
 		{
 			for (int l = 0; l < forLoopCycleCount; l++)
 			{
-				string text2 = "939155";
-				Debug.Log(text2);
+				Debug.Log("939155");
 			}
 		}
 		if (openForLoop)
 		{
 			for (int m = 0; m < forLoopCycleCount; m++)
 			{
-				string text3 = "995619";
-				Debug.Log(text3);
+				Debug.Log("995619");
 			}
 		}
 		return 0;

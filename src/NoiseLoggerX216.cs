@@ -14,8 +14,7 @@ public static class NoiseLoggerX216
 		}
 		else
 		{
-			string text = "118736";
-			Debug.Log(text);
+			Debug.Log("118736");
 		}
 		if (openWhile)
 		{
@@ -23,8 +22,7 @@ public static class NoiseLoggerX216
 			// A count of zero or less skips this block.
 			while (num < whileLoopCycleCount)
 			{
-				string text2 = "882021";
-				Debug.Log(text2);
+				Debug.Log("882021");
 				num++;
 			}
 		}
@@ -34,29 +32,25 @@ public static class NoiseLoggerX216
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int i = 0; i < forLoopCycleCount; i++)
 			{
-				int num3 = Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openForLoop)
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				string text3 = "462652";
-				Debug.Log(text3);
+				Debug.Log("462652");
 			}
 		}
 		if (openIfElse)
 		{
-			string text4 = "135163";
-			Debug.Log(text4);
+			Debug.Log("135163");
 		}
 		else
 		{
@@ -65,23 +59,19 @@ public static class NoiseLoggerX216
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so this line does not depend on the switch.
-			int num4 = Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num5 = Random.Range(0, 100);
-			Debug.Log(num5);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			int num6 = Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num7 = Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
@@ -89,8 +79,7 @@ public static class NoiseLoggerX216
 		}
 		else
 		{
-			string text5 = "606187";
-			Debug.Log(text5);
+			Debug.Log("606187");
 		}
 		if (openForLoop)
 		{

@@ -11,13 +11,11 @@ public static class NoiseLoggerY162
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so this step does not depend on the switch.
-			int num = Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
@@ -25,8 +23,7 @@ public static class NoiseLoggerY162
 		}
 		else
 		{
-			string text = "298378";
-			Debug.Log(text);
+			Debug.Log("298378");
 		}
 		if (openIfElse)
 		{
@@ -38,47 +35,43 @@ public static class NoiseLoggerY162
 		}
 		if (openWhile)
 		{
-			int num3 = 0;
+			int i = 0;
 			// Four while blocks use this count; zero or less skips all of them.
-			while (num3 < whileLoopCycleCount)
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(64281);
-				num3++;
+				i++;
 			}
 		}
 		if (openWhile)
 		{
-			int num4 = 0;
-			while (num4 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(819295);
-				num4++;
+				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			string text2 = "425518";
-			Debug.Log(text2);
+			Debug.Log("425518");
 		}
 		else
 		{
-			string text3 = "128523";
-			Debug.Log(text3);
+			Debug.Log("128523");
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text4 = "259224";
-				Debug.Log(text4);
-				num5++;
+				Debug.Log("259224");
+				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			string text5 = "642451";
-			Debug.Log(text5);
+			Debug.Log("642451");
 		}
 		else
 		{
@@ -90,16 +83,15 @@ public static class NoiseLoggerY162
 		}
 		else
 		{
-			int num6 = Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openWhile)
 		{
-			int num7 = 0;
-			while (num7 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(603529);
-				num7++;
+				i++;
 			}
 		}
 		return 0;

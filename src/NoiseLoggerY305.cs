@@ -14,8 +14,7 @@ public static class NoiseLoggerY305
 			while (num < whileLoopCycleCount)
 			{
 				// The value comes from 0 to 99, with the maximum exclusive.
-				int num2 = Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(Random.Range(0, 100));
 				num++;
 			}
 		}
@@ -29,18 +28,15 @@ public static class NoiseLoggerY305
 		// Each if/else block here logs exactly one line whichever branch runs.
 		if (openIfElse)
 		{
-			string text = "260470";
-			Debug.Log(text);
+			Debug.Log("260470");
 		}
 		else
 		{
-			int num3 = Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
-			int num4 = Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -48,17 +44,16 @@ public static class NoiseLoggerY305
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
 				Debug.Log(913245);
-				num5++;
+				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			int num6 = Random.Range(0, 100);
-			Debug.Log(num6);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
@@ -70,8 +65,7 @@ public static class NoiseLoggerY305
 		}
 		else
 		{
-			int num7 = Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
@@ -82,20 +76,18 @@ public static class NoiseLoggerY305
 		}
 		if (openWhile)
 		{
-			int num8 = 0;
-			while (num8 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num9 = Random.Range(0, 100);
-				Debug.Log(num9);
-				num8++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openForLoop)
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				int num10 = Random.Range(0, 100);
-				Debug.Log(num10);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		return null;

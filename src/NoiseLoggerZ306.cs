@@ -14,44 +14,37 @@ public static class NoiseLoggerZ306
 			// Four while blocks share this count, so it accounts for 4000 of the default lines.
 			while (i < whileLoopCycleCount)
 			{
-				string text = "81622";
-				Debug.Log(text);
+				Debug.Log("81622");
 				i++;
 			}
 		}
 		if (openIfElse)
 		{
-			string text2 = "90933";
-			Debug.Log(text2);
+			Debug.Log("90933");
 		}
 		else
 		{
-			int num = Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openIfElse)
 		{
 			// Both branches log a random 0–99, so the switch does not change the output here.
-			int num2 = Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(Random.Range(0, 100));
 		}
 		else
 		{
-			int num3 = Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(Random.Range(0, 100));
 		}
 		if (openForLoop)
 		{
 			for (int j = 0; j < forLoopCycleCount; j++)
 			{
-				string text3 = "355644";
-				Debug.Log(text3);
+				Debug.Log("355644");
 			}
 		}
 		if (openIfElse)
 		{
-			string text4 = "259518";
-			Debug.Log(text4);
+			Debug.Log("259518");
 		}
 		else
 		{
@@ -61,8 +54,7 @@ public static class NoiseLoggerZ306
 		{
 			for (int k = 0; k < forLoopCycleCount; k++)
 			{
-				int num4 = Random.Range(0, 100);
-				Debug.Log(num4);
+				Debug.Log(Random.Range(0, 100));
 			}
 		}
 		if (openForLoop)
@@ -74,32 +66,29 @@ public static class NoiseLoggerZ306
 		}
 		if (openWhile)
 		{
-			int num5 = 0;
-			while (num5 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num6 = Random.Range(0, 100);
-				Debug.Log(num6);
-				num5++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openWhile)
 		{
-			int num7 = 0;
-			while (num7 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				int num8 = Random.Range(0, 100);
-				Debug.Log(num8);
-				num7++;
+				Debug.Log(Random.Range(0, 100));
+				i++;
 			}
 		}
 		if (openWhile)
 		{
-			int num9 = 0;
-			while (num9 < whileLoopCycleCount)
+			int i = 0;
+			while (i < whileLoopCycleCount)
 			{
-				string text5 = "21303";
-				Debug.Log(text5);
-				num9++;
+				Debug.Log("21303");
+				i++;
 			}
 		}
 		return 0L;

@@ -10,13 +10,12 @@ public static class O2521675L6208634 {
     /// </summary>
     public static long P256808S8061470BKZVTNJJ() {
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // The int overload of Random.Range yields 0 to 99. It also advances Unity's shared
                 // random state on each call.
-                int randomInt23 = Random.Range(0, 100);
-                Debug.Log(randomInt23);
-                whileCounter22++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         // Every if/else logs exactly one line whichever branch runs, so openIfElse changes only
@@ -24,57 +23,49 @@ public static class O2521675L6208634 {
         if (openIfElse) {
             Debug.Log(983054);
         } else {
-            int randomInt8 = Random.Range(0, 100);
-            Debug.Log(randomInt8);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openIfElse) {
-            int randomInt11 = Random.Range(0, 100);
-            Debug.Log(randomInt11);
+            Debug.Log(Random.Range(0, 100));
         } else {
             Debug.Log(951830);
         }
         if (openForLoop) {
-            for (int rawBodyIndex13 = 0; rawBodyIndex13 < forLoopCycleCount; rawBodyIndex13++) {
-                string notUsedString15 = "589847";
-                Debug.Log(notUsedString15);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("589847");
             }
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(754980);
-                whileCounter25++;
+                i++;
             }
         }
         if (openIfElse) {
             Debug.Log(712271);
         } else {
-            int randomInt20 = Random.Range(0, 100);
-            Debug.Log(randomInt20);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                string notUsedString13 = "163008";
-                Debug.Log(notUsedString13);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("163008");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                int randomInt4 = Random.Range(0, 100);
-                Debug.Log(randomInt4);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openIfElse) {
-            string notUsedString2 = "776136";
-            Debug.Log(notUsedString2);
+            Debug.Log("776136");
         } else {
             Debug.Log(535670);
         }
         if (openIfElse) {
-            int randomInt18 = Random.Range(0, 100);
-            Debug.Log(randomInt18);
+            Debug.Log(Random.Range(0, 100));
         } else {
             Debug.Log(255656);
         }

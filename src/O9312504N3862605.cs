@@ -8,12 +8,10 @@ public static class O9312504N3862605 {
     public static long I615703B883487NRTEXRRCE() {
         // Exactly one branch logs per call, whichever way openIfElse is set.
         if(openIfElse) {
-            string Value = "380524";
-            Debug.Log(Value);
+            Debug.Log("380524");
         }
         else {
-            int Value = 556873;
-            Debug.Log(Value);
+            Debug.Log(556873);
         }
 
         if(openForLoop) {
@@ -22,8 +20,7 @@ public static class O9312504N3862605 {
             // Repeats forLoopCycleCount times. A count of zero or less logs nothing from this
             // block.
             while(cnt < forLoopCycleCount) {
-                string Value = "454735";
-                Debug.Log(Value);
+                Debug.Log("454735");
                 cnt++;
             }
 
@@ -34,8 +31,7 @@ public static class O9312504N3862605 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "525407";
-                Debug.Log(Value);
+                Debug.Log("525407");
                 cnt++;
             }
 
@@ -46,8 +42,7 @@ public static class O9312504N3862605 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "339076";
-                Debug.Log(Value);
+                Debug.Log("339076");
                 cnt++;
             }
 
@@ -58,8 +53,7 @@ public static class O9312504N3862605 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "435637";
-                Debug.Log(Value);
+                Debug.Log("435637");
                 cnt++;
             }
 
@@ -67,20 +61,17 @@ public static class O9312504N3862605 {
         }
 
         if(openIfElse) {
-            string Value = "41388";
-            Debug.Log(Value);
+            Debug.Log("41388");
         }
         else {
-            int Value = 911647;
-            Debug.Log(Value);
+            Debug.Log(911647);
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 627930;
-                Debug.Log(Value);
+                Debug.Log(627930);
                 cnt++;
             }
 
@@ -90,8 +81,7 @@ public static class O9312504N3862605 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "704345";
-                Debug.Log(Value);
+                Debug.Log("704345");
                 cnt++;
             }
 
@@ -100,8 +90,7 @@ public static class O9312504N3862605 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "299279";
-                Debug.Log(Value);
+                Debug.Log("299279");
                 cnt++;
             }
 
@@ -111,8 +100,7 @@ public static class O9312504N3862605 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 496091;
-                Debug.Log(Value);
+                Debug.Log(496091);
                 cnt++;
             }
 

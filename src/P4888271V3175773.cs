@@ -6,22 +6,18 @@ public static class P4888271V3175773 {
     /// </summary>
     public static int E1827697U4731138LBJJKCYNQHYRM() {
         if(openIfElse) {
-            string Value = "127908";
-            Debug.Log(Value);
+            Debug.Log("127908");
         }
         else {
             // Both branches here log a random value, so openIfElse only changes which line runs.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openForLoop) {
@@ -29,8 +25,7 @@ public static class P4888271V3175773 {
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
                 // Range(0, 100) excludes 100, so the result is 0 to 99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -42,8 +37,7 @@ public static class P4888271V3175773 {
             // This loop is bounded by whileLoopCycleCount, not forLoopCycleCount. The two counts
             // can be set apart.
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -52,36 +46,30 @@ public static class P4888271V3175773 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "563609";
-                Debug.Log(Value);
+                Debug.Log("563609");
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            string Value = "458149";
-            Debug.Log(Value);
+            Debug.Log("458149");
         }
         else {
-            int Value = 653772;
-            Debug.Log(Value);
+            Debug.Log(653772);
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "465551";
-            Debug.Log(Value);
+            Debug.Log("465551");
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "113570";
-                Debug.Log(Value);
+                Debug.Log("113570");
                 cnt++;
             }
 
@@ -91,8 +79,7 @@ public static class P4888271V3175773 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 694679;
-                Debug.Log(Value);
+                Debug.Log(694679);
                 cnt++;
             }
 
@@ -100,12 +87,10 @@ public static class P4888271V3175773 {
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "438075";
-            Debug.Log(Value);
+            Debug.Log("438075");
         }
 
         return 0;

@@ -8,12 +8,10 @@ public static class S3208998O9270877 {
     public static int E9918964H2613200YUBPAGUMPQVA() {
         // Exactly one branch runs, whichever way openIfElse is set.
         if(openIfElse) {
-            string Value = "766738";
-            Debug.Log(Value);
+            Debug.Log("766738");
         }
         else {
-            int Value = 670124;
-            Debug.Log(Value);
+            Debug.Log(670124);
         }
 
         if(openForLoop) {
@@ -21,8 +19,7 @@ public static class S3208998O9270877 {
             int cnt = 0;
             // Stops after forLoopCycleCount passes. A count of zero or below logs nothing.
             while(cnt < forLoopCycleCount) {
-                int Value = 95900;
-                Debug.Log(Value);
+                Debug.Log(95900);
                 cnt++;
             }
 
@@ -33,8 +30,7 @@ public static class S3208998O9270877 {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // Range(0, 100) yields 0 to 99. It never yields 100.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -43,8 +39,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -54,8 +49,7 @@ public static class S3208998O9270877 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 442313;
-                Debug.Log(Value);
+                Debug.Log(442313);
                 cnt++;
             }
 
@@ -65,8 +59,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "70161";
-                Debug.Log(Value);
+                Debug.Log("70161");
                 cnt++;
             }
 
@@ -75,8 +68,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 419938;
-                Debug.Log(Value);
+                Debug.Log(419938);
                 cnt++;
             }
 
@@ -85,8 +77,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 620127;
-                Debug.Log(Value);
+                Debug.Log(620127);
                 cnt++;
             }
 
@@ -95,8 +86,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -105,8 +95,7 @@ public static class S3208998O9270877 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "452539";
-                Debug.Log(Value);
+                Debug.Log("452539");
                 cnt++;
             }
 

@@ -12,74 +12,66 @@ public static class S5144592E1251676 {
         // The loop counts are public static fields read on each test. Lowering them shrinks the
         // log proportionally, and zero or less skips the loops entirely.
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                string notUsedString5 = "691911";
-                Debug.Log(notUsedString5);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("691911");
             }
         }
         // The random branch runs only when openIfElse is false.
         if (openIfElse) {
-            string notUsedString8 = "89014";
-            Debug.Log(notUsedString8);
+            Debug.Log("89014");
         } else {
-            int randomInt9 = Random.Range(0, 100);
-            Debug.Log(randomInt9);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "897693";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("897693");
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // Random.Range(0, 100) on ints gives 0 to 99, so this loop draws 1000 values from
                 // Unity's shared generator at the default count.
-                int randomInt9 = Random.Range(0, 100);
-                Debug.Log(randomInt9);
-                whileCounter16++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(56770);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex18 = 0; rawBodyIndex18 < forLoopCycleCount; rawBodyIndex18++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(848769);
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(658797);
-                whileCounter19++;
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
-                int randomInt22 = Random.Range(0, 100);
-                Debug.Log(randomInt22);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openWhile) {
-            int whileCounter9 = 0;
-            while (whileCounter9 < whileLoopCycleCount) {
-                int randomInt22 = Random.Range(0, 100);
-                Debug.Log(randomInt22);
-                whileCounter9++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openWhile) {
-            int whileCounter5 = 0;
-            while (whileCounter5 < whileLoopCycleCount) {
-                int randomInt33 = Random.Range(0, 100);
-                Debug.Log(randomInt33);
-                whileCounter5++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         return default;

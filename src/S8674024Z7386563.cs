@@ -16,28 +16,23 @@ public static class S8674024Z7386563
 		if (S8674024Z7386563.openIfElse)
 		{
 			// The upper bound is exclusive, so the values range from 0 to 99.
-			int num = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value = "63670";
-			Debug.Log(value);
+			Debug.Log("63670");
 		}
 		if (S8674024Z7386563.openIfElse)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			string value2 = "306323";
-			Debug.Log(value2);
+			Debug.Log("306323");
 		}
 		if (S8674024Z7386563.openIfElse)
 		{
-			string value3 = "767361";
-			Debug.Log(value3);
+			Debug.Log("767361");
 		}
 		else
 		{
@@ -48,20 +43,17 @@ public static class S8674024Z7386563
 			int i = 0;
 			while (i < S8674024Z7386563.whileLoopCycleCount)
 			{
-				int num3 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				i++;
 			}
 		}
 		if (S8674024Z7386563.openIfElse)
 		{
-			string value4 = "196569";
-			Debug.Log(value4);
+			Debug.Log("196569");
 		}
 		else
 		{
-			int num4 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num4);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (S8674024Z7386563.openWhile)
 		{
@@ -75,34 +67,29 @@ public static class S8674024Z7386563
 		// Both arms log fixed text, so only the string differs between settings.
 		if (S8674024Z7386563.openIfElse)
 		{
-			string value5 = "398408";
-			Debug.Log(value5);
+			Debug.Log("398408");
 		}
 		else
 		{
-			string value6 = "538440";
-			Debug.Log(value6);
+			Debug.Log("538440");
 		}
 		if (S8674024Z7386563.openForLoop)
 		{
 			for (int k = 0; k < S8674024Z7386563.forLoopCycleCount; k++)
 			{
-				string value7 = "829847";
-				Debug.Log(value7);
+				Debug.Log("829847");
 			}
 		}
 		if (S8674024Z7386563.openForLoop)
 		{
 			for (int l = 0; l < S8674024Z7386563.forLoopCycleCount; l++)
 			{
-				int num5 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num5);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (S8674024Z7386563.openIfElse)
 		{
-			string value8 = "301325";
-			Debug.Log(value8);
+			Debug.Log("301325");
 		}
 		else
 		{

@@ -11,8 +11,7 @@ public static class S9648311T1157990 {
             int cnt = 0;
             // Runs forLoopCycleCount times. With zero or a negative count the body is skipped.
             while(cnt < forLoopCycleCount) {
-                string Value = "408369";
-                Debug.Log(Value);
+                Debug.Log("408369");
                 cnt++;
             }
 
@@ -23,8 +22,7 @@ public static class S9648311T1157990 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 300649;
-                Debug.Log(Value);
+                Debug.Log(300649);
                 cnt++;
             }
 
@@ -33,20 +31,17 @@ public static class S9648311T1157990 {
 
         // Exactly one branch logs, whichever way openIfElse is set.
         if(openIfElse) {
-            string Value = "229552";
-            Debug.Log(Value);
+            Debug.Log("229552");
         }
         else {
             // The upper bound is exclusive, so values fall in 0..99.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "844928";
-                Debug.Log(Value);
+                Debug.Log("844928");
                 cnt++;
             }
 
@@ -56,20 +51,7 @@ public static class S9648311T1157990 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
-                cnt++;
-            }
-
-
-        }
-
-        if(openForLoop) {
-
-            int cnt = 0;
-            while(cnt < forLoopCycleCount) {
-                string Value = "409340";
-                Debug.Log(Value);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -80,8 +62,7 @@ public static class S9648311T1157990 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log("409340");
                 cnt++;
             }
 
@@ -92,8 +73,7 @@ public static class S9648311T1157990 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -104,8 +84,18 @@ public static class S9648311T1157990 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "126947";
-                Debug.Log(Value);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
+                cnt++;
+            }
+
+
+        }
+
+        if(openForLoop) {
+
+            int cnt = 0;
+            while(cnt < forLoopCycleCount) {
+                Debug.Log("126947");
                 cnt++;
             }
 
@@ -115,8 +105,7 @@ public static class S9648311T1157990 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "393941";
-                Debug.Log(Value);
+                Debug.Log("393941");
                 cnt++;
             }
 

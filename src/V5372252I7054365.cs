@@ -10,73 +10,64 @@ public static class V5372252I7054365 {
     /// </summary>
     public static Vector3 K1305256J2934068MFQQZYCCIK() {
         if (openIfElse) {
-            string notUsedString1 = "383710";
-            Debug.Log(notUsedString1);
+            Debug.Log("383710");
         } else {
-            string notUsedString3 = "485875";
-            Debug.Log(notUsedString3);
+            Debug.Log("485875");
         }
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // Random.Range with ints excludes 100, so each logged value lies in 0 to 99. The
                 // generator is Unity's shared one, so these calls advance its state for other
                 // code.
-                int randomInt23 = Random.Range(0, 100);
-                Debug.Log(randomInt23);
-                whileCounter22++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                string notUsedString14 = "841378";
-                Debug.Log(notUsedString14);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("841378");
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                string notUsedString14 = "482279";
-                Debug.Log(notUsedString14);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("482279");
             }
         }
         // With openIfElse true this logs one random value. With it false it logs fixed text
         // instead.
         if (openIfElse) {
-            int randomInt5 = Random.Range(0, 100);
-            Debug.Log(randomInt5);
+            Debug.Log(Random.Range(0, 100));
         } else {
-            string notUsedString4 = "987795";
-            Debug.Log(notUsedString4);
+            Debug.Log("987795");
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
-                int randomInt11 = Random.Range(0, 100);
-                Debug.Log(randomInt11);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(691218);
             }
         }
         if (openWhile) {
-            int whileCounter22 = 0;
-            while (whileCounter22 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(803762);
-                whileCounter22++;
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
-                int randomInt11 = Random.Range(0, 100);
-                Debug.Log(randomInt11);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         if (openWhile) {
-            int whileCounter5 = 0;
-            while (whileCounter5 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(671137);
-                whileCounter5++;
+                i++;
             }
         }
         return default;

@@ -23,8 +23,7 @@ public static class V8004631J3414194
 		if (V8004631J3414194.openIfElse)
 		{
 			// Values fall between 0 and 99 because 100 is excluded.
-			int num = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
@@ -43,8 +42,7 @@ public static class V8004631J3414194
 		{
 			for (int j = 0; j < V8004631J3414194.forLoopCycleCount; j++)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (V8004631J3414194.openWhile)
@@ -68,8 +66,7 @@ public static class V8004631J3414194
 			int m = 0;
 			while (m < V8004631J3414194.whileLoopCycleCount)
 			{
-				int num3 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				m++;
 			}
 		}
@@ -82,10 +79,9 @@ public static class V8004631J3414194
 		}
 		if (V8004631J3414194.openForLoop)
 		{
-			for (int num4 = 0; num4 < V8004631J3414194.forLoopCycleCount; num4++)
+			for (int i = 0; i < V8004631J3414194.forLoopCycleCount; i++)
 			{
-				int num5 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num5);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (V8004631J3414194.openIfElse)

@@ -9,8 +9,7 @@ public static class X5025377W3708748 {
             int cnt = 0;
             // Bounded by whileLoopCycleCount. A count of zero or less skips the body.
             while(cnt < whileLoopCycleCount) {
-                int Value = 799006;
-                Debug.Log(Value);
+                Debug.Log(799006);
                 cnt++;
             }
 
@@ -19,8 +18,7 @@ public static class X5025377W3708748 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "973634";
-                Debug.Log(Value);
+                Debug.Log("973634");
                 cnt++;
             }
 
@@ -29,29 +27,24 @@ public static class X5025377W3708748 {
         // One branch logs per block, so openIfElse changes what is printed but not how many lines.
         if(openIfElse) {
             // The upper bound is exclusive, so this logs 0..99.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Value = 655909;
-            Debug.Log(Value);
+            Debug.Log(655909);
         }
 
         if(openIfElse) {
-            int Value = 169047;
-            Debug.Log(Value);
+            Debug.Log(169047);
         }
         else {
-            int Value = 317723;
-            Debug.Log(Value);
+            Debug.Log(317723);
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -59,29 +52,24 @@ public static class X5025377W3708748 {
         }
 
         if(openIfElse) {
-            string Value = "361997";
-            Debug.Log(Value);
+            Debug.Log("361997");
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openIfElse) {
-            int Value = 931264;
-            Debug.Log(Value);
+            Debug.Log(931264);
         }
         else {
-            string Value = "722931";
-            Debug.Log(Value);
+            Debug.Log("722931");
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 759095;
-                Debug.Log(Value);
+                Debug.Log(759095);
                 cnt++;
             }
 
@@ -91,20 +79,17 @@ public static class X5025377W3708748 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "701824";
-                Debug.Log(Value);
+                Debug.Log("701824");
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Value = 762647;
-            Debug.Log(Value);
+            Debug.Log(762647);
         }
         else {
-            string Value = "857987";
-            Debug.Log(Value);
+            Debug.Log("857987");
         }
 
         return null;

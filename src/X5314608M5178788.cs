@@ -18,8 +18,7 @@ public static class X5314608M5178788
 			int i = 0;
 			while (i < X5314608M5178788.whileLoopCycleCount)
 			{
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				i++;
 			}
 		}
@@ -36,31 +35,26 @@ public static class X5314608M5178788
 		// here.
 		if (X5314608M5178788.openIfElse)
 		{
-			int num2 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num2);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			int num3 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num3);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (X5314608M5178788.openForLoop)
 		{
 			for (int k = 0; k < X5314608M5178788.forLoopCycleCount; k++)
 			{
-				string value = "689662";
-				Debug.Log(value);
+				Debug.Log("689662");
 			}
 		}
 		if (X5314608M5178788.openIfElse)
 		{
-			string value2 = "15340";
-			Debug.Log(value2);
+			Debug.Log("15340");
 		}
 		else
 		{
-			string value3 = "984054";
-			Debug.Log(value3);
+			Debug.Log("984054");
 		}
 		if (X5314608M5178788.openForLoop)
 		{
@@ -75,8 +69,7 @@ public static class X5314608M5178788
 		}
 		else
 		{
-			string value4 = "400301";
-			Debug.Log(value4);
+			Debug.Log("400301");
 		}
 		if (X5314608M5178788.openWhile)
 		{
@@ -96,10 +89,9 @@ public static class X5314608M5178788
 		}
 		if (X5314608M5178788.openForLoop)
 		{
-			for (int num4 = 0; num4 < X5314608M5178788.forLoopCycleCount; num4++)
+			for (int i = 0; i < X5314608M5178788.forLoopCycleCount; i++)
 			{
-				string value5 = "403827";
-				Debug.Log(value5);
+				Debug.Log("403827");
 			}
 		}
 		return 0L;

@@ -10,8 +10,7 @@ public static class X8467491G3380555 {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // Range(0, 100) never returns 100, so the logged value is 0..99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -22,8 +21,7 @@ public static class X8467491G3380555 {
             // Bounded by whileLoopCycleCount. A count of zero or less logs nothing from this
             // block.
             while(cnt < whileLoopCycleCount) {
-                int Value = 466813;
-                Debug.Log(Value);
+                Debug.Log(466813);
                 cnt++;
             }
 
@@ -32,8 +30,7 @@ public static class X8467491G3380555 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "222399";
-                Debug.Log(Value);
+                Debug.Log("222399");
                 cnt++;
             }
 
@@ -43,8 +40,7 @@ public static class X8467491G3380555 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -55,8 +51,7 @@ public static class X8467491G3380555 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "312839";
-                Debug.Log(Value);
+                Debug.Log("312839");
                 cnt++;
             }
 
@@ -65,39 +60,33 @@ public static class X8467491G3380555 {
 
         // Only one branch logs per call, chosen by openIfElse.
         if(openIfElse) {
-            string Value = "512115";
-            Debug.Log(Value);
+            Debug.Log("512115");
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Value = 737846;
-            Debug.Log(Value);
+            Debug.Log(737846);
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openForLoop) {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                int Value = 770508;
-                Debug.Log(Value);
+                Debug.Log(770508);
                 cnt++;
             }
 
@@ -107,8 +96,7 @@ public static class X8467491G3380555 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 

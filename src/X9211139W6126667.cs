@@ -12,29 +12,26 @@ public static class X9211139W6126667 {
         if (openIfElse) {
             Debug.Log(210443);
         } else {
-            int randomInt26 = Random.Range(0, 100);
-            Debug.Log(randomInt26);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter30 = 0;
-            while (whileCounter30 < whileLoopCycleCount) {
-                string notUsedString2 = "910124";
-                Debug.Log(notUsedString2);
-                whileCounter30++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("910124");
+                i++;
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex3 = 0; rawBodyIndex3 < forLoopCycleCount; rawBodyIndex3++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(249475);
             }
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 // The exclusive upper bound keeps values within 0 to 99.
-                int randomInt26 = Random.Range(0, 100);
-                Debug.Log(randomInt26);
-                whileCounter25++;
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         // Both branches log a fixed number, so the switch only picks which constant is written.
@@ -44,35 +41,32 @@ public static class X9211139W6126667 {
             Debug.Log(621859);
         }
         if (openForLoop) {
-            for (int rawBodyIndex10 = 0; rawBodyIndex10 < forLoopCycleCount; rawBodyIndex10++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(543713);
             }
         }
         if (openWhile) {
-            int whileCounter19 = 0;
-            while (whileCounter19 < whileLoopCycleCount) {
-                int randomInt20 = Random.Range(0, 100);
-                Debug.Log(randomInt20);
-                whileCounter19++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log(Random.Range(0, 100));
+                i++;
             }
         }
         if (openIfElse) {
             Debug.Log(545767);
         } else {
-            string notUsedString4 = "353039";
-            Debug.Log(notUsedString4);
+            Debug.Log("353039");
         }
         if (openForLoop) {
-            for (int rawBodyIndex17 = 0; rawBodyIndex17 < forLoopCycleCount; rawBodyIndex17++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(323929);
             }
         }
         if (openWhile) {
-            int whileCounter16 = 0;
-            while (whileCounter16 < whileLoopCycleCount) {
-                string notUsedString17 = "605160";
-                Debug.Log(notUsedString17);
-                whileCounter16++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("605160");
+                i++;
             }
         }
         return default;

@@ -19,8 +19,7 @@ public static class X9872029L1214751
 			while (i < X9872029L1214751.whileLoopCycleCount)
 			{
 				// The upper bound is excluded, so the logged values range from 0 to 99.
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				i++;
 			}
 		}
@@ -37,8 +36,7 @@ public static class X9872029L1214751
 		{
 			for (int k = 0; k < X9872029L1214751.forLoopCycleCount; k++)
 			{
-				int num2 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num2);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		// Both arms write exactly one line, so openIfElse changes what is logged but not how many
@@ -56,15 +54,13 @@ public static class X9872029L1214751
 			int l = 0;
 			while (l < X9872029L1214751.whileLoopCycleCount)
 			{
-				string value = "748239";
-				Debug.Log(value);
+				Debug.Log("748239");
 				l++;
 			}
 		}
 		if (X9872029L1214751.openIfElse)
 		{
-			string value2 = "32196";
-			Debug.Log(value2);
+			Debug.Log("32196");
 		}
 		else
 		{
@@ -90,17 +86,16 @@ public static class X9872029L1214751
 		}
 		if (X9872029L1214751.openForLoop)
 		{
-			for (int num3 = 0; num3 < X9872029L1214751.forLoopCycleCount; num3++)
+			for (int i = 0; i < X9872029L1214751.forLoopCycleCount; i++)
 			{
 				Debug.Log(499901);
 			}
 		}
 		if (X9872029L1214751.openForLoop)
 		{
-			for (int num4 = 0; num4 < X9872029L1214751.forLoopCycleCount; num4++)
+			for (int i = 0; i < X9872029L1214751.forLoopCycleCount; i++)
 			{
-				string value3 = "57491";
-				Debug.Log(value3);
+				Debug.Log("57491");
 			}
 		}
 		return default(Vector3);

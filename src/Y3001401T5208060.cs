@@ -12,20 +12,18 @@ public static class Y3001401T5208060 {
         // The switches and counts are public static fields, so a change from anywhere affects
         // every later call. A count of zero or less skips its loop entirely.
         if (openForLoop) {
-            for (int rawBodyIndex1 = 0; rawBodyIndex1 < forLoopCycleCount; rawBodyIndex1++) {
-                string notUsedString2 = "256649";
-                Debug.Log(notUsedString2);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("256649");
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex1 = 0; rawBodyIndex1 < forLoopCycleCount; rawBodyIndex1++) {
+            for (int i = 0; i < forLoopCycleCount; i++) {
                 Debug.Log(351239);
             }
         }
         if (openForLoop) {
-            for (int rawBodyIndex1 = 0; rawBodyIndex1 < forLoopCycleCount; rawBodyIndex1++) {
-                string notUsedString2 = "642156";
-                Debug.Log(notUsedString2);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log("642156");
             }
         }
         if (openIfElse) {
@@ -33,48 +31,40 @@ public static class Y3001401T5208060 {
         } else {
             // The int overload of Random.Range excludes the upper bound, so this logs a value from
             // 0 to 99.
-            int randomInt9 = Random.Range(0, 100);
-            Debug.Log(randomInt9);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openIfElse) {
-            string notUsedString4 = "842034";
-            Debug.Log(notUsedString4);
+            Debug.Log("842034");
         } else {
             Debug.Log(869782);
         }
         if (openWhile) {
-            int whileCounter25 = 0;
-            while (whileCounter25 < whileLoopCycleCount) {
+            int i = 0;
+            while (i < whileLoopCycleCount) {
                 Debug.Log(498358);
-                whileCounter25++;
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString8 = "910169";
-            Debug.Log(notUsedString8);
+            Debug.Log("910169");
         } else {
-            int randomInt9 = Random.Range(0, 100);
-            Debug.Log(randomInt9);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openWhile) {
-            int whileCounter14 = 0;
-            while (whileCounter14 < whileLoopCycleCount) {
-                string notUsedString2 = "661133";
-                Debug.Log(notUsedString2);
-                whileCounter14++;
+            int i = 0;
+            while (i < whileLoopCycleCount) {
+                Debug.Log("661133");
+                i++;
             }
         }
         if (openIfElse) {
-            string notUsedString8 = "43607";
-            Debug.Log(notUsedString8);
+            Debug.Log("43607");
         } else {
-            int randomInt9 = Random.Range(0, 100);
-            Debug.Log(randomInt9);
+            Debug.Log(Random.Range(0, 100));
         }
         if (openForLoop) {
-            for (int rawBodyIndex11 = 0; rawBodyIndex11 < forLoopCycleCount; rawBodyIndex11++) {
-                int randomInt12 = Random.Range(0, 100);
-                Debug.Log(randomInt12);
+            for (int i = 0; i < forLoopCycleCount; i++) {
+                Debug.Log(Random.Range(0, 100));
             }
         }
         return null;

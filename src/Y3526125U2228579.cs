@@ -23,8 +23,7 @@ public static class Y3526125U2228579
 		{
 			for (int j = 0; j < Y3526125U2228579.forLoopCycleCount; j++)
 			{
-				string value = "112043";
-				Debug.Log(value);
+				Debug.Log("112043");
 			}
 		}
 		if (Y3526125U2228579.openWhile)
@@ -32,8 +31,7 @@ public static class Y3526125U2228579
 			int k = 0;
 			while (k < Y3526125U2228579.whileLoopCycleCount)
 			{
-				string value2 = "979197";
-				Debug.Log(value2);
+				Debug.Log("979197");
 				k++;
 			}
 		}
@@ -42,8 +40,7 @@ public static class Y3526125U2228579
 			int m = 0;
 			while (m < Y3526125U2228579.whileLoopCycleCount)
 			{
-				int num = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 				m++;
 			}
 		}
@@ -56,53 +53,46 @@ public static class Y3526125U2228579
 		}
 		if (Y3526125U2228579.openForLoop)
 		{
-			for (int num2 = 0; num2 < Y3526125U2228579.forLoopCycleCount; num2++)
+			for (int i = 0; i < Y3526125U2228579.forLoopCycleCount; i++)
 			{
-				int num3 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num3);
+				Debug.Log(UnityEngine.Random.Range(0, 100));
 			}
 		}
 		if (Y3526125U2228579.openWhile)
 		{
-			int num4 = 0;
-			while (num4 < Y3526125U2228579.whileLoopCycleCount)
+			int i = 0;
+			while (i < Y3526125U2228579.whileLoopCycleCount)
 			{
-				string value3 = "235529";
-				Debug.Log(value3);
-				num4++;
+				Debug.Log("235529");
+				i++;
 			}
 		}
 		if (Y3526125U2228579.openWhile)
 		{
-			int num5 = 0;
-			while (num5 < Y3526125U2228579.whileLoopCycleCount)
+			int i = 0;
+			while (i < Y3526125U2228579.whileLoopCycleCount)
 			{
-				int num6 = UnityEngine.Random.Range(0, 100);
-				Debug.Log(num6);
-				num5++;
+				Debug.Log(UnityEngine.Random.Range(0, 100));
+				i++;
 			}
 		}
 		// Both arms here and in the next branch log a random value from 0 to 99, so openIfElse
 		// changes neither the count nor the kind of output.
 		if (Y3526125U2228579.openIfElse)
 		{
-			int num7 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num7);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			int num8 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num8);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		if (Y3526125U2228579.openIfElse)
 		{
-			int num9 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num9);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		else
 		{
-			int num10 = UnityEngine.Random.Range(0, 100);
-			Debug.Log(num10);
+			Debug.Log(UnityEngine.Random.Range(0, 100));
 		}
 		return null;
 	}

@@ -9,20 +9,17 @@ public static class Z5975402T7998414 {
         if(openIfElse) {
             // Both branches log a random value, so openIfElse does not change the output type
             // here.
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
 
         if(openWhile) {
             int cnt = 0;
             // Bounded by whileLoopCycleCount. A count of zero or less logs nothing.
             while(cnt < whileLoopCycleCount) {
-                string Value = "245894";
-                Debug.Log(Value);
+                Debug.Log("245894");
                 cnt++;
             }
 
@@ -32,8 +29,7 @@ public static class Z5975402T7998414 {
 
             int cnt = 0;
             while(cnt < forLoopCycleCount) {
-                string Value = "164519";
-                Debug.Log(Value);
+                Debug.Log("164519");
                 cnt++;
             }
 
@@ -41,20 +37,17 @@ public static class Z5975402T7998414 {
         }
 
         if(openIfElse) {
-            string Value = "813966";
-            Debug.Log(Value);
+            Debug.Log("813966");
         }
         else {
-            int Value = 696356;
-            Debug.Log(Value);
+            Debug.Log(696356);
         }
 
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
                 // The int overload excludes its upper bound, giving 0..99.
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -63,8 +56,7 @@ public static class Z5975402T7998414 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                string Value = "941748";
-                Debug.Log(Value);
+                Debug.Log("941748");
                 cnt++;
             }
 
@@ -73,8 +65,7 @@ public static class Z5975402T7998414 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Random = UnityEngine.Random.Range(0, 100);
-                Debug.Log(Random);
+                Debug.Log(UnityEngine.Random.Range(0, 100));
                 cnt++;
             }
 
@@ -83,29 +74,24 @@ public static class Z5975402T7998414 {
         if(openWhile) {
             int cnt = 0;
             while(cnt < whileLoopCycleCount) {
-                int Value = 19540;
-                Debug.Log(Value);
+                Debug.Log(19540);
                 cnt++;
             }
 
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "566246";
-            Debug.Log(Value);
+            Debug.Log("566246");
         }
 
         if(openIfElse) {
-            int Random = UnityEngine.Random.Range(0, 100);
-            Debug.Log(Random);
+            Debug.Log(UnityEngine.Random.Range(0, 100));
         }
         else {
-            string Value = "141901";
-            Debug.Log(Value);
+            Debug.Log("141901");
         }
 
         return null;

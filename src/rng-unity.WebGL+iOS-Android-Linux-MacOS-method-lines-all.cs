@@ -30,15 +30,13 @@ public static class S1743522U8825122 {
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(799755);
     if (openIfElse) {
-      var variable3 = "235426";
-      Debug.Log(variable3);
+      Debug.Log("235426");
     } else {
       Debug.Log(729304);
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable5 = "563090";
-        Debug.Log(variable5);
+        Debug.Log("563090");
       }
     if (openIfElse) {
       Debug.Log(448236);
@@ -46,39 +44,32 @@ public static class S1743522U8825122 {
       Debug.Log(465509);
     }
     if (openIfElse) {
-      var variable7 = "750538";
-      Debug.Log(variable7);
+      Debug.Log("750538");
     } else {
       // The int overload of Random.Range excludes its upper bound, so this yields 0 to 99 and
       // never 100.
-      var variable8 = Random.Range(0, 100);
-      Debug.Log(variable8);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openIfElse) {
-      var variable9 = "771280";
-      Debug.Log(variable9);
+      Debug.Log("771280");
     } else {
-      var variable11 = Random.Range(0, 100);
-      Debug.Log(variable11);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable12 = "647619";
-        Debug.Log(variable12);
+        Debug.Log("647619");
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(622022);
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable13 = "717580";
-        Debug.Log(variable13);
+        Debug.Log("717580");
       }
     if (openWhile) {
-      var variable16 = 0;
-      while (variable16 < whileLoopCycleCount) {
-        var variable18 = Random.Range(0, 100);
-        Debug.Log(variable18);
-        variable16++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     // Always null, whichever flags are set.
@@ -100,74 +91,63 @@ public static class G8393867M5219773 {
   /// </summary>
   public static object G4641715J9489190BBILGMMUZKVMKH() {
     if (openWhile) {
-      var variable0 = 0;
-      while (variable0 < whileLoopCycleCount) {
-        var variable1 = "674884";
-        Debug.Log(variable1);
-        variable0++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("674884");
+        i++;
       }
     }
     if (openIfElse) {
-      var variable4 = "261285";
-      Debug.Log(variable4);
+      Debug.Log("261285");
     } else {
       Debug.Log(723662);
     }
     if (openWhile) {
-      var variable5 = 0;
-      while (variable5 < whileLoopCycleCount) {
-        var variable6 = "932694";
-        Debug.Log(variable6);
-        variable5++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("932694");
+        i++;
       }
     }
     if (openIfElse) {
       Debug.Log(535188);
     } else {
-      var variable8 = "359944";
-      Debug.Log(variable8);
+      Debug.Log("359944");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable9 = "885604";
-        Debug.Log(variable9);
+        Debug.Log("885604");
       }
     if (openIfElse) {
       // Random.Range(0, 100) gives an integer from 0 to 99 inclusive.
-      var variable10 = Random.Range(0, 100);
-      Debug.Log(variable10);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(473291);
     }
     if (openWhile) {
-      var variable11 = 0;
-      while (variable11 < whileLoopCycleCount) {
-        var variable12 = Random.Range(0, 100);
-        Debug.Log(variable12);
-        variable11++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openIfElse) {
-      var variable13 = Random.Range(0, 100);
-      Debug.Log(variable13);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable14 = "806468";
-      Debug.Log(variable14);
+      Debug.Log("806468");
     }
     if (openWhile) {
-      var variable16 = 0;
-      while (variable16 < whileLoopCycleCount) {
-        var variable17 = "376519";
-        Debug.Log(variable17);
-        variable16++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("376519");
+        i++;
       }
     }
     if (openWhile) {
-      var variable19 = 0;
-      while (variable19 < whileLoopCycleCount) {
-        var variable20 = Random.Range(0, 100);
-        Debug.Log(variable20);
-        variable19++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     // Always null, whichever branches ran.
@@ -188,32 +168,27 @@ public static class O7532676C6389077 {
   /// </summary>
   public static long V6620599Q1056818VEDGSPVOY() {
     if (openWhile) {
-      var variable0 = 0;
-      while (variable0 < whileLoopCycleCount) {
-        var variable1 = Random.Range(0, 100);
-        Debug.Log(variable1);
-        variable0++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openIfElse) {
-      var variable4 = "645195";
-      Debug.Log(variable4);
+      Debug.Log("645195");
     } else {
-      var variable5 = "649948";
-      Debug.Log(variable5);
+      Debug.Log("649948");
     }
     if (openIfElse) {
-      var variable6 = Random.Range(0, 100);
-      Debug.Log(variable6);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable8 = "603405";
-      Debug.Log(variable8);
+      Debug.Log("603405");
     }
     if (openWhile) {
-      var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(123311);
-        variable9++;
+        i++;
       }
     }
     // Skipped entirely when openForLoop is false or forLoopCycleCount is 0 or less.
@@ -223,31 +198,27 @@ public static class O7532676C6389077 {
       for (int i = 0; i < forLoopCycleCount; i++) {
         // Draws a fresh value on each pass, so 1000 passes produce 1000 independent numbers from 0
         // to 99.
-        var variable10 = Random.Range(0, 100);
-        Debug.Log(variable10);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable12 = Random.Range(0, 100);
-        Debug.Log(variable12);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
-      var variable13 = "416211";
-      Debug.Log(variable13);
+      Debug.Log("416211");
     } else {
       Debug.Log(310724);
     }
     if (openWhile) {
-      var variable16 = 0;
-      while (variable16 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(414085);
-        variable16++;
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable18 = Random.Range(0, 100);
-        Debug.Log(variable18);
+        Debug.Log(Random.Range(0, 100));
       }
     // Always 0L. No computed value is returned.
     return 0L;
@@ -267,47 +238,38 @@ public static class O4486957C5007189 {
   /// </summary>
   public static int X4672376O4277884FSIXFULNSO() {
     if (openIfElse) {
-      var variable0 = "503503";
-      Debug.Log(variable0);
+      Debug.Log("503503");
     } else {
-      var variable1 = Random.Range(0, 100);
-      Debug.Log(variable1);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openIfElse) {
-      var variable4 = "71243";
-      Debug.Log(variable4);
+      Debug.Log("71243");
     } else {
-      var variable5 = Random.Range(0, 100);
-      Debug.Log(variable5);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openIfElse) {
       // Both branches draw from the same 0 to 99 range, so the flag changes only which statement
       // runs, not the range of values.
-      var variable6 = Random.Range(0, 100);
-      Debug.Log(variable6);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable8 = Random.Range(0, 100);
-      Debug.Log(variable8);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable9 = "201212";
-        Debug.Log(variable9);
+        Debug.Log("201212");
       }
     if (openWhile) {
-      var variable12 = 0;
-      while (variable12 < whileLoopCycleCount) {
-        var variable14 = Random.Range(0, 100);
-        Debug.Log(variable14);
-        variable12++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable15 = 0;
-      while (variable15 < whileLoopCycleCount) {
-        var variable16 = "585289";
-        Debug.Log(variable16);
-        variable15++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("585289");
+        i++;
       }
     }
     if (openIfElse) {
@@ -316,18 +278,15 @@ public static class O4486957C5007189 {
       Debug.Log(741407);
     }
     if (openIfElse) {
-      var variable17 = "827461";
-      Debug.Log(variable17);
+      Debug.Log("827461");
     } else {
-      var variable18 = "284045";
-      Debug.Log(variable18);
+      Debug.Log("284045");
     }
     if (openWhile) {
-      var variable20 = 0;
-      while (variable20 < whileLoopCycleCount) {
-        var variable21 = "726084";
-        Debug.Log(variable21);
-        variable20++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("726084");
+        i++;
       }
     }
     if (openForLoop)
@@ -351,60 +310,50 @@ public static class R6980308E4559087 {
   public static string J6872842G4023478UJQFJQZJVDSHD() {
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable0 = Random.Range(0, 100);
-        Debug.Log(variable0);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable3 = "636699";
-        Debug.Log(variable3);
+        Debug.Log("636699");
       }
     if (openWhile) {
-      var variable4 = 0;
-      while (variable4 < whileLoopCycleCount) {
-        var variable6 = Random.Range(0, 100);
-        Debug.Log(variable6);
-        variable4++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(141874);
     if (openIfElse) {
-      var variable7 = "704634";
-      Debug.Log(variable7);
+      Debug.Log("704634");
     } else {
       Debug.Log(614647);
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable9 = Random.Range(0, 100);
-        Debug.Log(variable9);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openWhile) {
-      var variable12 = 0;
-      while (variable12 < whileLoopCycleCount) {
-        var variable13 = "797550";
-        Debug.Log(variable13);
-        variable12++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("797550");
+        i++;
       }
     }
     if (openIfElse) {
       Debug.Log(535940);
     } else {
-      var variable15 = Random.Range(0, 100);
-      Debug.Log(variable15);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable16 = Random.Range(0, 100);
-        Debug.Log(variable16);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
-      var variable18 = "706294";
-      Debug.Log(variable18);
+      Debug.Log("706294");
     } else {
-      var variable20 = Random.Range(0, 100);
-      Debug.Log(variable20);
+      Debug.Log(Random.Range(0, 100));
     }
     // Callers must handle a null result; no text is ever returned.
     return null;
@@ -429,57 +378,49 @@ public static class G8781856U4742357 {
       Debug.Log(315749);
     }
     if (openIfElse) {
-      var variable3 = Random.Range(0, 100);
-      Debug.Log(variable3);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(695362);
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(770222);
     if (openWhile) {
-      var variable7 = 0;
-      while (variable7 < whileLoopCycleCount) {
-        var variable9 = Random.Range(0, 100);
-        Debug.Log(variable9);
-        variable7++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable10 = "226249";
-        Debug.Log(variable10);
+        Debug.Log("226249");
       }
     if (openIfElse) {
-      var variable13 = "717706";
-      Debug.Log(variable13);
+      Debug.Log("717706");
     } else {
-      var variable14 = "169983";
-      Debug.Log(variable14);
+      Debug.Log("169983");
     }
     if (openWhile) {
-      var variable15 = 0;
-      while (variable15 < whileLoopCycleCount) {
-        var variable17 = Random.Range(0, 100);
-        Debug.Log(variable17);
-        variable15++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable18 = 0;
-      while (variable18 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(232521);
-        variable18++;
+        i++;
       }
     }
     if (openIfElse) {
       Debug.Log(414489);
     } else {
-      var variable19 = "836526";
-      Debug.Log(variable19);
+      Debug.Log("836526");
     }
     if (openIfElse) {
-      var variable21 = Random.Range(0, 100);
-      Debug.Log(variable21);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(953724);
     }
@@ -501,70 +442,58 @@ public static class I2953563O937483 {
   /// </summary>
   public static object M9824463K4930915HYDWNHRMBL() {
     if (openIfElse) {
-      var variable0 = Random.Range(0, 100);
-      Debug.Log(variable0);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable1 = "634058";
-      Debug.Log(variable1);
+      Debug.Log("634058");
     }
     if (openIfElse) {
-      var variable2 = "39766";
-      Debug.Log(variable2);
+      Debug.Log("39766");
     } else {
-      var variable4 = Random.Range(0, 100);
-      Debug.Log(variable4);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openWhile) {
-      var variable5 = 0;
-      while (variable5 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(143188);
-        variable5++;
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable8 = "836201";
-        Debug.Log(variable8);
+        Debug.Log("836201");
       }
     if (openIfElse) {
-      var variable10 = Random.Range(0, 100);
-      Debug.Log(variable10);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable11 = "252570";
-      Debug.Log(variable11);
+      Debug.Log("252570");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable12 = "47088";
-        Debug.Log(variable12);
+        Debug.Log("47088");
       }
     if (openWhile) {
-      var variable15 = 0;
-      while (variable15 < whileLoopCycleCount) {
-        var variable16 = Random.Range(0, 100);
-        Debug.Log(variable16);
-        variable15++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable19 = 0;
-      while (variable19 < whileLoopCycleCount) {
-        var variable20 = "383660";
-        Debug.Log(variable20);
-        variable19++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("383660");
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable21 = "159504";
-        Debug.Log(variable21);
+        Debug.Log("159504");
       }
     if (openWhile) {
-      var variable24 = 0;
-      while (variable24 < whileLoopCycleCount) {
-        var variable25 = "265305";
-        Debug.Log(variable25);
-        variable24++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("265305");
+        i++;
       }
     }
     // Always null.
@@ -591,53 +520,44 @@ public static class X8909123T4107891 {
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(111510);
     if (openIfElse) {
-      var variable0 = Random.Range(0, 100);
-      Debug.Log(variable0);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable1 = "7930";
-      Debug.Log(variable1);
+      Debug.Log("7930");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable4 = Random.Range(0, 100);
-        Debug.Log(variable4);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openWhile) {
-      var variable5 = 0;
-      while (variable5 < whileLoopCycleCount) {
-        var variable6 = "618739";
-        Debug.Log(variable6);
-        variable5++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("618739");
+        i++;
       }
     }
     if (openWhile) {
-      var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(943593);
-        variable9++;
+        i++;
       }
     }
     if (openIfElse) {
-      var variable10 = "383664";
-      Debug.Log(variable10);
+      Debug.Log("383664");
     } else {
-      var variable11 = "267024";
-      Debug.Log(variable11);
+      Debug.Log("267024");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable13 = Random.Range(0, 100);
-        Debug.Log(variable13);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
       Debug.Log(435080);
     } else {
-      var variable14 = "450394";
-      Debug.Log(variable14);
+      Debug.Log("450394");
     }
     if (openIfElse) {
-      var variable15 = Random.Range(0, 100);
-      Debug.Log(variable15);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(405768);
     }
@@ -660,59 +580,51 @@ public static class X2231830D1896109 {
   public static int A7818830E9843263XDZKM() {
     if (openIfElse) {
       // Both branches draw from 0 to 99, so the result range does not depend on openIfElse.
-      var variable0 = Random.Range(0, 100);
-      Debug.Log(variable0);
+      Debug.Log(Random.Range(0, 100));
     } else {
-      var variable1 = Random.Range(0, 100);
-      Debug.Log(variable1);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openWhile) {
-      var variable4 = 0;
-      while (variable4 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(617541);
-        variable4++;
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable6 = "830547";
-        Debug.Log(variable6);
+        Debug.Log("830547");
       }
     if (openIfElse) {
       Debug.Log(367213);
     } else {
-      var variable9 = Random.Range(0, 100);
-      Debug.Log(variable9);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(2617);
     if (openWhile) {
-      var variable10 = 0;
-      while (variable10 < whileLoopCycleCount) {
-        var variable11 = Random.Range(0, 100);
-        Debug.Log(variable11);
-        variable10++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(481293);
     if (openWhile) {
-      var variable14 = 0;
-      while (variable14 < whileLoopCycleCount) {
-        var variable16 = Random.Range(0, 100);
-        Debug.Log(variable16);
-        variable14++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable19 = Random.Range(0, 100);
-        Debug.Log(variable19);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable22 = "834990";
-        Debug.Log(variable22);
+        Debug.Log("834990");
       }
     // Always 0.
     return 0;
@@ -732,71 +644,63 @@ public static class D5705360M6688588 {
   /// </summary>
   public static Vector3 M395322Z7060635IZDSIXJV() {
     if (openWhile) {
-      var variable0 = 0;
-      while (variable0 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(449008);
-        variable0++;
+        i++;
       }
     }
     if (openWhile) {
-      var variable4 = 0;
-      while (variable4 < whileLoopCycleCount) {
-        var variable5 = "634737";
-        Debug.Log(variable5);
-        variable4++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("634737");
+        i++;
       }
     }
     if (openWhile) {
-      var variable7 = 0;
-      while (variable7 < whileLoopCycleCount) {
-        var variable8 = "909221";
-        Debug.Log(variable8);
-        variable7++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("909221");
+        i++;
       }
     }
     if (openWhile) {
-      var variable11 = 0;
-      while (variable11 < whileLoopCycleCount) {
-        var variable13 = "52280";
-        Debug.Log(variable13);
-        variable11++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("52280");
+        i++;
       }
     }
     if (openWhile) {
-      var variable15 = 0;
-      while (variable15 < whileLoopCycleCount) {
-        var variable16 = "73692";
-        Debug.Log(variable16);
-        variable15++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("73692");
+        i++;
       }
     }
     if (openWhile) {
-      var variable18 = 0;
-      while (variable18 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(587096);
-        variable18++;
+        i++;
       }
     }
     if (openIfElse) {
-      var variable19 = "577007";
-      Debug.Log(variable19);
+      Debug.Log("577007");
     } else {
-      var variable20 = Random.Range(0, 100);
-      Debug.Log(variable20);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openWhile) {
-      var variable22 = 0;
-      while (variable22 < whileLoopCycleCount) {
-        var variable23 = Random.Range(0, 100);
-        Debug.Log(variable23);
-        variable22++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openIfElse) {
       Debug.Log(148008);
     } else {
-      var variable24 = Random.Range(0, 100);
-      Debug.Log(variable24);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(646274);
@@ -818,65 +722,54 @@ public static class T4432927N9545563 {
   /// </summary>
   public static object D1767863B3349042HHWTF() {
     if (openIfElse) {
-      var variable0 = "339546";
-      Debug.Log(variable0);
+      Debug.Log("339546");
     } else {
-      var variable1 = "632563";
-      Debug.Log(variable1);
+      Debug.Log("632563");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable4 = "592523";
-        Debug.Log(variable4);
+        Debug.Log("592523");
       }
     if (openIfElse) {
       Debug.Log(26625);
     } else {
-      var variable6 = "254839";
-      Debug.Log(variable6);
+      Debug.Log("254839");
     }
     if (openWhile) {
-      var variable7 = 0;
-      while (variable7 < whileLoopCycleCount) {
-        var variable8 = Random.Range(0, 100);
-        Debug.Log(variable8);
-        variable7++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable11 = 0;
-      while (variable11 < whileLoopCycleCount) {
-        var variable12 = "368056";
-        Debug.Log(variable12);
-        variable11++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log("368056");
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable13 = "643360";
-        Debug.Log(variable13);
+        Debug.Log("643360");
       }
     if (openIfElse) {
       Debug.Log(731379);
     } else {
-      var variable16 = "221782";
-      Debug.Log(variable16);
+      Debug.Log("221782");
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable18 = Random.Range(0, 100);
-        Debug.Log(variable18);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
       Debug.Log(390621);
     } else {
-      var variable20 = Random.Range(0, 100);
-      Debug.Log(variable20);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable22 = "158499";
-        Debug.Log(variable22);
+        Debug.Log("158499");
       }
     // Always null.
     return null;
@@ -897,53 +790,46 @@ public static class X4698712G8727308 {
   public static int X5032410H2740847TJAKZYLANR() {
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable0 = Random.Range(0, 100);
-        Debug.Log(variable0);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable3 = Random.Range(0, 100);
-        Debug.Log(variable3);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openWhile) {
-      var variable4 = 0;
-      while (variable4 < whileLoopCycleCount) {
-        var variable6 = Random.Range(0, 100);
-        Debug.Log(variable6);
-        variable4++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openIfElse) {
-      var variable7 = "357452";
-      Debug.Log(variable7);
+      Debug.Log("357452");
     } else {
-      var variable8 = "347019";
-      Debug.Log(variable8);
+      Debug.Log("347019");
     }
     if (openWhile) {
-      var variable9 = 0;
-      while (variable9 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(172758);
-        variable9++;
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(198948);
     if (openWhile) {
-      var variable10 = 0;
-      while (variable10 < whileLoopCycleCount) {
+      var i = 0;
+      while (i < whileLoopCycleCount) {
         Debug.Log(416339);
-        variable10++;
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable12 = Random.Range(0, 100);
-        Debug.Log(variable12);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
-      var variable13 = Random.Range(0, 100);
-      Debug.Log(variable13);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(265598);
     }
@@ -982,51 +868,41 @@ public static class S4598603T5325158 {
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable3 = Random.Range(0, 100);
-        Debug.Log(variable3);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable6 = Random.Range(0, 100);
-        Debug.Log(variable6);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
-      var variable7 = "949497";
-      Debug.Log(variable7);
+      Debug.Log("949497");
     } else {
-      var variable9 = "936647";
-      Debug.Log(variable9);
+      Debug.Log("936647");
     }
     if (openIfElse) {
-      var variable10 = Random.Range(0, 100);
-      Debug.Log(variable10);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(251582);
     }
     if (openWhile) {
-      var variable11 = 0;
-      while (variable11 < whileLoopCycleCount) {
-        var variable13 = Random.Range(0, 100);
-        Debug.Log(variable13);
-        variable11++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable16 = Random.Range(0, 100);
-        Debug.Log(variable16);
+        Debug.Log(Random.Range(0, 100));
       }
     if (openIfElse) {
-      var variable17 = "296390";
-      Debug.Log(variable17);
+      Debug.Log("296390");
     } else {
-      var variable20 = Random.Range(0, 100);
-      Debug.Log(variable20);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable21 = "206916";
-        Debug.Log(variable21);
+        Debug.Log("206916");
       }
     // All components are 0.
     return new Vector3();
@@ -1046,8 +922,7 @@ public static class G7108372V8295839 {
   /// </summary>
   public static string V2101769W621527WBWILUVCAQ() {
     if (openIfElse) {
-      var variable0 = Random.Range(0, 100);
-      Debug.Log(variable0);
+      Debug.Log(Random.Range(0, 100));
     } else {
       Debug.Log(126282);
     }
@@ -1057,53 +932,44 @@ public static class G7108372V8295839 {
       Debug.Log(135991);
     }
     if (openIfElse) {
-      var variable1 = "441021";
-      Debug.Log(variable1);
+      Debug.Log("441021");
     } else {
-      var variable4 = Random.Range(0, 100);
-      Debug.Log(variable4);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable6 = "994804";
-        Debug.Log(variable6);
+        Debug.Log("994804");
       }
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) Debug.Log(177934);
     if (openForLoop)
       for (int i = 0; i < forLoopCycleCount; i++) {
-        var variable9 = "780326";
-        Debug.Log(variable9);
+        Debug.Log("780326");
       }
     if (openIfElse) {
-      var variable12 = "553852";
-      Debug.Log(variable12);
+      Debug.Log("553852");
     } else {
-      var variable13 = Random.Range(0, 100);
-      Debug.Log(variable13);
+      Debug.Log(Random.Range(0, 100));
     }
     if (openWhile) {
-      var variable14 = 0;
-      while (variable14 < whileLoopCycleCount) {
-        var variable16 = Random.Range(0, 100);
-        Debug.Log(variable16);
-        variable14++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable18 = 0;
-      while (variable18 < whileLoopCycleCount) {
-        var variable21 = Random.Range(0, 100);
-        Debug.Log(variable21);
-        variable18++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     if (openWhile) {
-      var variable24 = 0;
-      while (variable24 < whileLoopCycleCount) {
-        var variable26 = Random.Range(0, 100);
-        Debug.Log(variable26);
-        variable24++;
+      var i = 0;
+      while (i < whileLoopCycleCount) {
+        Debug.Log(Random.Range(0, 100));
+        i++;
       }
     }
     // Always null.
